@@ -131,7 +131,8 @@ namespace ApplicationGeneral
             /// this enum and int depends on these numbers staying the same.
             /// </summary>
             REGULAR_VERSION                     = 0,
-            REFERENCE_POINTS_VERSION            = 1
+            REFERENCE_POINTS_VERSION            = 1,
+            CUBE_3D_SCREENSAVER_VERSION         = 2
         }
 
         /// <summary>

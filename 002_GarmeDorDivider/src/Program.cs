@@ -53,7 +53,7 @@ namespace GarmeDor.Divider
             AppCurrentContext itsAppCurrentContext;
             itsAppCurrentContext = AppCurrentContext.GetInstance();
             // The program type is set before any settings are applied to the same context.
-            itsAppCurrentContext.ProgramType = AppDefs.PROGRAM_TYPE.DIVIDER;
+            itsAppCurrentContext.ProgramType = AppDefs.PROGRAM_TYPE.REGULAR_VERSION;
 
             // STEP 5: Check the argument that was passed into the call of the program
             try
@@ -371,19 +371,19 @@ namespace GarmeDor.Divider
                             object itsObject = itsInterpretationSettings[AppDefs.INTERPRETATION_SETTINGS_INTERPRETATION_MODE];
 
                             // The stored text is matched against the enum names, ignoring case.
-                            // For example, "fixed_feet" selects FIXED_FEET. An unmatched value
+                            // For example, "floor" selects FLOOR. An unmatched value
                             // changes nothing.
-                            if (itsObject.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.AUTOMATIC.ToString().ToUpper()))
+                            if (itsObject.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL.ToString().ToUpper()))
                             {
-                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.AUTOMATIC;
+                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL;
                             }
-                            else if (itsObject.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FIXED_FEET.ToString().ToUpper()))
+                            else if (itsObject.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR.ToString().ToUpper()))
                             {
-                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FIXED_FEET;
+                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR;
                             }
-                            else if (itsObject.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FIXED_POINTS.ToString().ToUpper()))
+                            else if (itsObject.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.CEIL.ToString().ToUpper()))
                             {
-                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FIXED_POINTS;
+                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.CEIL;
                             }
                         }
                         catch
@@ -430,13 +430,13 @@ namespace GarmeDor.Divider
 
                             // Matching ignores case. An unrecognised mode keeps the current
                             // opacity mode.
-                            if (itsObject.ToString().ToUpper().Equals(AppDefs.OPACITY_MODE.ALWAYS_OPAQUE.ToString().ToUpper()))
+                            if (itsObject.ToString().ToUpper().Equals(AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS.ToString().ToUpper()))
                             {
-                                AppCurrentContext.GetInstance().OpacityMode = AppDefs.OPACITY_MODE.ALWAYS_OPAQUE;
+                                AppCurrentContext.GetInstance().OpacityMode = AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS;
                             }
-                            if (itsObject.ToString().ToUpper().Equals(AppDefs.OPACITY_MODE.FADE_IN_DURING_OPERATION.ToString().ToUpper()))
+                            if (itsObject.ToString().ToUpper().Equals(AppDefs.OPACITY_MODE.ALL.ToString().ToUpper()))
                             {
-                                AppCurrentContext.GetInstance().OpacityMode = AppDefs.OPACITY_MODE.FADE_IN_DURING_OPERATION;
+                                AppCurrentContext.GetInstance().OpacityMode = AppDefs.OPACITY_MODE.ALL;
                             }
                         }
                         catch
@@ -730,9 +730,9 @@ namespace GarmeDor.Divider
                             {
                                 AppCurrentContext.GetInstance().ControlPanelDividerUnit = AppDefs.DIVIDER_UNIT.PIXELS;
                             }
-                            else if (itsObject.ToString().ToUpper().Equals(AppDefs.DIVIDER_UNIT.CUSTOM.ToString().ToUpper()) == true)
+                            else if (itsObject.ToString().ToUpper().Equals(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT.ToString().ToUpper()) == true)
                             {
-                                AppCurrentContext.GetInstance().ControlPanelDividerUnit = AppDefs.DIVIDER_UNIT.CUSTOM;
+                                AppCurrentContext.GetInstance().ControlPanelDividerUnit = AppDefs.DIVIDER_UNIT.CUSTOM_UNIT;
                             }
                             else if (itsObject.ToString().ToUpper().Equals(AppDefs.DIVIDER_UNIT.INCHES.ToString().ToUpper()) == true)
                             {

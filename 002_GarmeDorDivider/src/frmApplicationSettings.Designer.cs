@@ -2107,17 +2107,17 @@ namespace GarmeDor.Divider
                 {
                     this.rdoCeilInterpretation.Checked = true;
                 }
-                else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.MIXED)
+                else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL)
                 {
                     this.rdoMixedInterpretation.Checked = true;
                 }
 
 
-                if (ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode == ApplicationGeneral.AppDefs.OPACITY_MODE.OPACITY_ALL_DIVIDER)
+                if (ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode == ApplicationGeneral.AppDefs.OPACITY_MODE.ALL)
                 {
                     this.rdoOpacityAllDivider.Checked = true;
                 }
-                else if (ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode == ApplicationGeneral.AppDefs.OPACITY_MODE.OPACITY_JUST_SCREEN_DIVIDER)
+                else if (ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode == ApplicationGeneral.AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS)
                 {
                     this.rdoOnlyDividerControls.Checked = true;
                 }
@@ -2763,8 +2763,8 @@ namespace GarmeDor.Divider
 
         public void SaveApplicationSettings()
         {
-            char NEWLINE = ApplicationGeneral.AppDefs.NEWLINE;
-            char NEWLINE2 = ApplicationGeneral.AppDefs.NEWLINE;
+            string NEWLINE = ApplicationGeneral.AppDefs.NEWLINE;
+            string NEWLINE2 = ApplicationGeneral.AppDefs.NEWLINE;
 
             try
             {
@@ -2893,8 +2893,8 @@ namespace GarmeDor.Divider
 
         public void SaveInterpretationSettings()
         {
-            char NEWLINE = ApplicationGeneral.AppDefs.NEWLINE;
-            char NEWLINE2 = ApplicationGeneral.AppDefs.NEWLINE;
+            string NEWLINE = ApplicationGeneral.AppDefs.NEWLINE;
+            string NEWLINE2 = ApplicationGeneral.AppDefs.NEWLINE;
 
             try
             {
@@ -2908,7 +2908,7 @@ namespace GarmeDor.Divider
                 }
                 else if (this.rdoMixedInterpretation.Checked)
                 {
-                    ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.MIXED;
+                    ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL;
                 }
                 
                 WindowsNudger.Operations.AppSettingsOperations apso = new WindowsNudger.Operations.AppSettingsOperations();
@@ -2937,18 +2937,18 @@ namespace GarmeDor.Divider
 
         public void SaveBehaviorSettings()
         {
-            char NEWLINE = ApplicationGeneral.AppDefs.NEWLINE;
-            char NEWLINE2 = ApplicationGeneral.AppDefs.NEWLINE;
+            string NEWLINE = ApplicationGeneral.AppDefs.NEWLINE;
+            string NEWLINE2 = ApplicationGeneral.AppDefs.NEWLINE;
 
             try
             {
                 if (this.rdoOpacityAllDivider.Checked)
                 {
-                    ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode = ApplicationGeneral.AppDefs.OPACITY_MODE.OPACITY_ALL_DIVIDER;
+                    ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode = ApplicationGeneral.AppDefs.OPACITY_MODE.ALL;
                 }
                 else if (this.rdoOnlyDividerControls.Checked)
                 {
-                    ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode = ApplicationGeneral.AppDefs.OPACITY_MODE.OPACITY_JUST_SCREEN_DIVIDER;
+                    ApplicationGeneral.AppCurrentContext.GetInstance().OpacityMode = ApplicationGeneral.AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS;
                 }
 
                 ApplicationGeneral.AppCurrentContext.GetInstance().DegreesToRotateCounterClockwise = Convert.ToInt32(this.txtAngleRotationWhenSHIFT.Value);

@@ -623,7 +623,7 @@ namespace GarmeDor.Divider
 
         public void ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS instruction, int minus10MarkCount, int plus10MarkCount, int minus5MarkCount, int plus5MarkCount)
         {
-            if (instruction == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.INCREASE_DECREASE_RADIUS)
+            if (instruction == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER)
             {
                 // The radius is the sum of both counts and is accepted only strictly between 50
                 // and 400. For example, 30 + 40 sets 70, while 30 + 10 leaves the radius as is.
@@ -635,7 +635,7 @@ namespace GarmeDor.Divider
                 ModifyLeftAndTop(angle);
                 ModifyLeftAndTopForCirclePathMoverHelperForms(angle);
             }
-            else if (instruction == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.INCREASE_DECREASE_OPACITY)
+            else if (instruction == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA)
             {
                 // The two counts add up as hundredths. For example, 30 + 25 gives 0.55. Sums above
                 // 1.0 apply 1.0, sums below 0 apply 0.40, and a sum from 0 up to 0.40 changes

@@ -1,16 +1,7 @@
 namespace GarmeDor.Divider
 {
     using ApplicationGeneral;
-    using ApplicationGeneral.Controls.User;
-    using ApplicationObjectOperations;
-    using ApplicationOperations;
-    using ApplicationPrimaryGeneral.Controls.User;
-    using ApplicationPrimaryOperations.IfThenSpecific.System.GUI;
-    using ApplicationPrimaryOperations.IfThenSpecific.System.GUI.LanguageExtensions;
-    using ApplicationPrimaryWrapper.General;
-    using ApplicationPrimaryWrapper.Object;
     using ApplicationWrapper;
-    using ApplicationWrapper.IO;
     using Divider.Properties;
     using GarmeDor.PrimaryProjects;
     using System;
@@ -41,7 +32,7 @@ namespace GarmeDor.Divider
             this._functionalityModeShapeEllipseAxesColor = Color.Yellow;
             // The BORDER Ellipse and Bitmap.
             this._functionalityModeShapeEllipseShowHideDividerArms = true;
-            this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.BORDERS;
+            this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.NORMAL;
 
             // v1.7.0.0
             this.rotatedBitmapSpeedFactor = 1;    // This means no skipping between image frames.
@@ -77,7 +68,7 @@ namespace GarmeDor.Divider
             this._unitePointsThird = new List<Point>();
 
             // Assign the default functionality mode.
-            this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DEFAULT;
+            this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL;
             
             this._showWhiteEllipse = false;
 
@@ -206,11 +197,11 @@ namespace GarmeDor.Divider
         public void SetUnitsMenuItemCheckBasedOnCurrentDividerUnit()
         {
             // The index passed to SetUnitsMenuItemCheck is the fixed menu position of each
-            // built-in unit. Inches is 0, centimeters 1, pixels 2 and millimeters 3, so reordering
+            // built-in unit. Pixels is 0, centimeters 1, inches 2 and millimeters 3, so reordering
             // those menu entries means changing these numbers.
             if (this._dividerUnit == AppDefs.DIVIDER_UNIT.INCHES)
             {
-                this.SetUnitsMenuItemCheck(0);
+                this.SetUnitsMenuItemCheck(2);
                 return;
             }
 
@@ -222,18 +213,18 @@ namespace GarmeDor.Divider
 
             if (this._dividerUnit == AppDefs.DIVIDER_UNIT.PIXELS)
             {
-                this.SetUnitsMenuItemCheck(2);
+                this.SetUnitsMenuItemCheck(0);
                 return;
             }
 
-            if (this._dividerUnit == AppDefs.DIVIDER_UNIT.MILIMITERS)
+            if (this._dividerUnit == AppDefs.DIVIDER_UNIT.MILLIMETERS)
             {
                 this.SetUnitsMenuItemCheck(3);
                 return;
             }
 
             // A custom unit with no custom unit object selected leaves every check mark as it was.
-            if (this._dividerUnit == AppDefs.DIVIDER_UNIT.CUSTOM)
+            if (this._dividerUnit == AppDefs.DIVIDER_UNIT.CUSTOM_UNIT)
             {
                 // Uncheck ALl Built In Units For The 8 Default Units.
                 if (this._customDividerUnit != null)

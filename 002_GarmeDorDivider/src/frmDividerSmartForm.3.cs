@@ -7,9 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using ApplicationGeneral;
-using PrimaryGeneral;
-using ApplicationObjectOperations;
-using PrimaryObjectOperations;
 using GarmeDor.PrimaryProjects;
 using System.Diagnostics.Eventing.Reader;
 using Divider;
@@ -49,12 +46,12 @@ namespace GarmeDor.Divider
             // Otherwise it is drawn near the end of the method, so that it covers them.
             if (_lineOverDivider && _dividerVisibility )
             {
-                // The image is skipped in form opacity mode unless the form is fully opaque.
-                if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.FORM_FOLLOWS_SKIN_OPACITY)
+                // The image is skipped in ONLY_DIVIDER_CONTROLS mode unless the form is fully opaque.
+                if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.ALL)
                 {
                     g.DrawImage(_image1, _dividerCenter.X - 35, _dividerCenter.Y - 35);
                 }
-                else if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.FORM_OPACITY &&
+                else if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS &&
                                                                             Opacity == 1.0)
                 {
                     g.DrawImage(_image1, _dividerCenter.X - 35, _dividerCenter.Y - 35);
@@ -124,7 +121,7 @@ namespace GarmeDor.Divider
             
                 newPoint = AppGeometryOperations.MovePointOnCircle(_dividerCenter, _initialRadiuses[index], _initialAngles[index], _dividerAngle);
 
-                if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_MODE)
+                if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL)
                 {
                    // The arm points are 270 degrees from the marker, so the arm stands
                    // perpendicular to the rotated divider. The shorter point is 5 pixels less, so
@@ -137,7 +134,7 @@ namespace GarmeDor.Divider
                         g.DrawLine(new Pen(_dividerLineColor, _lineWidth), newPoint, newperpendicularShorterPoint);
                     }
                 }
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_ONLY_ODD_LINES)                 
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_ODD_ARMS)                 
                 {
                       
                     if (((index + 1) % 2 != 0))
@@ -151,7 +148,7 @@ namespace GarmeDor.Divider
                         }
                     }
                 }
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_ONLY_EVEN_LINES)                 
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_EVEN_ARMS)                 
                 {
                     if (((index + 1) % 2 == 0))
                     {
@@ -165,7 +162,7 @@ namespace GarmeDor.Divider
                     }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.VARIABLE_LINE_LENGTH_IN_PIXELS)                
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON)                
                 {
                     newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                     newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 2, 270, _dividerAngle);
@@ -177,7 +174,7 @@ namespace GarmeDor.Divider
                         g.DrawLine(new Pen(_dividerLineColor, _lineWidth), _dividerCenter, newperpendicularShorterPoint);
                     }
                 }
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_PERPENDICULAR_LINES_MODE)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_ON_TOP)
                 {
                     newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                     newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -189,7 +186,7 @@ namespace GarmeDor.Divider
                     }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ELLIPSE_MODE_DIVIDER_LINES)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE)
                 {
 
                        // The ellipse bitmap is built once per redraw, on the first marker. The
@@ -228,12 +225,12 @@ namespace GarmeDor.Divider
                             }
                             else
                             {
-                                if (_functionalityModeShapeEllipseMode == AppDefs.FUNCTIONALIT_MODE_ELLIPSE.SOLID)
+                                if (_functionalityModeShapeEllipseMode == AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FILLED)
                                 {
                                     gRotate.FillEllipse(new SolidBrush(_functionalityModeShapeColor),
                                                          new Rectangle(rotatedBitmap.Width / 2 - rotatedBitmapLength / 2, rotatedBitmap.Height / 2 - _subdivisionLineLength / 2, rotatedBitmapLength, _subdivisionLineLength));
                                 }
-                                else if (_functionalityModeShapeEllipseMode == AppDefs.FUNCTIONALIT_MODE_ELLIPSE.OUTLINE)
+                                else if (_functionalityModeShapeEllipseMode == AppDefs.FUNCTIONALIT_MODE_ELLIPSE.NORMAL)
                                 {
                                     gRotate.DrawEllipse(new Pen(_functionalityModeShapeColor, _widthForEllipsePen),
                                                         new Rectangle(rotatedBitmap.Width / 2 - rotatedBitmapLength / 2, rotatedBitmap.Height / 2 - _subdivisionLineLength / 2, rotatedBitmapLength, _subdivisionLineLength));
@@ -274,7 +271,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_SAME_CUSTOM_SHAPE_MODE_NO_DIVIDER)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_CUSTOM)
                 {
                         if (alreadyRotatedBitmapCreated2 == false)
                         {
@@ -312,7 +309,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CUSTOM_SHAPE_MODE_DIVIDER_LINES)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.IMAGE)
                 {
                     // This mode builds the bitmap only when _rotateImage is set. When it is null,
                     // rotatedBitmap keeps whatever value it had before, and the stamp step after
@@ -353,7 +350,7 @@ namespace GarmeDor.Divider
                 }
 
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.FIXED_PERPENDICULAR_LINE_LENGTH_IN_PIXELS)          
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_NEAR_TOP)          
                 {
                     newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                     newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -367,7 +364,7 @@ namespace GarmeDor.Divider
                     }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.VARIABLE_LINE_LENGTH_WITH_ONLY_FIXED_SIZE_DIVIDER_POINT_CONNECTER)        
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_ON_TOP)        
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 2, 270, _dividerAngle);
@@ -379,7 +376,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.FIXED_LINE_LENGTH_WITH_ONLY_FIXED_SIZE_DIVIDER_POINT_CONNECTER)        
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_NEAR_TOP)        
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 2, 270, _dividerAngle);
@@ -391,8 +388,8 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_RECTANGLE_ROOF_MODE ||          
-                                 _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_RECTANGLE_BOTTOM_MODE ) 
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE ||          
+                                 _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS ) 
                 {
                         if (index == 0)
                         {
@@ -433,7 +430,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_BOTTOM_MODE)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_EACH_POINT)
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -448,7 +445,7 @@ namespace GarmeDor.Divider
                              (int)distance2Points * 2, (int)distance2Points * 2));
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.EACH_SECOND_CIRCLE_BOTTOM_MODE)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT)
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -468,7 +465,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.FIRST_AND_LAST_CIRCLE_BOTTOM_MODE)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_FIRST_AND_LAST_POINTS)
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -486,7 +483,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.EACH_SECOND_CIRCLE_BOTTOM_MODE_REVERSE) 
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT_START_WITH_SECOND) 
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -504,7 +501,7 @@ namespace GarmeDor.Divider
                         }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_BIGGER_BOTTOM_MODE) 
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_AROUND_EACH_DIVIDER_ARM) 
                 {
                         newperpendicularPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength, 270, _dividerAngle);
                         newperpendicularShorterPoint = AppGeometryOperations.MovePointOnCircle(newPoint, _lineLength - 5, 270, _dividerAngle);
@@ -520,7 +517,7 @@ namespace GarmeDor.Divider
                               _lineLength * 2, _lineLength * 2));
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_LINES)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES)
                 {
 
                         // Splitter lengths rise in steps of the integer part of length over count.
@@ -537,7 +534,7 @@ namespace GarmeDor.Divider
                         
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_UNIT_ARROW_LINE_UP)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_WITH_LINES_ON_TOP)
                 {
 
                         int perpendicularLineLength = _lineLength / _initialPoints.Count * (index + 1);
@@ -552,7 +549,7 @@ namespace GarmeDor.Divider
                         
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_LINES_REVERSE_ORDER)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES)
                 {
 
                         // The reverse order mirrors this. The first marker gets the full length,
@@ -569,7 +566,7 @@ namespace GarmeDor.Divider
                       
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_UNIT_ARROW_LINE_UP_REVERSE_ORDER)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_WITH_LINES_ON_TOP)
                 {
 
                         int perpendicularLineLength = _lineLength / _initialPoints.Count * (_initialPoints.Count + 1 - (index + 1));
@@ -584,7 +581,7 @@ namespace GarmeDor.Divider
                       
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CENTRAL_LINES_CROSS_MODE)
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.VANISHING_POINT)
                 {
 
                         Point intersectPoint = _dividerCenter;
@@ -651,24 +648,24 @@ namespace GarmeDor.Divider
 
                 //check subdivision mode
 
-                if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_MODE ||               
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_ONLY_ODD_LINES ||   
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_ONLY_EVEN_LINES || 
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_PERPENDICULAR_LINES_MODE ||   
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.FIXED_PERPENDICULAR_LINE_LENGTH_IN_PIXELS || 
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_RECTANGLE_ROOF_MODE ||    
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_RECTANGLE_BOTTOM_MODE ||    
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_BOTTOM_MODE ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.EACH_SECOND_CIRCLE_BOTTOM_MODE || 
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.EACH_SECOND_CIRCLE_BOTTOM_MODE_REVERSE ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.FIRST_AND_LAST_CIRCLE_BOTTOM_MODE ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_LINES ||             
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_LINES_REVERSE_ORDER ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_UNIT_ARROW_LINE_UP ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DIVIDER_SPLITTER_UNIT_ARROW_LINE_UP_REVERSE_ORDER ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_SAME_CUSTOM_SHAPE_MODE_NO_DIVIDER ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ELLIPSE_MODE_DIVIDER_LINES ||
-                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CUSTOM_SHAPE_MODE_DIVIDER_LINES
+                if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL ||               
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_ODD_ARMS ||   
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_EVEN_ARMS || 
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_ON_TOP ||   
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_NEAR_TOP || 
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE ||    
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS ||    
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_EACH_POINT ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT || 
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT_START_WITH_SECOND ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_FIRST_AND_LAST_POINTS ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES ||             
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_WITH_LINES_ON_TOP ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_WITH_LINES_ON_TOP ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_CUSTOM ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE ||
+                       _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.IMAGE
                 )
                 {
 
@@ -681,8 +678,8 @@ namespace GarmeDor.Divider
                         for (int i = 1; i <= _subdivisionCount; i++)
                         {
                                    if (_functionalityModeShapeEllipseShowHideDividerArms == true
-                                   || (_functionalityMode != AppDefs.DIVIDER_FUNCTIONALITY_MODE.ELLIPSE_MODE_DIVIDER_LINES && _functionalityMode != AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_SAME_CUSTOM_SHAPE_MODE_NO_DIVIDER
-                                   && _functionalityMode != AppDefs.DIVIDER_FUNCTIONALITY_MODE.CUSTOM_SHAPE_MODE_DIVIDER_LINES))
+                                   || (_functionalityMode != AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE && _functionalityMode != AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_CUSTOM
+                                   && _functionalityMode != AppDefs.DIVIDER_FUNCTIONALITY_MODE.IMAGE))
                                    {
                                         // Each tick is placed on the unrotated baseline first,
                                         // then converted to angle and radius and rotated with the
@@ -708,9 +705,9 @@ namespace GarmeDor.Divider
                     }
                 }
 
-                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.VARIABLE_LINE_LENGTH_WITH_ONLY_FIXED_SIZE_DIVIDER_POINT_CONNECTER ||       
-                     _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.FIXED_LINE_LENGTH_WITH_ONLY_FIXED_SIZE_DIVIDER_POINT_CONNECTER ||          
-                      _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.VARIABLE_LINE_LENGTH_IN_PIXELS)                                                 
+                else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_ON_TOP ||       
+                     _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_NEAR_TOP ||          
+                      _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON)                                                 
                 {
                     if (_subdivisionCount > 0 && _initialPoints.IndexOf(point) < _initialPoints.Count - 1 && distance2Points >= 6)
                     {
@@ -859,8 +856,8 @@ namespace GarmeDor.Divider
 
             if (_unitePoints.Count > 1)
             {
-                    if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_RECTANGLE_ROOF_MODE ||                 
-                        _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CENTRAL_LINES_CROSS_MODE)
+                    if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE ||                 
+                        _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.VANISHING_POINT)
                     {
                         // The pairing works because the points come in two equal halves in the
                         // same order: the first marker's set and the last marker's set. In cross
@@ -871,7 +868,7 @@ namespace GarmeDor.Divider
                                  g.DrawLine(_normalPenWithDividerLineColorAnd1, _unitePoints[j], _unitePoints[j + _unitePoints.Count / 2]);
                         }
                     }
-                    else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CONNECTED_RECTANGLE_BOTTOM_MODE)  
+                    else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS)  
                     {
                         // Bottom mode joins every recorded point to every other one, so the work
                         // grows with the square of the point count.
@@ -884,9 +881,9 @@ namespace GarmeDor.Divider
                         }
                     }
 
-                    else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ELLIPSE_MODE_DIVIDER_LINES ||      
-                        _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.DRAW_SAME_CUSTOM_SHAPE_MODE_NO_DIVIDER ||   
-                        _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.CUSTOM_SHAPE_MODE_DIVIDER_LINES          
+                    else if (_functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE ||      
+                        _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_CUSTOM ||   
+                        _functionalityMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.IMAGE          
                         )
                     {
                         if (_unitePoints.Count > 2 && rotatedBitmap != null)
@@ -1219,11 +1216,11 @@ namespace GarmeDor.Divider
 
             if (!_lineOverDivider && _dividerVisibility)
             {
-                if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.FORM_FOLLOWS_SKIN_OPACITY)
+                if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.ALL)
                 {
                     g.DrawImage(_image1, _dividerCenter.X - 35, _dividerCenter.Y - 35);
                 }
-                else if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.FORM_OPACITY &&
+                else if (AppCurrentContext.GetInstance().OpacityMode == AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS &&
                                                                             Opacity == 1.0)
                 {
                     g.DrawImage(_image1, _dividerCenter.X - 35, _dividerCenter.Y - 35);
@@ -1292,7 +1289,7 @@ namespace GarmeDor.Divider
                 }
             }
 
-            fontSize = _fontSize;
+            fontSize = (float)_fontSize;
             brush = _brushForSkin;
 
             //center it

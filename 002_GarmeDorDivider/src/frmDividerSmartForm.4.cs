@@ -13,16 +13,16 @@ namespace GarmeDor.Divider
     {
         /// <summary>
         /// Converts a length already in pixels to a whole number of pixels using the current
-        /// interpretation setting: Divide truncates, Round rounds half up on the first decimal,
-        /// RoundUp takes the ceiling. Any other setting returns the value unchanged.
+        /// interpretation setting: FLOOR truncates, LESSTHAN5FLOOR_GREATERISCEIL rounds half up on
+        /// the first decimal, CEIL takes the ceiling. Any other setting returns the value unchanged.
         /// </summary>
         public Decimal ArrangeValueAccordingToInterpretationSetting(Decimal _lineLengthValueTransformedTmp)
         {
-            if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.Divide)
+            if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR)
             {
                 _lineLengthValueTransformedTmp = (Decimal)Math.Floor(_lineLengthValueTransformedTmp);
             }
-            else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.Round)
+            else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL)
             {
                 // Only the first digit of the fractional part decides the result. For example, 2.5
                 // becomes 3 and 2.49 becomes 2.
@@ -38,7 +38,7 @@ namespace GarmeDor.Divider
                 }
                 // IF THE REMAINDER IS 0.5 OR GREATER ADD 1 POINT TO THE PRIMARY LINE LENGTH
             }
-            else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.RoundUp)
+            else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.CEIL)
             {
                 _lineLengthValueTransformedTmp = (Decimal)Math.Ceiling(_lineLengthValueTransformedTmp);
             }
@@ -167,7 +167,7 @@ namespace GarmeDor.Divider
 		}
 		public void AddXValueBetweenPoints(Decimal addValue)
 		{
-			if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Pixels)
+			if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.PIXELS)
 			{
 				int x = 0;
 				// The loop body runs at most once, when i is 1, so x becomes the span between
@@ -194,7 +194,7 @@ namespace GarmeDor.Divider
 					return;
 				}
 			}
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Centimeters)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.CENTIMETERS)
 			{
 				Decimal _cmCandidate = _distanceInCms + addValue;
 				if (_cmCandidate <= 0)
@@ -217,7 +217,7 @@ namespace GarmeDor.Divider
 					return;
 				}
 			}
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Inches)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.INCHES)
 			{
 				Decimal _inCandidate = _distanceInInches + addValue;
 				if (_inCandidate <= 0)
@@ -236,7 +236,7 @@ namespace GarmeDor.Divider
 					return;
 				}
 			}
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Millimeters)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.MILLIMETERS)
 			{
 				Decimal _mlCandidate = _distanceInMillimeters + addValue;
 				if (_mlCandidate <= 0)
@@ -255,7 +255,7 @@ namespace GarmeDor.Divider
 					return;
 				}
 			}
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Custom)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM_UNIT)
 			{
                 if (_customDividerUnit != null)
                 {
@@ -283,7 +283,7 @@ namespace GarmeDor.Divider
             }
             Point _pointMiddle = AppGeometryOperations.GetMiddlePointX(_initialPoints);
 			Decimal _xConvertedValue = 0;
-			if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Pixels)
+			if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.PIXELS)
 			{
 				int _x = 0;
 				for (int i = 1; i < _initialPoints.Count; i++)
@@ -301,19 +301,19 @@ namespace GarmeDor.Divider
 				// the previous one.
 				_xConvertedValue = (Decimal)(_x - 1) + addValue;
             }
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Centimeters)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.CENTIMETERS)
 			{
 				_distanceInCms = _distanceInCms + addValue;
 				Decimal _dividerOperationSizeAxisX = ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX / (Decimal)2.54;
 				Decimal _lineLengthValueTransformedTmp = _dividerOperationSizeAxisX * _distanceInCms;
 				// After adding, the distance is snapped to whole pixels and then converted back,
 				// so the stored unit value always matches a drawable pixel gap. For example, at 96
-				// DPI 1 cm is 37.795 px; Round gives 38, and the stored distance becomes 38 /
+				// DPI 1 cm is 37.795 px; rounding gives 38, and the stored distance becomes 38 /
 				// 37.795, about 1.0054 cm.
 				_xConvertedValue = ArrangeValueAccordingToInterpretationSetting(_lineLengthValueTransformedTmp);
 				_distanceInCms = _xConvertedValue / _dividerOperationSizeAxisX;
             }
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Inches)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.INCHES)
 			{
 				_distanceInInches = _distanceInInches + addValue;
 				Decimal _dividerOperationSizeAxisX = ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
@@ -321,7 +321,7 @@ namespace GarmeDor.Divider
 				_xConvertedValue = ArrangeValueAccordingToInterpretationSetting(_lineLengthValueTransformedTmp);
 				_distanceInInches = _xConvertedValue / _dividerOperationSizeAxisX;
             }
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Millimeters)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.MILLIMETERS)
 			{
 				_distanceInMillimeters = _distanceInMillimeters + addValue;
 				Decimal _dividerOperationSizeAxisX = ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX / (Decimal)25.4;
@@ -329,7 +329,7 @@ namespace GarmeDor.Divider
 				_xConvertedValue = ArrangeValueAccordingToInterpretationSetting(_lineLengthValueTransformedTmp);
 				_distanceInMillimeters = _xConvertedValue / _dividerOperationSizeAxisX;
 			}
-			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Custom)
+			else if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM_UNIT)
 			{
                 if (_customDividerUnit != null)
                 {
@@ -345,7 +345,7 @@ namespace GarmeDor.Divider
 			for (int i = 1; i < _initialPoints.Count; i++)
 			{
 				int x = _initialPoints[i - 1].X;
-				if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Pixels)
+				if (_dividerUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.PIXELS)
 				{
 					// The + 1 restores the pixel that the stored gap leaves out.
 					x = x + (int)(_xConvertedValue + 1);
@@ -428,7 +428,7 @@ namespace GarmeDor.Divider
         private void pixelsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             _customDividerUnit = null;
-            ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT.Pixels);
+            ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT.PIXELS);
             SetUnitsMenuItemCheck(0);
         }
         /// <summary>
@@ -439,7 +439,7 @@ namespace GarmeDor.Divider
         /// </summary>
         public void ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT toUnit)
         {
-            if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Pixels)
+            if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.PIXELS)
             {
                 int _x = 0;
                 for (int i = 1; i < _initialPoints.Count; i++)
@@ -453,7 +453,7 @@ namespace GarmeDor.Divider
                 }
                 _distanceInPixels = _x;
             }
-            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Centimeters)
+            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.CENTIMETERS)
             {
                 int _x = 0;
                 for (int i = 1; i < _initialPoints.Count; i++)
@@ -467,7 +467,7 @@ namespace GarmeDor.Divider
                 }
                 _distanceInCms = (Decimal)(2.54 * (Double)_x) / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
             }
-            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Inches)
+            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.INCHES)
             {
                 int _x = 0;
                 for (int i = 1; i < _initialPoints.Count; i++)
@@ -481,7 +481,7 @@ namespace GarmeDor.Divider
                 }
                 _distanceInInches = (Decimal)_x / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
             }
-            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Millimeters)
+            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.MILLIMETERS)
             {
                 int _x = 0;
                 for (int i = 1; i < _initialPoints.Count; i++)
@@ -495,7 +495,7 @@ namespace GarmeDor.Divider
                 }
                 _distanceInMillimeters = (Decimal)(25.4 * (Double)_x) / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
             }
-            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.Custom)
+            else if (toUnit == ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM_UNIT)
             {
                 int _x = 0;
                 if (_customDividerUnit != null)
@@ -528,13 +528,13 @@ namespace GarmeDor.Divider
         private void centimetersToolStripMenuItem_Click(object sender, EventArgs e)
         {
             _customDividerUnit = null;
-            ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT.Centimeters);
+            ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT.CENTIMETERS);
             SetUnitsMenuItemCheck(1);
         }
         private void inchesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             _customDividerUnit = null;
-            ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT.Inches);
+            ConvertFromCurrentUnitTo(ApplicationGeneral.AppDefs.DIVIDER_UNIT.INCHES);
             SetUnitsMenuItemCheck(2);
         }
         public void SetUnitsMenuItemCheck(int unitIndex)
@@ -569,7 +569,7 @@ namespace GarmeDor.Divider
         }
         public void ReceiveInstruction(ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS instruction, int a, int b, int c, int d)
         {
-            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.ModifyLineLength)
+            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
             {
                 // Any value whose magnitude is below 10, including zero and small negatives, is
                 // replaced by 10. Negative values of -10 or less are kept as they are.
@@ -591,7 +591,7 @@ namespace GarmeDor.Divider
                 RedrawDivider();
                 return;
             }
-            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.ModifySubdivisionLineLength)
+            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
             {
                 if (Math.Abs(a) < 10)
                 {
@@ -609,7 +609,7 @@ namespace GarmeDor.Divider
                 RedrawDivider();
                 return;
             }
-            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.ModifyLineWidth)
+            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
             {
                 _lineWidth = a;
                 if (ApplicationGeneral.AppCurrentContext.GetInstance().ActiveLicenseKey.Equals(string.Empty) || AppPrimaryCurrentContext.GetInstance().PrimaryA.Equals(string.Empty))
@@ -623,7 +623,7 @@ namespace GarmeDor.Divider
                 RedrawDivider();
                 return;
             }
-            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.ModifySubdivisionLineWidth)
+            if (instruction == ApplicationGeneral.AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
             {
                 _subdivisionLineWidth = a;
                 if (ApplicationGeneral.AppCurrentContext.GetInstance().ActiveLicenseKey.Equals(string.Empty) || AppPrimaryCurrentContext.GetInstance().PrimaryA.Equals(string.Empty))

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryOperations;
 using ApplicationGeneral;
-using ApplicationOperations;
 
 namespace GarmeDor.Divider
 {
@@ -245,7 +243,7 @@ namespace GarmeDor.Divider
 								break;
 							// A custom unit defines NumberOfPixels for LengthInUnits. For example,
 							// 100 pixels per 4 units means 2 units becomes 50 pixels.
-							case ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM:
+							case ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM_UNIT:
 								//  make sure a divider unit of the given name is successfully returned
 								if(this._customDividerUnit != null)
 								{
@@ -402,7 +400,7 @@ namespace GarmeDor.Divider
 					break;
 				// If no custom unit is set, the truncated number is returned as typed, without
 				// conversion and without subtracting 1.
-				case ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM:
+				case ApplicationGeneral.AppDefs.DIVIDER_UNIT.CUSTOM_UNIT:
 					//  make sure a divider unit of the given name is successfully returned
 					if(this._customDividerUnit != null)
 					{

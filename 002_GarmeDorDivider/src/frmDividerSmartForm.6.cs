@@ -7,9 +7,6 @@ using GarmeDor.PrimaryProjects;
 using ApplicationGeneral;
 using ApplicationWrapper;
 using System.Threading;
-using ApplicationObjectOperations;
-using ApplicationPrimaryWrapper;
-using ApplicationPrimaryGeneral;
 
 namespace GarmeDor.Divider {
     public partial class frmDividerSmartForm : AppGeneralForm {
@@ -22,7 +19,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Metal", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Metal");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -32,11 +29,12 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Coins", System.Drawing.Color.Fuchsia, _fontSize);
                 this.ChangeSkinCheckMarkTo("Coins");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
         
+        private AppDefs.DIVIDER_UNIT _dividerUnit;
         public AppDefs.DIVIDER_UNIT DividerUnit {
             get { return _dividerUnit; }
             set { _dividerUnit = value; }
@@ -284,14 +282,14 @@ namespace GarmeDor.Divider {
 	    }
 
         /// <summary>
-        /// Adds another overlay of the same type with polar settings, copying this one's current
-        /// state.
+        /// Adds another overlay whose settings are taken from the control panel window
+        /// (SAME_AS_CONTROL_PANEL); this one's current state is sent along as well.
         /// </summary>
         private void addNewDividerToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                this.RequestNewDividerToBeAdded(AppDefs.ADD_NEW_DIVIDER_TYPE.YesSameTypeWithPolar);
+                this.RequestNewDividerToBeAdded(AppDefs.ADD_NEW_DIVIDER_TYPE.SAME_AS_CONTROL_PANEL);
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_ADD_NEW_DIVIDER, AppDefs.ERROR_GUI_COULD_NOT_ADD_NEW_DIVIDER_TEXT, AppDefs.ERROR_GUI_COULD_NOT_ADD_NEW_DIVIDER_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_ADD_NEW_DIVIDER, AppDefs.ERROR_GUI_COULD_NOT_ADD_NEW_DIVIDER_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_ADD_NEW_DIVIDER_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -321,7 +319,7 @@ namespace GarmeDor.Divider {
                     } catch (Exception) { }
                 }
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_DISABLE_ENABLE_COBB_ANGLE_FUNCTIONALITY, AppDefs.ERROR_GUI_COULD_NOT_DISABLE_ENABLE_COBB_ANGLE_FUNCTIONALITY_TEXT, AppDefs.ERROR_GUI_COULD_NOT_DISABLE_ENABLE_COBB_ANGLE_FUNCTIONALITY_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_DISABLE_ENABLE_COBB_ANGLE_FUNCTIONALITY, AppDefs.ERROR_GUI_COULD_NOT_DISABLE_ENABLE_COBB_ANGLE_FUNCTIONALITY_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_DISABLE_ENABLE_COBB_ANGLE_FUNCTIONALITY_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -420,7 +418,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Green", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Green");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -452,7 +450,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Blue", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Blue");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -462,7 +460,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Gray", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Gray");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -472,7 +470,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Yellow", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Yellow");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -482,7 +480,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Orange", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Orange");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -492,7 +490,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Red", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Red");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -502,7 +500,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Purple", System.Drawing.Color.Blue, _fontSize);
                 this.ChangeSkinCheckMarkTo("Purple");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -512,7 +510,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("SmileyGlasses", System.Drawing.Color.Fuchsia, _fontSize);
                 this.ChangeSkinCheckMarkTo("SmileyGlasses");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -522,7 +520,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Giraffe", System.Drawing.Color.Black, _fontSize);
                 this.ChangeSkinCheckMarkTo("Giraffe");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -532,7 +530,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Owl", System.Drawing.Color.Fuchsia, _fontSize);
                 this.ChangeSkinCheckMarkTo("Owl");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -542,7 +540,7 @@ namespace GarmeDor.Divider {
                 this.ChangeSkinTo("Goat", System.Drawing.Color.Fuchsia, _fontSize);
                 this.ChangeSkinCheckMarkTo("Goat");
             } catch (Exception err) {
-                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message);
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_DETAILS, err.StackTrace + " " + err.Message, AppDefs.ERROR_GUI_COULD_NOT_SWITCH_SKIN_TEXT);
                 error.HandleError(true, false);
             }
         }
@@ -558,7 +556,7 @@ namespace GarmeDor.Divider {
         /// </summary>
         private void dividerModeNormalToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.Normal;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL;
                 this.SetCheckedMenuOptionBasedOnFunctionalityMode();
 
                 this.RecalculateInitialAnglesAndRadiuses();
@@ -570,7 +568,7 @@ namespace GarmeDor.Divider {
 
         private void dividerModeCommonPointToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CommonPointIdentifier;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON;
                 this.SetCheckedMenuOptionBasedOnFunctionalityMode();
 
                 this.RecalculateInitialAnglesAndRadiuses();
@@ -587,13 +585,13 @@ namespace GarmeDor.Divider {
         /// </summary>
         public void SetDividerModeFromOutside(AppDefs.DIVIDER_FUNCTIONALITY_MODE funcMode) {
             try {
-                if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.LineOverDivider) {
+                if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.LINE_OVER_DIVIDER) {
                     _lineOverDivider = !this._lineOverDivider;
-                } else if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ShowDividerCirclePath) {
+                } else if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_DIVIDER_CIRCLE_PATH) {
                     _showDividerCirclePath = !this._showDividerCirclePath;
-                } else if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ShowScreenSplitterLines) {
+                } else if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_SCREEN_SPLITTER_LINES) {
                     _showScreenSplitterLines = !this._showScreenSplitterLines;
-                } else if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.ShowWidthModifier) {
+                } else if (funcMode == AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_WIDTH_MODIFIER_CONTROLS) {
                     _showWidthModifierControls = !this._showWidthModifierControls;
 
                     // The width modifier form's visibility follows the toggle straight away, but
@@ -620,7 +618,7 @@ namespace GarmeDor.Divider {
         /// </summary>
         private void dividerModeParallelAboveToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ParallelLineAbove;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE;
                 this.SetCheckedMenuOptionBasedOnFunctionalityMode();
 
                 this.RecalculateInitialAnglesAndRadiuses();
@@ -644,7 +642,7 @@ namespace GarmeDor.Divider {
 
         private void dividerModeParallelAboveUniteAllPointsToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ParallelLineAboveUnitePoints;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS;
 
                 this.SetCheckedMenuOptionBasedOnFunctionalityMode();
 

@@ -7,14 +7,8 @@ using System.Diagnostics;
 
 using ApplicationGeneral;
 using ApplicationWrapper;
-using GarmeDor.Widgets;
-using GarmeDor.Primary.componenttypes;
-using GarmeDor.Primary.data;
-using GarmeDor.Primary.util;
-using GarmeDor.Primary.resources;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.Divider.UserControls;
-using GarmeDor.UpdateProcess;
 using DIVIDER_FUNCTIONALITY_MODE = ApplicationGeneral.AppDefs.DIVIDER_FUNCTIONALITY_MODE;
 using FUNCTIONALIT_MODE_ELLIPSE = ApplicationGeneral.AppDefs.FUNCTIONALIT_MODE_ELLIPSE;
 using DIVIDER_UNIT = ApplicationGeneral.AppDefs.DIVIDER_UNIT;
@@ -110,108 +104,108 @@ namespace GarmeDor.Divider
                 // Sub-modes check both their parent menu item and their own item, so the parent
                 // shows which family is active. Modes not listed here leave every mode item
                 // unchecked.
-                if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_NORMAL)
+                if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.NORMAL)
                 {
                     dividerModeNormalToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_NORMAL_WITH_LINE_ON_TOP)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_ON_TOP)
                 {
                     dividerModeNormalToolStripMenuItem.Checked = true;
                     // normal
                     normalWithLineOnTopSubmenuToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_NORMAL_WITH_LINE_NEAR_TOP)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_NEAR_TOP)
                 {
                     dividerModeNormalToolStripMenuItem.Checked = true;
                     // normal
                     normalWithLineNearTopSubmenuToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_NORMAL_SHOW_ONLY_EVEN_ARMS)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_EVEN_ARMS)
                 {
                     dividerModeNormalToolStripMenuItem.Checked = true;
                     // normal
                     normalShowOnlyEvenArmsToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_NORMAL_SHOW_ONLY_ODD_ARMS)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_ODD_ARMS)
                 {
                     dividerModeNormalToolStripMenuItem.Checked = true;
                     // normal
                     normalShowOnlyOddArmsToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_COMMON_POINT)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON)
                 {
                     dividerModeCommonPointToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_COMMON_POINT_WITH_LINE_ON_TOP)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_ON_TOP)
                 {
                     dividerModeCommonPointToolStripMenuItem.Checked = true;
                     // commonPointMode
                     commonPointWithLineOnTopSubmenuToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_COMMON_POINT_WITH_LINE_NEAR_TOP)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_NEAR_TOP)
                 {
                     dividerModeCommonPointToolStripMenuItem.Checked = true;
                     // commonPointMode
                     commonPointWithLineNearTopSubmenuToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_PARALLEL_ABOVE)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE)
                 {
                     dividerModeParallelAboveToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_PARALLEL_ABOVE_UNITE_ALL_POINTS)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS)
                 {
                     dividerModeParallelAboveUniteAllPointsToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_ASCEDING_LINES)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES)
                 {
                     ascendinLinesSimpleToolStripMenuItem.Checked = true;
                     dividerModeAscendingLinesToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_ASCEDING_LINES_WITH_LINE_ON_TOP)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_WITH_LINES_ON_TOP)
                 {
                     ascendingLinesWithLineOnTopToolStripMenuItem.Checked = true;
                     dividerModeAscendingLinesToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_DESCENDING_LINES)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES)
                 {
                     descendingLinesSimpleToolStripMenuItem.Checked = true;
                     dividerModeDescendingLinesToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_DESCENDING_LINES_WITH_LINE_ON_TOP)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_WITH_LINES_ON_TOP)
                 {
                     descendingLinesWithLineOnTopToolStripMenuItem.Checked = true;
                     dividerModeDescendingLinesToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_VANISHING_POINT)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.VANISHING_POINT)
                 {
                     vanishingPointToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_IN_EACH_POINT)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_EACH_POINT)
                 {
                     dividerModeCircleToolStripMenuItem.Checked = true;
                     dividerModeCirclesInEachPointToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_EVERY_OTHER_POINT)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT)
                 {
                     dividerModeCircleToolStripMenuItem.Checked = true;
                     dividerModeCirclesEveryOtherPointToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_IN_FIRST_AND_LAST_POINTS)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_FIRST_AND_LAST_POINTS)
                 {
                     dividerModeCircleToolStripMenuItem.Checked = true;
                     dividerModeCirclesInFirstAndLastPointsToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_EVERY_OTHER_POINT_START_WITH_SECOND)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT_START_WITH_SECOND)
                 {
                     dividerModeCircleToolStripMenuItem.Checked = true;
                     dividerModeCirclesEveryOtherPointStartWithSecondToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_AROUND_EACH_DIVIDER_ARM)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.CIRCLE_AROUND_EACH_DIVIDER_ARM)
                 {
                     dividerModeCircleToolStripMenuItem.Checked = true;
                     circlesAroundEachDividerArmToolStripMenuItem.Checked = true;
                 }
-                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_SHAPES_ELLIPSE)
+                else if (_functionalityMode == DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE)
                 {
                     // dividerModeShapes
                     dividerModeShapesToolStripMenuItem.Checked = true;
@@ -220,11 +214,11 @@ namespace GarmeDor.Divider
                     // The ellipse sub-mode is kept in a separate field, so the filled or outline
                     // check depends on _functionalityModeShapeEllipseMode as well as the main
                     // mode.
-                    if (_functionalityModeShapeEllipseMode == FUNCTIONALIT_MODE_ELLIPSE.FUNCTIONALIT_MODE_ELLIPSE_FILLED)
+                    if (_functionalityModeShapeEllipseMode == FUNCTIONALIT_MODE_ELLIPSE.FILLED)
                     {
                         dividerModeShapeEllipseFilledToolStripMenuItem.Checked = true;
                     }
-                    else if (_functionalityModeShapeEllipseMode == FUNCTIONALIT_MODE_ELLIPSE.FUNCTIONALIT_MODE_ELLIPSE_OUTLINE)
+                    else if (_functionalityModeShapeEllipseMode == FUNCTIONALIT_MODE_ELLIPSE.NORMAL)
                     {
                         dividerModeShapeEllipseOutlineOnlyToolStripMenuItem.Checked = true;
                     }
@@ -391,7 +385,7 @@ namespace GarmeDor.Divider
                 // Every circle-mode handler follows the same order: set the mode, update the check
                 // marks, recalculate the geometry, then redraw. The redraw depends on the
                 // recalculated values for the new mode.
-                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_IN_EACH_POINT;
+                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_EACH_POINT;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -403,7 +397,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_EVERY_OTHER_POINT;
+                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -415,7 +409,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_IN_FIRST_AND_LAST_POINTS;
+                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_FIRST_AND_LAST_POINTS;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -427,7 +421,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.DIVIDER_FUNCTIONALITY_CIRCLES_EVERY_OTHER_POINT_START_WITH_SECOND;
+                _functionalityMode = DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT_START_WITH_SECOND;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -483,6 +477,7 @@ namespace GarmeDor.Divider
                 _showSliderInstructionString = value;
             }
         }
+        private DIVIDER_FUNCTIONALITY_MODE _functionalityMode;
         public DIVIDER_FUNCTIONALITY_MODE FunctionalityMode
         {
             get
@@ -605,7 +600,7 @@ namespace GarmeDor.Divider
                 // The new shape is red and 100 by 100, centered on the divider center. The control
                 // panel adds it to the scene, and the argument count must match
                 // _performActionWith7Params.
-                this.FrmControlPanel.Invoke(this.FrmControlPanel._performActionWith7Params, new object[] { "ADD_SHAPE_TO_SCENE", referenceColor, referenceSize, referencePoint, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.NONE, predefinedShape, null });
+                this.FrmControlPanel.Invoke(this.FrmControlPanel._performActionWith7Params, new object[] { "ADD_SHAPE_TO_SCENE", referenceColor, referenceSize, referencePoint, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, predefinedShape, null });
             }
             catch (Exception)
             {
@@ -626,8 +621,8 @@ namespace GarmeDor.Divider
             // The custom unit is cleared before converting, so a built-in unit never stays paired
             // with a calibrated unit.
             _customDividerUnit = null;
-            ConvertFromCurrentUnitTo(DIVIDER_UNIT.DIVIDER_UNIT_MILIMETERS);
-            SetUnitsMenuItemCheck(DIVIDER_UNIT.DIVIDER_UNIT_MILIMETERS);
+            ConvertFromCurrentUnitTo(DIVIDER_UNIT.MILLIMETERS);
+            SetUnitsMenuItemCheck((int)DIVIDER_UNIT.MILLIMETERS);
         }
         private void addUnitsToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -679,15 +674,15 @@ namespace GarmeDor.Divider
                 // Recalculation and redraw happen only when the current unit is not one of the
                 // four built-in units, since only a calibrated unit can be affected by the edits
                 // just made.
-                if (this.DividerUnit != DIVIDER_UNIT.DIVIDER_UNIT_CENTIMETERS &&
-                    this.DividerUnit != DIVIDER_UNIT.DIVIDER_UNIT_INCHES &&
-                    this.DividerUnit != DIVIDER_UNIT.DIVIDER_UNIT_MILIMETERS &&
-                    this.DividerUnit != DIVIDER_UNIT.DIVIDER_UNIT_PIXELS)
+                if (this.DividerUnit != DIVIDER_UNIT.CENTIMETERS &&
+                    this.DividerUnit != DIVIDER_UNIT.INCHES &&
+                    this.DividerUnit != DIVIDER_UNIT.MILLIMETERS &&
+                    this.DividerUnit != DIVIDER_UNIT.PIXELS)
                 {
-                    // DIVIDER_UNIT_UNIT marks a calibrated unit. The check marks are rebuilt from
+                    // CUSTOM_UNIT marks a calibrated unit. The check marks are rebuilt from
                     // scratch: built-in units are unchecked first, then every dynamic item is
                     // unchecked, then the match is checked.
-                    if (this.DividerUnit == DIVIDER_UNIT.DIVIDER_UNIT_UNIT)
+                    if (this.DividerUnit == DIVIDER_UNIT.CUSTOM_UNIT)
                     {
                         // it's a calibrated unit :)
                         UncheckBuiltInUnits();
@@ -726,7 +721,7 @@ namespace GarmeDor.Divider
                         if (!foundTheUnitToCheck)
                         {
                             // switch the mode
-                            this.DividerUnit = DIVIDER_UNIT.DIVIDER_UNIT_PIXELS;
+                            this.DividerUnit = DIVIDER_UNIT.PIXELS;
                             _customDividerUnit = null;
                         }
                     }

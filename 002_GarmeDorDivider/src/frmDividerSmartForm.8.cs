@@ -4,21 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryProjects.Controls;
-
-using GrapkaLibrary;
-
-using TraceFacilityOperations;
 
 using ApplicationGeneral;
-using ApplicationObjects;
 
-using NetGpsWinGametING;
-
-using Window_Library;
 using Window_Library.WindowLibrary;
-using Window_Library.WindowLibraryVirtualKeys;
-using Window_Library.WindowLibrary.Generated.EventWatcherCollection;
 
 namespace GarmeDor.Divider
 {
@@ -223,82 +212,82 @@ namespace GarmeDor.Divider
 
         private void addNewReferencePointToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.CIRCLE2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.CIRCLE);
         }
 
         private void addNewEllipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.ELLIPSE2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.ELLIPSE);
         }
 
         private void addNewRectangleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RECTANGLE2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RECTANGLE);
         }
 
         private void addNewRhombusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RHOMBUS2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RHOMBUS);
         }
 
         private void addNewTriangleUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
         }
 
         private void addNewTriangleDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
         }
 
         private void addNewTriangleLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
         }
 
         private void addNewTriangleRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT2);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
         }
 
         private void addNewEmptyCircleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.CIRCLE1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
         }
 
         private void addNewEmptyEllipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.ELLIPSE1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
         }
 
         private void addEmptyRectangleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RECTANGLE1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
         }
 
         private void addEmptyRhombusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RHOMBUS1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
         }
 
         private void addEmptyTriangleUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
         }
 
         private void addEmptyTriangleDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
         }
 
         private void addEmptyTriangleLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
         }
 
         private void addEmptyTriangleRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT1);
+            IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
         }
 
         #endregion
@@ -353,22 +342,22 @@ namespace GarmeDor.Divider
             {
                 if (FrmControlPanel != null)
                 {
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.CIRCLE2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.CIRCLE1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.ELLIPSE2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.ELLIPSE1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RECTANGLE2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RECTANGLE1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RHOMBUS2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RHOMBUS1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT1);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT2);
-                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT1);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.CIRCLE);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.ELLIPSE);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RECTANGLE);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.RHOMBUS);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
+                    IntermediaryAddNewPredefinedReferencePoint(null, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
                 }
             }
             catch (Exception ex)
@@ -494,7 +483,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                RequestNewDividerToBeAdded(AppDefs.ADD_NEW_DIVIDER_TYPE.DUPLICATE);
+                RequestNewDividerToBeAdded(AppDefs.ADD_NEW_DIVIDER_TYPE.SAME_AS_ME);
             }
             catch (Exception ex)
             {
@@ -553,15 +542,15 @@ namespace GarmeDor.Divider
             {
                 // The suffix follows the current unit. For millimetres, or a custom unit with no
                 // unit object, nothing is placed on the clipboard.
-                if (_dividerUnit == AppDefs.DIVIDER_UNIT.PIXEL)
+                if (_dividerUnit == AppDefs.DIVIDER_UNIT.PIXELS)
                 {
                     Clipboard.SetText(distance2PointsAsString + " pixel");
                 }
-                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.CENTIMETER)
+                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.CENTIMETERS)
                 {
                     Clipboard.SetText(distance2PointsAsString + " cm");
                 }
-                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.INCH)
+                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.INCHES)
                 {
                     Clipboard.SetText(distance2PointsAsString + " inch");
                 }
@@ -615,12 +604,12 @@ namespace GarmeDor.Divider
         {
             try
             {
-                if (_dividerUnit == AppDefs.DIVIDER_UNIT.PIXEL)
+                if (_dividerUnit == AppDefs.DIVIDER_UNIT.PIXELS)
                 {
                     // For example, a _lineLength of 99 copies "100 pixel".
                     Clipboard.SetText((_lineLength + 1) + " pixel");
                 }
-                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.CENTIMETER)
+                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.CENTIMETERS)
                 {
                     // Converts through the horizontal DPI, at 2.54 cm per inch. At 96 DPI, 100
                     // pixels give 2.54 * 100 / 96 = 2.6458...
@@ -633,7 +622,7 @@ namespace GarmeDor.Divider
 
                     Clipboard.SetText(cmLen + " cm");
                 }
-                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.INCH)
+                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.INCHES)
                 {
                     // Pixels divided by DPI give inches. At 96 DPI, 100 pixels give 1.0416...,
                     // which is copied as 1.04.
@@ -644,7 +633,7 @@ namespace GarmeDor.Divider
 
                     Clipboard.SetText(inchLen + " inch");
                 }
-                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.MILLIMITER)
+                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.MILLIMETERS)
                 {
                     // Uses 25.4 mm per inch. At 96 DPI, 100 pixels give 26.4583..., which is
                     // copied as 26.45.
@@ -746,7 +735,7 @@ namespace GarmeDor.Divider
             {
                 // Each mode handler sets the mode first, so the menu checks, angles and radiuses,
                 // and drawing below are all based on the new mode.
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_LINE_ON_TOP_SPECIAL_MODE;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_WITH_LINES_ON_TOP;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -758,7 +747,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_LINE_ON_TOP_SPECIAL_MODE;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_WITH_LINES_ON_TOP;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -770,7 +759,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_SIMPLE;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();
@@ -782,7 +771,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_SIMPLE;
+                _functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES;
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
                 RecalculateInitialAnglesAndRadiuses();
                 RedrawDivider();

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using GarmeDor.PrimaryProjects;
-using ApplicationPrimaryUserControls;
 using ApplicationGeneral;
-using ApplicationObjectOperations;
-using Window_Library;
 
 namespace GarmeDor.Divider
 {
@@ -22,7 +19,7 @@ namespace GarmeDor.Divider
         {
             if (this._isClickThrough)
             {
-                WindowLibrary.User32Wrappers.SetWindowToClickable(this.Handle, this._initialStyle);
+                Window_Library.WindowLibrary.User32Wrappers.SetWindowToClickable(this.Handle, this._initialStyle);
 
                 // Cleared only after the style is restored, so the flag and the window stay in
                 // step.
@@ -223,7 +220,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityNormalShowOnlyOddArms;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_ODD_ARMS;
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -244,7 +241,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityNormalShowOnlyEvenArms;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_EVEN_ARMS;
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -306,7 +303,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityNomalWithLineOnTop;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_ON_TOP;
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -327,7 +324,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityNomalWithLineNearTop;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_NEAR_TOP;
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -347,7 +344,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityCommonPointWithLineOnTop;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_ON_TOP;
 
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
@@ -367,7 +364,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityCommonPointWithLineNearTop;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_NEAR_TOP;
 
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
@@ -485,7 +482,7 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerVocabularyCirclesAroundInnerDividerArms;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_AROUND_EACH_DIVIDER_ARM;
 
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
@@ -515,7 +512,7 @@ namespace GarmeDor.Divider
 
                 // The mode is set here without SetCheckedMenuOptionBasedOnFunctionalityMode, so
                 // the checked menu item is not updated by this handler.
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerFunctionalityDevideWithLineInTheMiddle;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL;
 
                 this._showDividerName = true;
 
@@ -568,10 +565,10 @@ namespace GarmeDor.Divider
         {
             try
             {
-                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerModeShapes;
+                this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
                 // Choosing the ellipse shape always resets it to filled, whatever fill mode was
                 // last used.
-                this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FunctionalityModeShapeEllipseModeShowFilled;
+                this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FILLED;
 
                 SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -709,8 +706,8 @@ namespace GarmeDor.Divider
 
         private void dividerModeShapeEllipseFilledToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerModeShapes;
-            this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FunctionalityModeShapeEllipseModeShowFilled;
+            this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
+            this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FILLED;
 
             SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -724,8 +721,8 @@ namespace GarmeDor.Divider
 
         private void dividerModeShapeEllipseOutlineOnlyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerModeShapes;
-            this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FunctionalityModeShapeEllipseModeShowOutlineOnly;
+            this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
+            this._functionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.NORMAL;
 
             SetCheckedMenuOptionBasedOnFunctionalityMode();
 
@@ -916,7 +913,7 @@ namespace GarmeDor.Divider
                         // Image.FromFile keeps the file open for as long as the image lives.
                         this._rotateImage = Image.FromFile(fileNameSelected);
 
-                        this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DividerModeShapesAndRotatedImage;
+                        this._functionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.IMAGE;
 
                     }
                     catch (Exception e1)
@@ -1052,6 +1049,7 @@ namespace GarmeDor.Divider
         }
 
 
+        private AppDefs.FUNCTIONALIT_MODE_ELLIPSE _functionalityModeShapeEllipseMode;
         public AppDefs.FUNCTIONALIT_MODE_ELLIPSE FunctionalityModeShapeEllipseMode
         {
             get

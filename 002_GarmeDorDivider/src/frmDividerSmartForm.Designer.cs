@@ -250,8 +250,6 @@ namespace GarmeDor.Divider
         private string _dividerName;
         private int _nameX;
         private int _nameY;
-        private string _enteredDistance;
-        private string _enteredDistanceError;
         private string _enteredInstruction;
         private frmControlPanel _frmControlPanel;
         private System.Drawing.Point newperpendicularPoint;
@@ -279,14 +277,9 @@ namespace GarmeDor.Divider
         private int rotatedBitmapLength;
         private int rotatedBitmapHeightForImage;
         private int rotatedBitmapSpeedFactor;
-        private int index;
         private double distance2Points;
-        private double fontSize;
+        private float fontSize;
         private System.Drawing.Brush brush;
-        private bool _showSliderInstructions;
-        private int _showSliderInstructionsX;
-        private int _showSliderInstructionsY;
-        private string _showSliderInstructionString;
         private int startDrawY;
         private int xMouseMove;
         private int yMouseMove;

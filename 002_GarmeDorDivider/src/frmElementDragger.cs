@@ -83,13 +83,6 @@ namespace GarmeDor.Divider
         public const int LWA_ALPHA = 0x00000002;
         public const int LWA_COLORKEY = 0x00000001;
 
-        [DllImport("user32.dll", SetLastError = true)]
-        static extern uint GetWindowLong(IntPtr hWnd, int nIndex);
-        [DllImport("user32.dll")]
-        static extern int SetWindowLong(IntPtr hWnd, int nIndex, IntPtr dwNewLong);
-        [DllImport("user32.dll")]
-        static extern bool SetLayeredWindowAttributes(IntPtr hwnd, uint crKey, byte bAlpha, uint dwFlags);
-
         private bool _isClickThrough;
         private bool _isBezier;
         private int _initialStyle;
@@ -121,6 +114,8 @@ namespace GarmeDor.Divider
         private string _referencePointText;
         private frmDividerSmartForm _dividerSmartForm;
         private List<frmElementDragger> _referencePoints;
+        private ApplicationGeneral.AppDefs.PREDEFINED_SHAPE _predefinedShape;
+        private ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE _shapeType;
 
         private int _marginOffset;
         private GraphicsPath _savedGraphicsPath;
@@ -142,7 +137,7 @@ namespace GarmeDor.Divider
             _marginOffset = 10;
             _alpha = 255;
             _selectedBackgroundImage = null;
-            _predefinedShape = ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY;
+            _predefinedShape = ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.NONE;
             _selectedBackgroundImageLayout = ImageLayout.Stretch;
             _isDragging = false;
             _startDraggingX = 0;
@@ -163,7 +158,7 @@ namespace GarmeDor.Divider
             _referencePoints = new List<frmElementDragger>();
 
             // The screensaver program type hides "Start New Shape" and its separator.
-            if (ApplicationGeneral.AppCurrentContext.GetInstance().ProgramType == ApplicationGeneral.AppDefs.PROGRAM_TYPE.CUBE3D_SCREENSAVER)
+            if (ApplicationGeneral.AppCurrentContext.GetInstance().ProgramType == ApplicationGeneral.AppDefs.PROGRAM_TYPE.CUBE_3D_SCREENSAVER_VERSION)
             {
                 startNewDraggerToolStripMenuItem.Visible = false;
                 toolStripSeparator2.Visible = false;
@@ -659,13 +654,13 @@ namespace GarmeDor.Divider
             try
             {
                 #region Handle Predefined Shape
-                if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED_SHAPE)
+                if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED)
                 {
                     BuildRegionFromPredefinedShape(_predefinedShape, true);
                 }
                 #endregion
                 #region Handle Custom Shape
-                else if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.CUSTOM_SHAPE)
+                else if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS)
                 {
                     BuildRegionFromCustomeShape(true);
                 }
@@ -776,7 +771,7 @@ namespace GarmeDor.Divider
                 }
             }
 
-            if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY)
+            if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.NONE)
             {
                 BuildRegionFromCustomeShape(true);
                 return;
@@ -908,7 +903,7 @@ namespace GarmeDor.Divider
     
         public void BuildRegionFromCustomeShape(bool withCorner)
         {
-            if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY)
+            if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.NONE)
             {
                 if (_shape != null)
                 {
@@ -1075,7 +1070,7 @@ namespace GarmeDor.Divider
 
         /// <summary>
         /// Rebuilds Region and moves the resize grip for the current predefined shape. It does
-        /// nothing unless the shape type is PREDEFINED_SHAPE. The branches test the
+        /// nothing unless the shape type is PREDEFINED. The branches test the
         /// _predefinedShape field, not the parameter, so callers set the field first. Any exception
         /// is caught and dropped.
         /// </summary>
@@ -1083,9 +1078,9 @@ namespace GarmeDor.Divider
         {
             try
             {
-                if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED_SHAPE)
+                if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED)
                 {
-                    if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_CIRCLE)
+                    if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.CIRCLE)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddEllipse(0, 0, this.Width, this.Height);
@@ -1141,7 +1136,7 @@ namespace GarmeDor.Divider
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_ELLIPSE)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ELLIPSE)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddEllipse(0, 0, this.Width, this.Height);
@@ -1191,7 +1186,7 @@ namespace GarmeDor.Divider
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_RECTANGLE)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RECTANGLE)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddRectangle(new Rectangle(0, 0, this.Width, this.Height));
@@ -1225,7 +1220,7 @@ namespace GarmeDor.Divider
 
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_UP)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddLine(this.Width / 2, 0, this.Width, this.Height);
@@ -1278,7 +1273,7 @@ namespace GarmeDor.Divider
                         pictureBox1.Top = 1;
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_DOWN)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddLine(0, 0, this.Width, 0);
@@ -1330,7 +1325,7 @@ namespace GarmeDor.Divider
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_RHOMBUS)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RHOMBUS)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddLine(this.Width / 2, 0, this.Width, this.Height / 2);
@@ -1385,7 +1380,7 @@ namespace GarmeDor.Divider
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_LEFT)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddLine(0, (int)this.Height / 2, this.Width, 0);
@@ -1442,7 +1437,7 @@ namespace GarmeDor.Divider
 
 
                     }
-                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_RIGHT)
+                    else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
                         graphicsPath.AddLine(this.Width, (int)this.Height / 2, 0, this.Height);
@@ -1907,7 +1902,7 @@ namespace GarmeDor.Divider
 
         private void circleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_CIRCLE);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.CIRCLE);
         }
 
         public void ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE changeTo)
@@ -1931,39 +1926,39 @@ namespace GarmeDor.Divider
 
         private void ellipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_ELLIPSE);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ELLIPSE);
         }
 
         private void rectangleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_RECTANGLE);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RECTANGLE);
         }
 
         private void rhombusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_RHOMBUS);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RHOMBUS);
         }
 
         private void triangleUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_UP);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
         }
 
         private void triangleDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_DOWN);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
 
         }
 
         private void triangleLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_LEFT);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
 
         }
 
         private void triangleRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FULL_TRIANGLE_RIGHT);
+            ChangeShapeTo(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
 
         }
 
@@ -2163,15 +2158,15 @@ namespace GarmeDor.Divider
             {
                 if (this.whenChangingColorChangeBackgroundColorToolStripMenuItem.Checked)
                 {
-                    return ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND_COLOR;
+                    return ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND;
                 }
                 else if (this.whenChangingColorChangeTextColorToolStripMenuItem.Checked)
                 {
-                    return ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.TEXT_COLOR;
+                    return ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.TEXT;
                 }
                 else
                 {
-                    return ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND_COLOR;
+                    return ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND;
                 }
             }
         }

@@ -26,6 +26,7 @@ namespace GarmeDor.Divider
         private Double _fontSize;
         private Bitmap formBitmap;
         private Graphics g;
+        private AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS _instructionToSend;
         private System.ComponentModel.IContainer components;
         private ToolTip toolTip1;
 
@@ -45,7 +46,7 @@ namespace GarmeDor.Divider
             this.BackColor = Color.White;
             // Starts with no mode. The label drawn by ChangeSkinTo above is chosen before this
             // assignment.
-            _instructionToSend = AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_NONE;
+            _instructionToSend = AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.NONE;
             this.TopMost = true;
         }
 
@@ -100,17 +101,17 @@ namespace GarmeDor.Divider
                 this._backgroundImage = Resources.smallCircle;
             }
             g.DrawImage(_backgroundImage, 0, 0);
-            // The label depends on the current mode. DSF_NONE and the mover-width mode get no
+            // The label depends on the current mode. NONE and the mover-width mode get no
             // label. Changing InstructionToSend does not redraw, so call this method afterwards to
             // update the label.
-            if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH)
+            if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
             {
                 g.DrawString("Length",
                              new Font("Verdana", 7, FontStyle.Regular),
                              _brushForSkin,
                              new PointF(0, 12));
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
             {
                 g.DrawString("Subdiv",
                              new Font("Verdana", 6.5f, FontStyle.Regular),
@@ -121,14 +122,14 @@ namespace GarmeDor.Divider
                              _brushForSkin,
                              new PointF(0, 14));
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
             {
                 g.DrawString("Width",
                              new Font("Verdana", 7, FontStyle.Regular),
                              _brushForSkin,
                              new PointF(0, 12));
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
             {
                 g.DrawString("Subdiv",
                              new Font("Verdana", 7, FontStyle.Regular),
@@ -139,14 +140,14 @@ namespace GarmeDor.Divider
                              _brushForSkin,
                              new PointF(0, 16));
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA)
             {
                 g.DrawString("Opaque",
                              new Font("Verdana", 6, FontStyle.Bold),
                              _brushForSkin,
                              new PointF(0, 12));
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER)
             {
                 g.DrawString("Radius",
                              new Font("Verdana", 7, FontStyle.Regular),
@@ -208,37 +209,37 @@ namespace GarmeDor.Divider
         /// </summary>
         private void frmLineDragger_MouseUp(object sender, MouseEventArgs e)
         {
-            if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH)
+            if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X + 35 + 10;
                 this.Top = this._dividerSmartForm.DividerCenter.Y;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X + 35 + 10;
                 this.Top = this._dividerSmartForm.DividerCenter.Y + 40;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X - this.Width - 35 - 10;
                 this.Top = this._dividerSmartForm.DividerCenter.Y;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X - this.Width - 35 - 10;
                 this.Top = this._dividerSmartForm.DividerCenter.Y + 40;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER)
             {
                 this.Left = this._circlePathMover.Left + this._circlePathMover.Width + 10;
                 this.Top = this._circlePathMover.Top;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_WIDTH)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_CONTROLLER_SIZE)
             {
                 this.Left = this._circlePathMover.Left - this.Width - 10;
                 this.Top = this._circlePathMover.Top;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA)
             {
                 this.Left = this._circlePathMover.Left - this.Width - 10;
                 this.Top = this._circlePathMover.Top;
@@ -274,41 +275,41 @@ namespace GarmeDor.Divider
         /// </summary>
         public void ModifyLeftAndTop()
         {
-            if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH)
+            if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X + 35 + 10;
                 this.Top  = this._dividerSmartForm.DividerCenter.Y;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X + 35 + 10;
                 this.Top = this._dividerSmartForm.DividerCenter.Y + 40;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
             {
                 // Handles on the left side subtract their own width so their right edge sits 45
                 // pixels left of the centre. Example: centre X 400 and width 57 give Left 298.
                 this.Left = this._dividerSmartForm.DividerCenter.X - this.Width - 35 - 10;
                 this.Top  = this._dividerSmartForm.DividerCenter.Y;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
             {
                 this.Left = this._dividerSmartForm.DividerCenter.X - this.Width - 35 - 10;
                 this.Top = this._dividerSmartForm.DividerCenter.Y + 40;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER)
             {
                 // The mover handles sit 10 pixels beside the mover's bounds rather than the
                 // divider centre. Radius goes to the right; width and opacity go to the left.
                 this.Left = this._circlePathMover.Left + this._circlePathMover.Width + 10;
                 this.Top  = this._circlePathMover.Top;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_WIDTH)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_CONTROLLER_SIZE)
             {
                 this.Left = this._circlePathMover.Left - this.Width - 10;
                 this.Top = this._circlePathMover.Top;
             }
-            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY)
+            else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA)
             {
                 this.Left = this._circlePathMover.Left - this.Width - 10;
                 this.Top = this._circlePathMover.Top;
@@ -319,8 +320,8 @@ namespace GarmeDor.Divider
         {
             if (_isDragging)
             {
-                if (this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH ||
-                    this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+                if (this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE ||
+                    this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
                 {
                     // Converts the cursor's Y to screen coordinates. Subtracting the press offset
                     // then keeps the grabbed point under the cursor. Example: pressed at e.Y = 10
@@ -337,11 +338,11 @@ namespace GarmeDor.Divider
                     if (!_dividerSmartForm.ShowSliderInstructions)
                     {
                         _dividerSmartForm.ShowSliderInstructions = true;
-                        if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH)
+                        if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
                         {
                             _dividerSmartForm.ShowSliderInstructionString = AppDefs.SLIDER_INSTRUCTIONS_FOR_LINE_LENGTH;
                         }
-                        else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+                        else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
                         {
                             _dividerSmartForm.ShowSliderInstructionString = AppDefs.SLIDER_INSTRUCTIONS_FOR_LINE_LENGTH_SUBDIVISION;
                         }
@@ -351,7 +352,7 @@ namespace GarmeDor.Divider
                     // The value sent is the handle's height above its rest position, so dragging
                     // upwards grows it. Example: DividerCenter.Y = 300 and Top = 250 send 50; a
                     // handle dragged below the centre sends a negative number.
-                    if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH)
+                    if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
                     {
                         _dividerSmartForm.ReceiveInstruction(_instructionToSend,
                                                              _dividerSmartForm.DividerCenter.Y - this.Top,
@@ -359,7 +360,7 @@ namespace GarmeDor.Divider
                                                              0,
                                                              0);
                     }
-                    else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+                    else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
                     {
                         // The subdivision handle rests 40 pixels below the centre, and adding 40
                         // makes its rest position send 0. These 40s must match the ones in MouseUp
@@ -371,8 +372,8 @@ namespace GarmeDor.Divider
                                                              0);
                     }
                 }
-                else if (this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH ||
-                         this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+                else if (this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH ||
+                         this._instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
                 {
                     Int32 x = e.X;
                     Int32 y = e.Y + this.Top;
@@ -381,18 +382,18 @@ namespace GarmeDor.Divider
                     if (!_dividerSmartForm.ShowSliderInstructions)
                     {
                         _dividerSmartForm.ShowSliderInstructions = true;
-                        if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH)
+                        if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
                         {
                             _dividerSmartForm.ShowSliderInstructionString = AppDefs.SLIDER_INSTRUCTIONS_FOR_LINE_WIDTH;
                         }
-                        else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+                        else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
                         {
                             _dividerSmartForm.ShowSliderInstructionString = AppDefs.SLIDER_INSTRUCTIONS_FOR_LINE_WIDTH_SUBDIVISION;
                         }
                         _dividerSmartForm.ShowSliderInstructionsX = this.Left;
                         _dividerSmartForm.ShowSliderInstructionsY = this.Top;
                     }
-                    if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH)
+                    if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
                     {
                         _dividerSmartForm.ReceiveInstruction(_instructionToSend,
                                                              _dividerSmartForm.DividerCenter.Y - this.Top,
@@ -400,7 +401,7 @@ namespace GarmeDor.Divider
                                                              0,
                                                              0);
                     }
-                    else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+                    else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
                     {
                         _dividerSmartForm.ReceiveInstruction(_instructionToSend,
                                                              _dividerSmartForm.DividerCenter.Y + 40 - this.Top,
@@ -409,7 +410,7 @@ namespace GarmeDor.Divider
                                                              0);
                     }
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER)
                 {
                     Int32 x = e.X;
                     Int32 y = e.Y + this.Top;
@@ -433,7 +434,7 @@ namespace GarmeDor.Divider
                     // across move events.
                     if (_startDraggingTop < this.Top)
                     {
-                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS,
+                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER,
                                                             (Int32)diff,
                                                             _radiusWhenClicked,
                                                             0,
@@ -441,7 +442,7 @@ namespace GarmeDor.Divider
                     }
                     else
                     {
-                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS,
+                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER,
                                                             0 - (Int32)diff,
                                                             _radiusWhenClicked,
                                                             0,
@@ -449,7 +450,7 @@ namespace GarmeDor.Divider
                     }
                     _dividerSmartForm.RedrawDivider();
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_WIDTH)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_CONTROLLER_SIZE)
                 {
                     Int32 x = e.X;
                     Int32 y = e.Y + this.Top;
@@ -463,7 +464,7 @@ namespace GarmeDor.Divider
                     // here.
                     if (_startDraggingTop < this.Top)
                     {
-                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_WIDTH,
+                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_CONTROLLER_SIZE,
                                                             (Int32)diff,
                                                             _sizeOfCirclePathMoverWhenClicked.Width,
                                                             _sizeOfCirclePathMoverWhenClicked.Height,
@@ -471,14 +472,14 @@ namespace GarmeDor.Divider
                     }
                     else
                     {
-                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_WIDTH,
+                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_CONTROLLER_SIZE,
                                                             0 - (Int32)diff,
                                                             _sizeOfCirclePathMoverWhenClicked.Width,
                                                             _sizeOfCirclePathMoverWhenClicked.Height,
                                                             0);                        
                     }
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA)
                 {
                     Int32 x = e.X;
                     Int32 y = e.Y + this.Top;
@@ -499,7 +500,7 @@ namespace GarmeDor.Divider
                     // example 0.75 sends 75.
                     if (_startDraggingTop < this.Top)
                     {
-                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY,
+                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA,
                                                             0 - (Int32)diff,
                                                             (Int32)(_opacityWhenClicked * 100),
                                                             0,
@@ -507,7 +508,7 @@ namespace GarmeDor.Divider
                     }
                     else
                     {
-                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY,
+                        _circlePathMover.ReceiveInstruction(AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA,
                                                             (Int32)diff,
                                                             (Int32)(_opacityWhenClicked * 100),
                                                             0,
@@ -625,31 +626,31 @@ namespace GarmeDor.Divider
             {
                 // Every hint tells the user to drag upwards, which matches the sign rules for
                 // length, width and radius above. The mover-width mode has no hint.
-                if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH)
+                if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE)
                 {
                     AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(this.toolTip1, "Drag this upwards to modify the Screen Divider line length (the length of the arms of the Divider).", this, 2500);
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LENGTH_SUBDIVISION)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_VERTICAL_LINE_SIZE_SUBDIVISION)
                 {
                     AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(this.toolTip1, "Drag this upwards to modify the Screen Divider subdivision line length (the length of the subdivision lines which appear between the arms of the Divider).", this, 2500);
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH)
                 {
                     AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(this.toolTip1, "Drag this upwards to modify the Screen Divider line width (the width of the Divider arms).", this, 2500);
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_LINE_WIDTH_SUBDIVISION)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_LINE_WIDTH_SUBDIVISION)
                 {
                     AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(this.toolTip1, "Drag this upwards to modify the Screen Divider subdivision line width (the width of the lines between the Divider arms).", this, 2500);
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_RADIUS)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_FOR_DRAGGER)
                 {
                     AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(this.toolTip1, "Drag this upwards to modify the Screen Divider radius.", this, 2500);
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_CIRCLE_PATH_MOVER_WIDTH)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_RADIUS_CONTROLLER_SIZE)
                 {
                     
                 }
-                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.DSF_ACCESS_DIVIDER_OPACITY)
+                else if (_instructionToSend == AppDefs.DIVIDER_SMART_FORM_INSTRUCTIONS.MODIFY_DIVIDER_ALPHA)
                 {
                     AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(this.toolTip1, "Drag this upwards to modify the Screen Divider opacity.", this, 2500);
                 }

@@ -1331,21 +1331,21 @@ namespace GarmeDor.Divider
                 Point position = new Point(Screen.PrimaryScreen.WorkingArea.Width/2, Screen.PrimaryScreen.WorkingArea.Height/2);
 
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.CIRCLE, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.CIRCLE_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.ELLIPSE, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.ELLIPSE_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.RECTANGLE, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.RECTANGLE_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.RHOMBUS, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.RHOMBUS_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT, null);
                 _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT, null);
-                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT_EMPTY, null);
+                _controlPanel.AddShapeToScene(null, color, size, position, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT, null);
             }
             catch (Exception exp)
             {
@@ -1419,42 +1419,42 @@ namespace GarmeDor.Divider
 
         private void addEmptyCircleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.CIRCLE_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
         }
 
         private void addEmptyEllipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.ELLIPSE_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
         }
 
         private void addEmptyRectangleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.RECTANGLE_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
         }
 
         private void addEmptyRhombusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.RHOMBUS_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
         }
 
         private void addEmptyTriangleUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
         }
 
         private void addEmptyTriangleDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
         }
 
         private void addEmptyTriangleLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
         }
 
         private void addEmptyTriangleRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT_EMPTY);
+            this.IntermediaryAddPredefinedShapeToScene(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
         }
 
         private void closeAllShapesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1486,6 +1486,10 @@ namespace GarmeDor.Divider
         private frmControlPanel _controlPanel = null;
 
         private bool _bIsDragging = false;
+        private bool _bShownOnce = false;
+        private bool _bActivatedOnce = false;
+        private bool isTrial = false;
+        private bool isActivated = false;
 
         bool isControl = false;
         bool isShift = false;

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryWrappers;
 using ApplicationGeneral;
-using ApplicationPrimaryUserControls;
 
 namespace GarmeDor.Divider
 {
@@ -162,7 +160,7 @@ namespace GarmeDor.Divider
             // when ellipse form was first time initialized, _dividerSmartForm should not be null
             if (this._dividerSmartForm != null && !this._dividerSmartForm.IsDisposed)
             {
-                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.FUNCTIONALITY_MODE_SHAPE;
+                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
                 this._dividerSmartForm.RecalculateInitialAnglesAndRadiuses();
                 this._dividerSmartForm.RedrawDivider();
             }
@@ -197,8 +195,8 @@ namespace GarmeDor.Divider
             {
                 // Filled only takes effect in shape mode, so the mode is switched as well and the
                 // menu checks are brought in line.
-                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.FUNCTIONALITY_MODE_SHAPE;
-                this._dividerSmartForm.FunctionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FUNCTIONALITY_MODE_ELLIPSE_FILLED;
+                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
+                this._dividerSmartForm.FunctionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FILLED;
                 this._dividerSmartForm.SetCheckedMenuOptionBasedOnFunctionalityMode();
                 this._dividerSmartForm.RecalculateInitialAnglesAndRadiuses();
                 this._dividerSmartForm.RedrawDivider();
@@ -211,8 +209,8 @@ namespace GarmeDor.Divider
             if (this._dividerSmartForm != null && !this._dividerSmartForm.IsDisposed)
             {
                 // Outlined likewise forces shape mode before the ellipse style is set.
-                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.FUNCTIONALITY_MODE_SHAPE;
-                this._dividerSmartForm.FunctionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.FUNCTIONALITY_MODE_ELLIPSE_OUTLINED;
+                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
+                this._dividerSmartForm.FunctionalityModeShapeEllipseMode = AppDefs.FUNCTIONALIT_MODE_ELLIPSE.NORMAL;
                 this._dividerSmartForm.SetCheckedMenuOptionBasedOnFunctionalityMode();
                 this._dividerSmartForm.RecalculateInitialAnglesAndRadiuses();
                 this._dividerSmartForm.RedrawDivider();
@@ -362,7 +360,7 @@ namespace GarmeDor.Divider
         {
             if (this._dividerSmartForm != null && !this._dividerSmartForm.IsDisposed)
             {
-                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.FUNCTIONALITY_MODE_IMAGE;
+                this._dividerSmartForm.FunctionalityMode = AppDefs.DIVIDER_FUNCTIONALITY_MODE.IMAGE;
                 this._dividerSmartForm.RecalculateInitialAnglesAndRadiuses();
                 this._dividerSmartForm.RedrawDivider();
             }
@@ -544,13 +542,13 @@ namespace GarmeDor.Divider
         /// </summary>
         public decimal GetSubdivisionLineLengthBasedOnCurrentDividerUnit()
         {
-            if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.DIVIDER_UNIT_PIXELS)
+            if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.PIXELS)
             {
                 // Pixels need no conversion. The stored length is one less than the length shown,
                 // hence the +1.
                 return ((decimal)(this._dividerSmartForm.SubdivisionLineLength + 1));
             }
-            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.DIVIDER_UNIT_CENTIMETERS)
+            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.CENTIMETERS)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN CENTIMETERS: ((DotsPerInchX / 2.54) pixels ==> 1 cm
                 _lineLengthValueTransformed = (decimal)(2.54 * (this._dividerSmartForm.SubdivisionLineLength + 1)) / (decimal)(ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX);
@@ -562,7 +560,7 @@ namespace GarmeDor.Divider
                 _lineLengthValueTransformed = _lineLengthValueTransformedTmp / (decimal)100;
                 return _lineLengthValueTransformed;
             }
-            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.DIVIDER_UNIT_INCH)
+            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.INCHES)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN INCH: ((DotsPerInchX) pixels ==> 1 inch
                 _lineLengthValueTransformed = (decimal)(this._dividerSmartForm.SubdivisionLineLength + 1) / (decimal)(ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX);
@@ -573,7 +571,7 @@ namespace GarmeDor.Divider
                 _lineLengthValueTransformed = _lineLengthValueTransformedTmp / (decimal)100;
                 return _lineLengthValueTransformed;
             }
-            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.DIVIDER_UNIT_MILLIMETER)
+            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.MILLIMETERS)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN MILLIMETERS: ((DotsPerInchX / 25.4) pixels ==> 1 mm
                 _lineLengthValueTransformed = (decimal)(25.4 * (this._dividerSmartForm.SubdivisionLineLength + 1)) / (decimal)(ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX);
@@ -584,7 +582,7 @@ namespace GarmeDor.Divider
                 _lineLengthValueTransformed = _lineLengthValueTransformedTmp / (decimal)100;
                 return _lineLengthValueTransformed;
             }
-            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.DIVIDER_UNIT_CUSTOM && this._dividerSmartForm.CustomDividerUnit != null)
+            else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.CUSTOM_UNIT && this._dividerSmartForm.CustomDividerUnit != null)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN CUSTOM UNITS: NumberOfPixels pixels ==> LengthInUnits units
                 _lineLengthValueTransformed = (this._dividerSmartForm.CustomDividerUnit.LengthInUnits) * ((decimal)(this._dividerSmartForm.SubdivisionLineLength + 1)) / ((decimal)(this._dividerSmartForm.CustomDividerUnit.NumberOfPixels));

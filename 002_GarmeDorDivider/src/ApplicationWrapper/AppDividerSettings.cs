@@ -67,7 +67,7 @@ namespace ApplicationWrapper
 
             _skinName = string.Empty;
             _showWhiteEllipse = false;
-            _functionalityMode = ApplicationGeneral.AppDefs.DIVIDER_FUNCTIONALITY_MODE.NON_SPLIT_MODE;
+            _functionalityMode = ApplicationGeneral.AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL;
             _showLineLength = false;
             _showTrigonometry = false;
             _lineOverDivider = false;
