@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+using ApplicationGeneral;
+using GarmeDor.PrimaryProjects;
+
+namespace GarmeDor.Divider
+{
+    /// <summary>
+    /// Links to the movies page, the help file and the contact page. Each link asks the shell to
+    /// open its address; a failure is reported here as a browser error.
+    /// </summary>
+    public partial class frmSupport : AppGeneralForm
+    {
+        public frmSupport()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows each link's address in its tooltip. Returns false with error set
+        /// on failure.
+        /// </summary>
+        public bool InitializeForm()
+        {
+            try
+            {
+                toolTip1.SetToolTip(lblMovies, AppDefs.A_M_P);
+                toolTip1.SetToolTip(lblHelp, GetHelpFilePath());
+                toolTip1.SetToolTip(lblContact, AppDefs.A_C_W_P);
+                return true;
+            }
+            catch (Exception exc)
+            {
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_INITIALIZE_HELP_WINDOW,
+                                     AppDefs.ERROR_GUI_COULD_NOT_INITIALIZE_HELP_WINDOW_DETAILS,
+                                     exc.StackTrace + " " + exc.Message,
+                                     AppDefs.ERROR_GUI_COULD_NOT_INITIALIZE_HELP_WINDOW_TEXT);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// SCREENDIVIDER_HELP_FILE is a bare name; the help file ships next to the executable.
+        /// </summary>
+        private static string GetHelpFilePath()
+        {
+            return Path.Combine(Application.StartupPath, AppDefs.SCREENDIVIDER_HELP_FILE);
+        }
+
+        private void OpenAddress(string address)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+            catch (Exception exe)
+            {
+                error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS,
+                                     AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS_DETAILS,
+                                     exe.Message + " " + exe.StackTrace,
+                                     AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS_TEXT);
+                error.HandleError(true, false);
+            }
+        }
+
+        private void lblMovies_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            OpenAddress(AppDefs.A_M_P);
+        }
+
+        private void lblHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            OpenAddress(GetHelpFilePath());
+        }
+
+        private void lblContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            OpenAddress(AppDefs.A_C_W_P);
+        }
+    }
+}
