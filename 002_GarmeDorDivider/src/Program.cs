@@ -1113,6 +1113,7 @@ namespace GarmeDor.Divider
             // STEP 10: Register the main form and the application with the class that intercepts keys
 
             AppInterceptKeysOperations.MainForm = frmMn;
+            AppKeysCurrentContext.SetUpKeyInterception();
             
             // STEP 11: Run the Windows application
 
