@@ -1,0 +1,44 @@
+using System.IO;
+
+using ApplicationGeneral;
+using GarmeDor.PrimaryProjects;
+using Xunit;
+
+namespace GarmeDorDivider.Tests
+{
+    /// <summary>Job 1: the start, its folders and settings files, and the trial mode.</summary>
+    public class StartTests
+    {
+        [Fact]
+        public void FirstRunWritesInitialFilesAndNextStartAppliesThem()
+        {
+            string folder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Iconico");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+
+            using (RunningProgram run = RunningProgram.Start("normal"))
+            {
+                string working = RunningProgram.WorkingFolder;
+                Assert.Equal(AppDefs.FILES_CONTENT_INITIAL_LAYOUT_SETTINGS, File.ReadAllText(Path.Combine(working, AppDefs.FILES_LAYOUT_SETTINGS_FILE)));
+                Assert.Equal(AppDefs.FILES_CONTENT_INITIAL_APPLICATION_SETTINGS, File.ReadAllText(Path.Combine(working, AppDefs.FILES_APPLICATION_SETTINGS_FILE)));
+                Assert.Equal(AppDefs.FILES_CONTENT_INITIAL_CONTROL_PANEL_SETTINGS, File.ReadAllText(Path.Combine(working, AppDefs.CONTROL_PANEL_SETTINGS_FILE)));
+                Assert.True(Directory.Exists(AppCurrentContext.GetInstance().FolderSkins));
+                Assert.True(Directory.Exists(AppCurrentContext.GetInstance().FolderUserDefinedShapes));
+                Assert.True(RunningProgram.On(run.Main, () => run.Main.Visible));
+                Assert.Equal("", AppCurrentContext.GetInstance().ActiveLicenseKey);
+                Assert.EndsWith("TRIAL MODE", RunningProgram.On(run.Main, () => run.Main.Text));
+            }
+
+            string working2 = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
+            File.WriteAllText(Path.Combine(working2, AppDefs.FILES_LAYOUT_SETTINGS_FILE), "BIG_ICONS_OR_SMALL_ICONS=false" + AppDefs.NEWLINE + "TOOLTIPS_ACTIVATED=false");
+            File.WriteAllText(Path.Combine(working2, AppDefs.FILES_BEHAVIOR_SETTINGS_FILE), "DEGREES_CLOCKWISE=7");
+
+            using (RunningProgram run = RunningProgram.Start("tray"))
+            {
+                Assert.False(AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons);
+                Assert.False(AppPrimaryCurrentContext.GetInstance().ToolTipsActivated);
+                Assert.Equal(7, AppCurrentContext.GetInstance().DegressToRotateClockwise);
+                RunningProgram.WaitUntil(() => !RunningProgram.On(run.Main, () => run.Main.Visible));
+            }
+        }
+    }
+}
