@@ -20,8 +20,6 @@ namespace GarmeDor.Divider
             this.components = new System.ComponentModel.Container();
             this.lblMovies = new System.Windows.Forms.LinkLabel();
             this.lblMoviesExplain = new System.Windows.Forms.Label();
-            this.lblHelp = new System.Windows.Forms.LinkLabel();
-            this.lblHelpExplain = new System.Windows.Forms.Label();
             this.lblContact = new System.Windows.Forms.LinkLabel();
             this.lblContactExplain = new System.Windows.Forms.Label();
             this.btnClose = new System.Windows.Forms.Button();
@@ -47,53 +45,33 @@ namespace GarmeDor.Divider
             this.lblMoviesExplain.TabIndex = 1;
             this.lblMoviesExplain.Text = "Short movies that show how to use the application.";
             // 
-            // lblHelp
-            // 
-            this.lblHelp.AutoSize = true;
-            this.lblHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.lblHelp.Location = new System.Drawing.Point(12, 60);
-            this.lblHelp.Name = "lblHelp";
-            this.lblHelp.Size = new System.Drawing.Size(70, 17);
-            this.lblHelp.TabIndex = 2;
-            this.lblHelp.TabStop = true;
-            this.lblHelp.Text = "Open help";
-            this.lblHelp.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblHelp_LinkClicked);
-            // 
-            // lblHelpExplain
-            // 
-            this.lblHelpExplain.Location = new System.Drawing.Point(24, 81);
-            this.lblHelpExplain.Name = "lblHelpExplain";
-            this.lblHelpExplain.Size = new System.Drawing.Size(360, 18);
-            this.lblHelpExplain.TabIndex = 3;
-            this.lblHelpExplain.Text = "The help file in the application folder.";
-            // 
             // lblContact
             // 
             this.lblContact.AutoSize = true;
             this.lblContact.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.lblContact.Location = new System.Drawing.Point(12, 108);
+            this.lblContact.Location = new System.Drawing.Point(12, 60);
             this.lblContact.Name = "lblContact";
             this.lblContact.Size = new System.Drawing.Size(80, 17);
-            this.lblContact.TabIndex = 4;
+            this.lblContact.TabIndex = 2;
             this.lblContact.TabStop = true;
             this.lblContact.Text = "Contact us";
             this.lblContact.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblContact_LinkClicked);
             // 
             // lblContactExplain
             // 
-            this.lblContactExplain.Location = new System.Drawing.Point(24, 129);
+            this.lblContactExplain.Location = new System.Drawing.Point(24, 81);
             this.lblContactExplain.Name = "lblContactExplain";
             this.lblContactExplain.Size = new System.Drawing.Size(360, 18);
-            this.lblContactExplain.TabIndex = 5;
+            this.lblContactExplain.TabIndex = 3;
             this.lblContactExplain.Text = "Questions, problems or ideas: the contact page.";
             // 
             // btnClose
             // 
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnClose.Location = new System.Drawing.Point(296, 158);
+            this.btnClose.Location = new System.Drawing.Point(296, 110);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(92, 25);
-            this.btnClose.TabIndex = 6;
+            this.btnClose.TabIndex = 4;
             this.btnClose.Text = "Close";
             this.btnClose.UseVisualStyleBackColor = true;
             // 
@@ -101,12 +79,10 @@ namespace GarmeDor.Divider
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.CancelButton = this.btnClose;
-            this.ClientSize = new System.Drawing.Size(400, 195);
+            this.ClientSize = new System.Drawing.Size(400, 147);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.lblContactExplain);
             this.Controls.Add(this.lblContact);
-            this.Controls.Add(this.lblHelpExplain);
-            this.Controls.Add(this.lblHelp);
             this.Controls.Add(this.lblMoviesExplain);
             this.Controls.Add(this.lblMovies);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -124,8 +100,6 @@ namespace GarmeDor.Divider
 
         private System.Windows.Forms.LinkLabel lblMovies;
         private System.Windows.Forms.Label lblMoviesExplain;
-        private System.Windows.Forms.LinkLabel lblHelp;
-        private System.Windows.Forms.Label lblHelpExplain;
         private System.Windows.Forms.LinkLabel lblContact;
         private System.Windows.Forms.Label lblContactExplain;
         private System.Windows.Forms.Button btnClose;

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 using ApplicationGeneral;
@@ -8,8 +7,9 @@ using GarmeDor.PrimaryProjects;
 namespace GarmeDor.Divider
 {
     /// <summary>
-    /// Links to the movies page, the help file and the contact page. Each link asks the shell to
-    /// open its address; a failure is reported here as a browser error.
+    /// Links to the movies page and the contact page. Each link asks the shell to open its
+    /// address; a failure is reported here as a browser error. No help file ships with the
+    /// program and nothing opens SCREENDIVIDER_HELP_FILE, so there is no help link.
     /// </summary>
     public partial class frmSupport : AppGeneralForm
     {
@@ -27,7 +27,6 @@ namespace GarmeDor.Divider
             try
             {
                 toolTip1.SetToolTip(lblMovies, AppDefs.A_M_P);
-                toolTip1.SetToolTip(lblHelp, GetHelpFilePath());
                 toolTip1.SetToolTip(lblContact, AppDefs.A_C_W_P);
                 return true;
             }
@@ -39,14 +38,6 @@ namespace GarmeDor.Divider
                                      AppDefs.ERROR_GUI_COULD_NOT_INITIALIZE_HELP_WINDOW_TEXT);
                 return false;
             }
-        }
-
-        /// <summary>
-        /// SCREENDIVIDER_HELP_FILE is a bare name; the help file ships next to the executable.
-        /// </summary>
-        private static string GetHelpFilePath()
-        {
-            return Path.Combine(Application.StartupPath, AppDefs.SCREENDIVIDER_HELP_FILE);
         }
 
         private void OpenAddress(string address)
@@ -68,11 +59,6 @@ namespace GarmeDor.Divider
         private void lblMovies_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OpenAddress(AppDefs.A_M_P);
-        }
-
-        private void lblHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            OpenAddress(GetHelpFilePath());
         }
 
         private void lblContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -141,8 +141,9 @@ namespace GarmeDorDivider.Tests
                             {
                                 lock (Messages) Messages.Add(form.Text + ": " + string.Join(" ", AllControls(form).OfType<Label>().Select(l => l.Text)) + GetMessageText(form));
                                 List<Button> buttons = AllControls(form).OfType<Button>().ToList();
-                                Button button = buttons.FirstOrDefault(b => b.DialogResult == Answer)
-                                                ?? buttons.FirstOrDefault(b => b.DialogResult == DialogResult.OK)
+                                // Mono's message box buttons carry no DialogResult of their own: match by caption.
+                                Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == Answer.ToString())
+                                                ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK")
                                                 ?? buttons.First();
                                 button.PerformClick();
                             }));

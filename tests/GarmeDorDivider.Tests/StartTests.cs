@@ -1,6 +1,9 @@
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 
 using ApplicationGeneral;
+using GarmeDor.Divider;
 using GarmeDor.PrimaryProjects;
 using Xunit;
 
@@ -26,6 +29,10 @@ namespace GarmeDorDivider.Tests
                 Assert.True(RunningProgram.On(run.Main, () => run.Main.Visible));
                 Assert.Equal("", AppCurrentContext.GetInstance().ActiveLicenseKey);
                 Assert.EndsWith("TRIAL MODE", RunningProgram.On(run.Main, () => run.Main.Text));
+                Assert.Equal(0, RunningProgram.On(run.Main, () => RunningProgram.Field<TabControl>(run.Main, "tabMain").SelectedIndex));
+                Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<TabPage>(run.Main, "tabPage1").Controls.OfType<frmControlPanel>().Single().Visible));
+                RunningProgram.On(run.Main, () => RunningProgram.Field<TabControl>(run.Main, "tabMain").SelectedIndex = 1);
+                Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<TabPage>(run.Main, "tabPage2").Controls.OfType<frmWantToMakeASuggestion>().Single().Visible));
             }
 
             string working2 = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
@@ -38,6 +45,17 @@ namespace GarmeDorDivider.Tests
                 Assert.False(AppPrimaryCurrentContext.GetInstance().ToolTipsActivated);
                 Assert.Equal(7, AppCurrentContext.GetInstance().DegressToRotateClockwise);
                 RunningProgram.WaitUntil(() => !RunningProgram.On(run.Main, () => run.Main.Visible));
+                Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<NotifyIcon>(run.Main, "notifyIcon1").Visible));
+            }
+        }
+
+        [Fact]
+        public void AnArgumentWithBothWordsStartsInNormalState()
+        {
+            using (RunningProgram run = RunningProgram.Start("tray-normal"))
+            {
+                Assert.Equal(AppPrimaryDefs.APPLICATION_STARTUP_MODE.NORMAL, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
+                Assert.True(RunningProgram.On(run.Main, () => run.Main.Visible));
             }
         }
     }

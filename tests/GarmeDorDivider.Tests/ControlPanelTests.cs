@@ -1,0 +1,169 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using ApplicationGeneral;
+using ApplicationWrapper;
+using GarmeDor.Divider;
+using GarmeDor.PrimaryProjects;
+using Xunit;
+
+namespace GarmeDorDivider.Tests
+{
+    /// <summary>Job 7: the control panel shows the divider defaults and keeps the user's changes across starts.</summary>
+    public class ControlPanelTests
+    {
+        const string UNITS_XML = "<UNITS><UNIT><UNIT_NAME>Span</UNIT_NAME><SHORT_UNIT_NAME>sp</SHORT_UNIT_NAME>"
+                               + "<NUMBER_OF_PIXELS>20</NUMBER_OF_PIXELS><LENGTH_IN_UNITS>1</LENGTH_IN_UNITS><UNIQUE_ID>tag-span</UNIQUE_ID></UNIT></UNITS>";
+
+        internal static frmControlPanel Panel(RunningProgram run)
+        {
+            return RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
+        }
+
+        static T C<T>(frmControlPanel panel, string name)
+        {
+            return RunningProgram.Field<T>(panel, name);
+        }
+
+        [Fact]
+        public void ChangedValuesAreSavedOnQuitAndShownAtTheNextStart()
+        {
+            try
+            {
+                using (RunningProgram run = RunningProgram.Start("normal"))
+                {
+                    File.WriteAllText(Path.Combine(RunningProgram.WorkingFolder, "units.xml"), UNITS_XML);
+                }
+                using (RunningProgram run = RunningProgram.Start("normal"))
+                {
+                    frmControlPanel p = Panel(run);
+                    RunningProgram.On(p, () =>
+                    {
+                        // The colour dialog is modal; its result lands in _colorDivider and the button.
+                        typeof(frmControlPanel).GetField("_colorDivider", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(p, Color.FromArgb(0, 128, 255));
+                        C<NumericUpDown>(p, "nudDistance").Value = 42;
+                        C<NumericUpDown>(p, "nudLength").Value = 60;
+                        C<NumericUpDown>(p, "nudLineWidth").Value = 4;
+                        C<NumericUpDown>(p, "nudLines").Value = 5;
+                        C<NumericUpDown>(p, "nudRadius").Value = 120;
+                        C<CheckBox>(p, "chkProtection").Checked = false;
+                        C<CheckBox>(p, "chkShowAboveAndBelowAngles").Checked = true;
+                        C<CheckBox>(p, "chkHideDividerName").Checked = true;
+                        C<CheckBox>(p, "chkHideSmallControls").Checked = true;
+                        C<CheckBox>(p, "chkShowFourSmallRectangles").Checked = true;
+                        C<ComboBox>(p, "cmbFunctionalityMode").SelectedIndex = 5;
+                        ComboBox lUnits = C<ComboBox>(p, "cmbUnit");
+                        lUnits.SelectedItem = lUnits.Items.OfType<AppUnit>().Single(u => u.Tag == "tag-span");
+                    });
+                }
+
+                // What the next start shows must come from the file, not from the context left in this process.
+                ResetContextToDefaults();
+
+                using (RunningProgram run = RunningProgram.Start("normal"))
+                {
+                    frmControlPanel p = Panel(run);
+                    RunningProgram.On(p, () =>
+                    {
+                        Assert.Equal(Color.FromArgb(0, 128, 255).ToArgb(), C<Button>(p, "btnColor").BackColor.ToArgb());
+                        Assert.Equal(42, C<NumericUpDown>(p, "nudDistance").Value);
+                        Assert.Equal(60, C<NumericUpDown>(p, "nudLength").Value);
+                        Assert.Equal(4, C<NumericUpDown>(p, "nudLineWidth").Value);
+                        Assert.Equal(5, C<NumericUpDown>(p, "nudLines").Value);
+                        Assert.Equal(120, C<NumericUpDown>(p, "nudRadius").Value);
+                        Assert.False(C<CheckBox>(p, "chkProtection").Checked);
+                        Assert.True(C<CheckBox>(p, "chkShowAboveAndBelowAngles").Checked);
+                        Assert.True(C<CheckBox>(p, "chkHideDividerName").Checked);
+                        Assert.True(C<CheckBox>(p, "chkHideSmallControls").Checked);
+                        Assert.True(C<CheckBox>(p, "chkShowFourSmallRectangles").Checked);
+                        Assert.Equal(5, C<ComboBox>(p, "cmbFunctionalityMode").SelectedIndex);
+                        AppUnit lUnit = Assert.IsType<AppUnit>(C<ComboBox>(p, "cmbUnit").SelectedItem);
+                        Assert.Equal("tag-span", lUnit.Tag);
+                        Assert.Equal(20m, lUnit.NumberOfPixels);
+                    });
+                    Assert.Equal(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT, AppCurrentContext.GetInstance().ControlPanelDividerUnit);
+                }
+            }
+            finally
+            {
+                ResetToDefaults();
+            }
+        }
+
+        /// <summary>
+        /// The custom unit of the settings file is listed and chosen even when units.xml no
+        /// longer holds it.
+        /// </summary>
+        [Fact]
+        public void SavedCustomUnitWithoutUnitsFileIsStillOfferedAndChosen()
+        {
+            try
+            {
+                using (RunningProgram run = RunningProgram.Start("normal"))
+                {
+                }
+                string lFile = Path.Combine(RunningProgram.WorkingFolder, AppDefs.CONTROL_PANEL_SETTINGS_FILE);
+                File.Delete(Path.Combine(RunningProgram.WorkingFolder, "units.xml"));
+                File.WriteAllText(lFile, AppDefs.FILES_CONTENT_INITIAL_CONTROL_PANEL_SETTINGS.Replace("DIVIDER_UNIT=PIXELS", "DIVIDER_UNIT=CUSTOM_UNIT")
+                    + AppDefs.NEWLINE + AppDefs.CONTROL_PANEL_CUSTOM_DIVIDER_UNIT_NAME + "=Hand"
+                    + AppDefs.NEWLINE + AppDefs.CONTROL_PANEL_CUSTOM_DIVIDER_SHORT_UNIT_NAME + "=hd"
+                    + AppDefs.NEWLINE + AppDefs.CONTROL_PANEL_CUSTOM_DIVIDER_TAG_FOR_UNIT + "=tag-hand"
+                    + AppDefs.NEWLINE + AppDefs.CONTROL_PANEL_CUSTOM_DIVIDER_NUMBER_OF_PIXELS + "=40"
+                    + AppDefs.NEWLINE + AppDefs.CONTROL_PANEL_CUSTOM_DIVIDER_LENGTH_IN_UNITS + "=1");
+                ResetContextToDefaults();
+
+                using (RunningProgram run = RunningProgram.Start("normal"))
+                {
+                    frmControlPanel p = Panel(run);
+                    AppUnit lUnit = Assert.IsType<AppUnit>(RunningProgram.On(p, () => C<ComboBox>(p, "cmbUnit").SelectedItem));
+                    Assert.Equal("tag-hand", lUnit.Tag);
+                    Assert.Equal(5, RunningProgram.On(p, () => C<ComboBox>(p, "cmbUnit").Items.Count));
+                }
+
+            }
+            finally
+            {
+                ResetToDefaults();
+            }
+        }
+
+        /// <summary>The control panel values of a fresh process.</summary>
+        internal static void ResetContextToDefaults()
+        {
+            AppCurrentContext lContext = AppCurrentContext.GetInstance();
+            lContext.SkinName = "Metal";
+            lContext.ControlPanelDividerColor = Color.FromArgb(255, 0, 0);
+            lContext.ControlPanelDividerDistance = 100;
+            lContext.ControlPanelDividerLength = 100;
+            lContext.ControlPanelDividerPoints = 3;
+            lContext.ControlPanelDividerUnit = AppDefs.DIVIDER_UNIT.PIXELS;
+            lContext.ControlPanelProtection = true;
+            lContext.ControlPanelLineWidth = 1;
+            lContext.CustomDividerUnit = null;
+            lContext.FunctionalityIndexControlPanel = 0;
+            lContext.ShowAboveAndBelowAngles = false;
+            lContext.HideDividerName = false;
+            lContext.HideSmallControls = false;
+            lContext.Radius = 100;
+            lContext.ShowFourSmallRectangles = false;
+        }
+
+        /// <summary>
+        /// Call with the program stopped: default context values, the initial control panel file
+        /// and no units.xml, so later tests start from the first-run panel.
+        /// </summary>
+        internal static void ResetToDefaults()
+        {
+            ResetContextToDefaults();
+            string lFolder = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
+            if (lFolder != null && Directory.Exists(lFolder))
+            {
+                File.WriteAllText(Path.Combine(lFolder, AppDefs.CONTROL_PANEL_SETTINGS_FILE), AppDefs.FILES_CONTENT_INITIAL_CONTROL_PANEL_SETTINGS);
+                File.Delete(Path.Combine(lFolder, "units.xml"));
+            }
+        }
+    }
+}

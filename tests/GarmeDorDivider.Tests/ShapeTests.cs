@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+using ApplicationGeneral;
+using ApplicationWrapper;
+using GarmeDor.Divider;
+using Xunit;
+
+namespace GarmeDorDivider.Tests
+{
+    /// <summary>
+    /// Job 12: the shapes of the tray menu's Shapes menu, the shape windows and the shapes window
+    /// with the user defined shape files.
+    /// </summary>
+    public class ShapeTests
+    {
+        [Fact]
+        public void AllPredefinedShapesAreAddedFromTheMenuArrangedAndClosed()
+        {
+            using (RunningProgram run = RunningProgram.Start("normal"))
+            {
+                frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
+                List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
+
+                run.Click("addAllPredefinedShapesToSceneToolStripMenuItem_Click");
+                List<frmElementDragger> lAdded = RunningProgram.On(run.Main, () => lShapes.ToList());
+                Assert.Equal(16, lAdded.Count);
+                Assert.Equal(Enum.GetValues(typeof(AppDefs.PREDEFINED_SHAPE)).Cast<AppDefs.PREDEFINED_SHAPE>().Where(s => s != AppDefs.PREDEFINED_SHAPE.NONE).OrderBy(s => s),
+                             lAdded.Select(s => s.PredefinedShape).OrderBy(s => s));
+                // Trial mode: the 100x100 of the menu is held to 75x75.
+                Assert.All(lAdded, s => Assert.True(RunningProgram.On(s, () => s.Visible && s.Width == 75 && s.Height == 75)));
+
+                run.Click("arrangeShapesToolStripMenuItem_Click");
+                Rectangle lArea = Screen.PrimaryScreen.WorkingArea;
+                List<Point> lPlaces = RunningProgram.On(run.Main, () => lAdded.Select(s => s.Location).ToList());
+                Assert.Equal(new Point(lArea.Left + 10, lArea.Top + 10), lPlaces[0]);
+                Assert.Equal(new Point(lArea.Left + 95, lArea.Top + 10), lPlaces[1]);
+                Assert.Equal(16, lPlaces.Distinct().Count());
+
+                run.Click("closeAllShapesToolStripMenuItem_Click");
+                Assert.Empty(lShapes);
+                Assert.All(lAdded, s => Assert.True(s.IsDisposed));
+            }
+        }
+
+        [Fact]
+        public void ShapesWindowListsTheShapeFilesSkipsABadOneAndAddsTheSelectedShape()
+        {
+            using (RunningProgram run = RunningProgram.Start("normal"))
+            {
+                string sFolder = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
+                string sGood = Path.Combine(sFolder, "testArrow.xml");
+                string sBad = Path.Combine(sFolder, "testBroken.xml");
+                new AppGuiFunction().CreateXMLDocumentForAppShape(MakeShape()).Save(sGood);
+                File.WriteAllText(sBad, "<SHAPE><SHAPE_NAME>broken");
+                try
+                {
+                    frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
+                    List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
+
+                    run.Click("showShapesWindowToolStripMenuItem_Click");
+                    frmShapes lWindow = RunningProgram.Field<frmShapes>(lPanel, "_frmShapes");
+                    ListView lList = RunningProgram.Field<ListView>(lWindow, "lstShapes");
+                    Assert.True(RunningProgram.On(lWindow, () => lWindow.Visible));
+                    RunningProgram.WaitUntil(() => RunningProgram.SawMessage(AppDefs.ERROR_GUI_COULD_NOT_READ_SHAPE_FROM_SHAPE_FILE_TEXT), 10000);
+
+                    RunningProgram.On(lWindow, () =>
+                    {
+                        Assert.Equal(new[] { "Arrow" }, lList.Items.Cast<ListViewItem>().Select(i => i.Text));
+                        lList.Items[0].Selected = true;
+                        RunningProgram.Call(lWindow, "btnAddToScene_Click", null, EventArgs.Empty);
+                    });
+
+                    frmElementDragger lShape = RunningProgram.On(run.Main, () => lShapes.Single());
+                    Assert.Equal(AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS, lShape.ShapeType);
+                    Assert.Equal("Arrow", lShape.Shape.ShapeName);
+                    // Centred on the stored location, at the stored size.
+                    Assert.Equal(new Rectangle(270, 270, 60, 60), RunningProgram.On(lShape, () => lShape.Bounds));
+
+                    run.Click("closeAllShapesToolStripMenuItem_Click");
+                    RunningProgram.On(lWindow, () => lWindow.Close());
+                }
+                finally
+                {
+                    File.Delete(sGood);
+                    File.Delete(sBad);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A shape file written by CreateXMLDocumentForAppShape reads back with its points,
+        /// ellipse (opaque colour), excluded groups, corner and size.
+        /// </summary>
+        [Fact]
+        public void ShapeFileRoundTrip()
+        {
+            AppGuiFunction lFunctions = new AppGuiFunction();
+            string sFile = Path.GetTempFileName();
+            try
+            {
+                lFunctions.CreateXMLDocumentForAppShape(MakeShape()).Save(sFile);
+                AppShape lRead = lFunctions.ReadAppShapeFromShapeFile(sFile);
+
+                Assert.Equal("Arrow", lRead.ShapeName);
+                Assert.Equal(new Point(300, 300), lRead.Location);
+                Assert.Equal(new Size(60, 60), lRead.Size);
+                Assert.Equal(40, lRead.CornerLocationX);
+                Assert.Equal(45, lRead.CornerLocationY);
+                Assert.True(lRead.NeedsRegionForCorner);
+                Assert.Equal(new[] { new Point(0, 30), new Point(30, 0), new Point(60, 30) }, (List<Point>)lRead.Points["outline"]);
+                AppEllipse lEllipse = (AppEllipse)lRead.Points["ELLIPSE_hole"];
+                Assert.Equal(new Rectangle(20, 20, 10, 10), lEllipse.ContainingRectangle);
+                Assert.Equal(Color.FromArgb(255, 1, 2, 3), lEllipse.BackColor);
+                Assert.Equal(new[] { "ELLIPSE_hole" }, lRead.ExcludeRegionKeys);
+
+                File.WriteAllText(sFile, "<SHAPE><POINT_GROUPS><POINT_GROUP><GROUP_NAME>g</GROUP_NAME><POINTS><POINT><POINT_X>x</POINT_X></POINT></POINTS></POINT_GROUP></POINT_GROUPS></SHAPE>");
+                Assert.Null(lFunctions.ReadAppShapeFromShapeFile(sFile));
+            }
+            finally
+            {
+                File.Delete(sFile);
+            }
+        }
+
+        /// <summary>
+        /// The resize grip: in trial mode the shape stays within 75x75, and never below 30x30.
+        /// </summary>
+        [Fact]
+        public void GripResizeKeepsTheTrialCapAndTheMinimum()
+        {
+            using (RunningProgram run = RunningProgram.Start("normal"))
+            {
+                frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
+                List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
+                run.Click("addRectangleToolStripMenuItem_Click");
+                frmElementDragger lShape = RunningProgram.On(run.Main, () => lShapes.Single());
+
+                Size lSmall = RunningProgram.On(lShape, () => Drag(lShape, -30, -60));
+                Assert.Equal(new Size(45, 30), lSmall);
+                Size lBig = RunningProgram.On(lShape, () => Drag(lShape, 200, 200));
+                Assert.Equal(new Size(75, 75), lBig);
+
+                run.Click("closeAllShapesToolStripMenuItem_Click");
+            }
+        }
+
+        /// <summary>Presses the grip, moves it by dx, dy and releases it, as the mouse does.</summary>
+        static Size Drag(frmElementDragger shape, int dx, int dy)
+        {
+            RunningProgram.Call(shape, "pictureBox1_MouseDown", shape.PictureBox1, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            RunningProgram.Call(shape, "pictureBox1_MouseMove", shape.PictureBox1, new MouseEventArgs(MouseButtons.Left, 0, 5 + dx, 5 + dy, 0));
+            RunningProgram.Call(shape, "pictureBox1_MouseUp", shape.PictureBox1, new MouseEventArgs(MouseButtons.Left, 1, 5 + dx, 5 + dy, 0));
+            return shape.Size;
+        }
+
+        static AppShape MakeShape()
+        {
+            AppShape lShape = new AppShape();
+            lShape.ShapeName = "Arrow";
+            lShape.Location = new Point(300, 300);
+            lShape.Size = new Size(60, 60);
+            lShape.CornerLocationX = 40;
+            lShape.CornerLocationY = 45;
+            lShape.NeedsRegionForCorner = true;
+            lShape.Points.Add("outline", new List<Point> { new Point(0, 30), new Point(30, 0), new Point(60, 30) });
+            AppEllipse lEllipse = new AppEllipse();
+            lEllipse.ContainingRectangle = new Rectangle(20, 20, 10, 10);
+            lEllipse.BackColor = Color.FromArgb(128, 1, 2, 3);
+            lShape.Points.Add("ELLIPSE_hole", lEllipse);
+            lShape.ExcludeRegionKeys.Add("ELLIPSE_hole");
+            return lShape;
+        }
+    }
+}
