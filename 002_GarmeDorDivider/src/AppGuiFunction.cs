@@ -589,7 +589,12 @@ namespace GarmeDor.Divider
             // The new bitmap is 32bpp ARGB and starts transparent, so uncovered areas stay
             // transparent.
             Bitmap rotatedImage = new Bitmap(image.Width, image.Height);
-            rotatedImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            // A bitmap made in memory by Mono's GDI+ has a resolution of 0, which SetResolution
+            // refuses; the new bitmap then keeps its own.
+            if (image.HorizontalResolution > 0 && image.VerticalResolution > 0)
+            {
+                rotatedImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            }
 
             Graphics gfx = Graphics.FromImage(rotatedImage);
             gfx.TranslateTransform(offset.X, offset.Y);

@@ -199,6 +199,10 @@ namespace GarmeDor.Divider
                 if (_frmMain != null)
                 {
                     _frmMain.UserPressedQuitButton = true;
+                    // Closed here, on its own thread, it saves and quits as the Quit button does.
+                    // Application.Exit on the divider's thread then finds only divider windows
+                    // left: Mono closes and disposes every window from the calling thread.
+                    _frmMain.Close();
                 }
             }
             else if (action.Equals("ADD_NEW_REFERENCE_POINT"))

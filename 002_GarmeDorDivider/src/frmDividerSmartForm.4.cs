@@ -18,6 +18,9 @@ namespace GarmeDor.Divider
         /// </summary>
         public Decimal ArrangeValueAccordingToInterpretationSetting(Decimal _lineLengthValueTransformedTmp)
         {
+            // The unit factors (e.g. 96 / 2.54) are not exact in Decimal, so a length of exactly
+            // 43 px can arrive as 42.999...998; ten decimals drop that residue before the rule.
+            _lineLengthValueTransformedTmp = Math.Round(_lineLengthValueTransformedTmp, 10);
             if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR)
             {
                 _lineLengthValueTransformedTmp = (Decimal)Math.Floor(_lineLengthValueTransformedTmp);

@@ -428,7 +428,7 @@ namespace GarmeDor.Divider
 		/// Runs the first command whose word appears anywhere in the typed letters, read in upper
 		/// case. The order of the checks matters: "SELECT COLOR" must be tested before the single
 		/// colour words, and a text holding several words runs only the earliest match below.
-		/// Matched commands clear the text; the divert commands leave it in place.
+		/// Matched commands clear the text.
 		/// </summary>
 		public void ExecuteInstruction()
 		{
@@ -628,8 +628,9 @@ namespace GarmeDor.Divider
 				this._enteredInstruction.ToUpper().Contains("DIVERT SUBDIVION LINE") || 
 				this._enteredInstruction.ToUpper().Contains("DIVERT SUBDIVION LINE LENGTH"))
 			{
-				// The divert flags do not clear _enteredInstruction, so the same words stay in the
-				// text until another command or Escape clears it.
+				// The typed words are cleared as every other command does; left in place they
+				// would match again on each key and hide a CLEARDIVERT typed after them.
+				this._enteredInstruction = string.Empty;
 				this._divertedToSubdivisionLineLength = true;
 				this._enteredDistanceError = "Keyboard input is now diverted to the subdivision line length!";
 				return;
@@ -642,6 +643,7 @@ namespace GarmeDor.Divider
 				this._enteredInstruction.ToUpper().Contains("CLEAR DIVERTS") ||
 				this._enteredInstruction.ToUpper().Contains("CLEARDIVERTS"))
 			{
+				this._enteredInstruction = string.Empty;
 				this._divertedToSubdivisionLineLength = false;
 				this._enteredDistanceError = "Keyboard input is not diverted anymore!";
 				return;

@@ -539,8 +539,13 @@ namespace GarmeDor.Divider
                         AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.Stop();
                     }
 
-                    // Captures the current menu layout just before SaveLayoutSettings writes it.
-                    ApplicationGeneral.AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons = pnlTopMenu.Visible;
+                    // Captures the current menu layout just before SaveLayoutSettings writes it. A
+                    // hidden window (in the tray) reports every panel as invisible, so the choice
+                    // already kept in the context is saved then.
+                    if (this.Visible)
+                    {
+                        ApplicationGeneral.AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons = pnlTopMenu.Visible;
+                    }
                     AppSettingsOperations lOps = new AppSettingsOperations();
                     lOps.SaveLayoutSettings();
 
@@ -563,6 +568,8 @@ namespace GarmeDor.Divider
                 {
                     e.Cancel = true;
                     base.Hide();
+                    // The tray icon is the only way back to a hidden window.
+                    notifyIcon1.Visible = true;
                 }
             }
             catch
@@ -703,10 +710,11 @@ namespace GarmeDor.Divider
             AppShortcutOperations lOps = new AppShortcutOperations();
             bool bResult = lOps.CreateShortcut(sStartUpFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
 
-            // The message is shown only when CreateShortcut returned false and the form's error
-            // field holds a non-zero number.
-            if (!bResult && error.ErrorNumber != 0)
+            // The message is shown only when CreateShortcut returned false with a non-zero error;
+            // the error is kept in the form's error field.
+            if (!bResult && lOps.Error.ErrorNumber != 0)
             {
+                error = lOps.Error;
                 error.HandleError(true);
                 return;
             }

@@ -32,11 +32,11 @@ namespace GarmeDor.Divider
             // btnLeftBig
             // 
             this.btnLeftBig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnLeftBig.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Bold);
-            this.btnLeftBig.Location = new System.Drawing.Point(0, 0);
+            this.btnLeftBig.Font = new System.Drawing.Font("Verdana", 5.5F, System.Drawing.FontStyle.Regular);
+            this.btnLeftBig.Location = new System.Drawing.Point(0, 18);
             this.btnLeftBig.Margin = new System.Windows.Forms.Padding(0);
             this.btnLeftBig.Name = "btnLeftBig";
-            this.btnLeftBig.Size = new System.Drawing.Size(52, 22);
+            this.btnLeftBig.Size = new System.Drawing.Size(45, 18);
             this.btnLeftBig.TabIndex = 0;
             this.btnLeftBig.Text = "-3 px";
             this.btnLeftBig.UseVisualStyleBackColor = false;
@@ -45,11 +45,11 @@ namespace GarmeDor.Divider
             // btnLeftSmall
             // 
             this.btnLeftSmall.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnLeftSmall.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Bold);
-            this.btnLeftSmall.Location = new System.Drawing.Point(52, 0);
+            this.btnLeftSmall.Font = new System.Drawing.Font("Verdana", 5.5F, System.Drawing.FontStyle.Regular);
+            this.btnLeftSmall.Location = new System.Drawing.Point(0, 0);
             this.btnLeftSmall.Margin = new System.Windows.Forms.Padding(0);
             this.btnLeftSmall.Name = "btnLeftSmall";
-            this.btnLeftSmall.Size = new System.Drawing.Size(52, 22);
+            this.btnLeftSmall.Size = new System.Drawing.Size(45, 18);
             this.btnLeftSmall.TabIndex = 1;
             this.btnLeftSmall.Text = "-1 px";
             this.btnLeftSmall.UseVisualStyleBackColor = false;
@@ -58,11 +58,11 @@ namespace GarmeDor.Divider
             // btnRightSmall
             // 
             this.btnRightSmall.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnRightSmall.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Bold);
-            this.btnRightSmall.Location = new System.Drawing.Point(104, 0);
+            this.btnRightSmall.Font = new System.Drawing.Font("Verdana", 5.5F, System.Drawing.FontStyle.Regular);
+            this.btnRightSmall.Location = new System.Drawing.Point(45, 0);
             this.btnRightSmall.Margin = new System.Windows.Forms.Padding(0);
             this.btnRightSmall.Name = "btnRightSmall";
-            this.btnRightSmall.Size = new System.Drawing.Size(52, 22);
+            this.btnRightSmall.Size = new System.Drawing.Size(45, 18);
             this.btnRightSmall.TabIndex = 2;
             this.btnRightSmall.Text = "+1 px";
             this.btnRightSmall.UseVisualStyleBackColor = false;
@@ -71,11 +71,11 @@ namespace GarmeDor.Divider
             // btnRightBig
             // 
             this.btnRightBig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnRightBig.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Bold);
-            this.btnRightBig.Location = new System.Drawing.Point(156, 0);
+            this.btnRightBig.Font = new System.Drawing.Font("Verdana", 5.5F, System.Drawing.FontStyle.Regular);
+            this.btnRightBig.Location = new System.Drawing.Point(45, 18);
             this.btnRightBig.Margin = new System.Windows.Forms.Padding(0);
             this.btnRightBig.Name = "btnRightBig";
-            this.btnRightBig.Size = new System.Drawing.Size(52, 22);
+            this.btnRightBig.Size = new System.Drawing.Size(45, 18);
             this.btnRightBig.TabIndex = 3;
             this.btnRightBig.Text = "+3 px";
             this.btnRightBig.UseVisualStyleBackColor = false;
@@ -85,7 +85,7 @@ namespace GarmeDor.Divider
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.ClientSize = new System.Drawing.Size(208, 22);
+            this.ClientSize = new System.Drawing.Size(90, 36);
             this.Controls.Add(this.btnRightBig);
             this.Controls.Add(this.btnRightSmall);
             this.Controls.Add(this.btnLeftSmall);

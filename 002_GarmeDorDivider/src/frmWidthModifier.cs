@@ -9,10 +9,11 @@ using GarmeDor.PrimaryProjects;
 namespace GarmeDor.Divider
 {
     /// <summary>
-    /// The small four-button bar that rides on the circle path mover. The left buttons narrow the
-    /// gap between the divider's lines, the right buttons widen it. The steps are pixel counts
-    /// (3/1/1/3, or the user's values from the behaviour settings when OverrideWidthModifierValues
-    /// is set), shown and applied in the divider's current unit.
+    /// The four small buttons that ride on the circle path mover, 90 pixels wide so they fit
+    /// between the divider's left and right line draggers (small steps on top, big steps below).
+    /// The left buttons narrow the gap between the divider's lines, the right buttons widen it.
+    /// The steps are pixel counts (3/1/1/3, or the user's values from the behaviour settings when
+    /// OverrideWidthModifierValues is set), shown and applied in the divider's current unit.
     /// </summary>
     public partial class frmWidthModifier : AppGeneralForm
     {

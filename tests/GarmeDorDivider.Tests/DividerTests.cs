@@ -26,6 +26,13 @@ namespace GarmeDorDivider.Tests
         /// </summary>
         internal static frmDividerSmartForm AddDivider(RunningProgram run)
         {
+            // A quit stops the shared mouse hook but keeps it in the context; a new process would
+            // start without one, so the stopped hook of an earlier start in this process is dropped.
+            AppHookOperations lHook = AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook;
+            if (lHook != null && RunningProgram.Field<System.Windows.Forms.Timer>(lHook, "_tmrSampler") == null)
+            {
+                AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook = null;
+            }
             frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
             List<frmDividerSmartForm> lBefore = AppGuiFunction.DividerInstances == null
                 ? new List<frmDividerSmartForm>() : AppGuiFunction.DividerInstances.ToList();
@@ -98,9 +105,11 @@ namespace GarmeDorDivider.Tests
                         Assert.Contains(lSecond, AppGuiFunction.DividerInstances.ToList());
 
                         frmCirclePathMover lMover = lSecond.CirclePathMover;
+                        // The subdivision draggers exist too; they show only once there are subdivisions.
                         Form[] lForms = RunningProgram.On(lSecond, () => new Form[] { lMover, lMover.WidthModifierForm, lMover.RadiusChangerForm, lMover.SizeChangerForm,
-                            lSecond.LineDraggerVerticalLineSize, lSecond.LineDraggerVerticalLineSizeSubdivision, lSecond.LineDraggerWidthLine, lSecond.LineDraggerWidthLineSubdivision });
-                        Assert.All(lForms, f => Assert.True(RunningProgram.On(lSecond, () => f.Visible)));
+                            lSecond.LineDraggerVerticalLineSize, lSecond.LineDraggerWidthLine, lSecond.LineDraggerVerticalLineSizeSubdivision, lSecond.LineDraggerWidthLineSubdivision });
+                        Assert.All(lForms.Take(6), f => Assert.True(RunningProgram.On(lSecond, () => f.Visible)));
+                        Assert.All(lForms.Skip(6), f => Assert.NotNull(f));
                         Assert.Equal(AppDefs.DIVIDER_UNIT.CENTIMETERS, RunningProgram.On(lSecond, () => lSecond.DividerUnit));
                         Assert.Equal(2.54m * 20 / AppCurrentContext.GetInstance().DotsPerInchX, RunningProgram.On(lSecond, () => lSecond.DistanceInCms), 6);
 

@@ -13,7 +13,8 @@ namespace GarmeDorDivider.Tests
 {
     /// <summary>
     /// Job 13: the arrow keys move the selected shape, and the mouse hook reaches the movers and
-    /// draggers that listen to it.
+    /// draggers that listen to it. Shapes are reached through the main window's thread, which
+    /// owns them (see ShapeTests).
     /// </summary>
     public class KeyTests
     {
@@ -23,15 +24,15 @@ namespace GarmeDorDivider.Tests
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
                 frmElementDragger lShape = AddClickedShape(run);
-                int iLeft = RunningProgram.On(lShape, () => lShape.Left);
+                int iLeft = RunningProgram.On(run.Main, () => lShape.Left);
 
                 // A key-down message posted to the shape goes through the main thread's message
                 // loop, where the key filter that Program installed hands it to PressedKey.
-                PostKeyDown(lShape, Keys.Left);
-                RunningProgram.WaitUntil(() => RunningProgram.On(lShape, () => lShape.Left) == iLeft - 1, 10000);
-                PostKeyDown(lShape, Keys.Right);
-                PostKeyDown(lShape, Keys.Right);
-                RunningProgram.WaitUntil(() => RunningProgram.On(lShape, () => lShape.Left) == iLeft + 1, 10000);
+                PostKeyDown(run, lShape, Keys.Left);
+                RunningProgram.WaitUntil(() => RunningProgram.On(run.Main, () => lShape.Left) == iLeft - 1, 10000);
+                PostKeyDown(run, lShape, Keys.Right);
+                PostKeyDown(run, lShape, Keys.Right);
+                RunningProgram.WaitUntil(() => RunningProgram.On(run.Main, () => lShape.Left) == iLeft + 1, 10000);
 
                 run.Click("closeAllShapesToolStripMenuItem_Click");
             }
@@ -39,7 +40,7 @@ namespace GarmeDorDivider.Tests
 
         /// <summary>
         /// PressedKey: Left wins over Right, keys without an arrow and the form's own KeyEventArgs
-        /// move nothing, disabled key actions move nothing, and a closed shape is no longer moved.
+        /// move nothing, disabled key actions move nothing, and a closed shape is no longer selected.
         /// </summary>
         [Fact]
         public void PressedKeyMovesOnlyForArrowsFromOutsideWhileEnabled()
@@ -47,8 +48,8 @@ namespace GarmeDorDivider.Tests
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
                 frmElementDragger lShape = AddClickedShape(run);
-                int iLeft = RunningProgram.On(lShape, () => lShape.Left);
-                Func<int> lMoved = () => RunningProgram.On(lShape, () => lShape.Left) - iLeft;
+                int iLeft = RunningProgram.On(run.Main, () => lShape.Left);
+                Func<int> lMoved = () => RunningProgram.On(run.Main, () => lShape.Left) - iLeft;
 
                 Press(run, null, Keys.Left, Keys.Right);
                 Assert.Equal(-1, lMoved());
@@ -110,10 +111,7 @@ namespace GarmeDorDivider.Tests
             List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
             run.Click("addCircleToolStripMenuItem_Click");
             frmElementDragger lShape = RunningProgram.On(run.Main, () => lShapes.Single());
-            // The X server's late report of the window's first place would undo an early move.
-            System.Threading.Thread.Sleep(500);
-            RunningProgram.On(lShape, () => Application.DoEvents());
-            RunningProgram.On(lShape, () => RunningProgram.Call(lShape, "frmElementDragger_MouseClick", lShape, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0)));
+            RunningProgram.On(run.Main, () => RunningProgram.Call(lShape, "frmElementDragger_MouseClick", lShape, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0)));
             return lShape;
         }
 
@@ -133,13 +131,13 @@ namespace GarmeDorDivider.Tests
         /// Posts WM_KEYDOWN to the control through Mono's window system driver, as the X server's
         /// key press would arrive.
         /// </summary>
-        static void PostKeyDown(Control control, Keys key)
+        static void PostKeyDown(RunningProgram run, Control control, Keys key)
         {
             Type lXplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
             Type lMsg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
             MethodInfo lPost = lXplatUI.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null,
                 new Type[] { typeof(IntPtr), lMsg, typeof(IntPtr), typeof(IntPtr) }, null);
-            IntPtr lHandle = RunningProgram.On(control, () => control.Handle);
+            IntPtr lHandle = RunningProgram.On(run.Main, () => control.Handle);
             lPost.Invoke(null, new object[] { lHandle, Enum.ToObject(lMsg, 0x100), (IntPtr)(int)key, IntPtr.Zero });
         }
     }

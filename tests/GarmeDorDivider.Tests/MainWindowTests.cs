@@ -62,9 +62,10 @@ namespace GarmeDorDivider.Tests
 
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
+                RunningProgram.WaitUntil(() => Visible(run, null));
                 Assert.False(Visible(run, "pnlTopMenu"));
                 run.Click("btnUpDownMenu_Click");
-                Assert.True(Visible(run, "pnlTopMenu"));
+                Assert.True(Visible(run, "pnlTopMenu"), "switched to big");
                 Assert.False(Visible(run, "pnlTopRight"));
 
                 run.Click("btnToolTip_Click");
@@ -76,16 +77,19 @@ namespace GarmeDorDivider.Tests
                 // The window's close box sends it to the tray; the tray icon brings it back.
                 RunningProgram.On(run.Main, () => run.Main.Close());
                 Assert.False(Visible(run, null));
-                Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<NotifyIcon>(run.Main, "notifyIcon1").Visible));
-                ClickTray(run, "Show Screen Divider");
-                Assert.True(Visible(run, null));
-                Assert.True(Visible(run, "pnlTopMenu"));
+                Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<NotifyIcon>(run.Main, "notifyIcon1").Visible), "tray icon");
+                ToolStripMenuItem show = TrayItem(run, "Show Screen Divider");
+                Assert.Equal(new[] { true, true }, RunningProgram.On(run.Main, () =>
+                {
+                    show.PerformClick();
+                    return new[] { run.Main.Visible, RunningProgram.Field<Control>(run.Main, "pnlTopMenu").Visible };
+                }));
 
                 RunningProgram.On(run.Main, () => run.Main.Close());
                 int seen = RunningProgram.Messages.Count;
                 ToolStripMenuItem exit = TrayItem(run, "Exit");
                 run.Main.BeginInvoke((Action)(() => exit.PerformClick()));
-                Assert.True(RunningProgram.Field<Thread>(run, "_thread").Join(30000));
+                Assert.True(RunningProgram.Field<Thread>(run, "_thread").Join(30000), "exited");
                 Assert.Equal(seen, RunningProgram.Messages.Count);
             }
 

@@ -14,7 +14,9 @@ namespace GarmeDorDivider.Tests
 {
     /// <summary>
     /// Job 12: the shapes of the tray menu's Shapes menu, the shape windows and the shapes window
-    /// with the user defined shape files.
+    /// with the user defined shape files. Shapes live on the main window's thread and are reached
+    /// through it: under Mono an Invoke on a shape whose handle is being recreated would create
+    /// the handle on the calling (test) thread.
     /// </summary>
     public class ShapeTests
     {
@@ -32,7 +34,7 @@ namespace GarmeDorDivider.Tests
                 Assert.Equal(Enum.GetValues(typeof(AppDefs.PREDEFINED_SHAPE)).Cast<AppDefs.PREDEFINED_SHAPE>().Where(s => s != AppDefs.PREDEFINED_SHAPE.NONE).OrderBy(s => s),
                              lAdded.Select(s => s.PredefinedShape).OrderBy(s => s));
                 // Trial mode: the 100x100 of the menu is held to 75x75.
-                Assert.All(lAdded, s => Assert.True(RunningProgram.On(s, () => s.Visible && s.Width == 75 && s.Height == 75)));
+                Assert.All(lAdded, s => Assert.True(RunningProgram.On(run.Main, () => s.Visible && s.Width == 75 && s.Height == 75)));
 
                 run.Click("arrangeShapesToolStripMenuItem_Click");
                 Rectangle lArea = Screen.PrimaryScreen.WorkingArea;
@@ -65,10 +67,10 @@ namespace GarmeDorDivider.Tests
                     run.Click("showShapesWindowToolStripMenuItem_Click");
                     frmShapes lWindow = RunningProgram.Field<frmShapes>(lPanel, "_frmShapes");
                     ListView lList = RunningProgram.Field<ListView>(lWindow, "lstShapes");
-                    Assert.True(RunningProgram.On(lWindow, () => lWindow.Visible));
+                    Assert.True(RunningProgram.On(run.Main, () => lWindow.Visible));
                     RunningProgram.WaitUntil(() => RunningProgram.SawMessage(AppDefs.ERROR_GUI_COULD_NOT_READ_SHAPE_FROM_SHAPE_FILE_TEXT), 10000);
 
-                    RunningProgram.On(lWindow, () =>
+                    RunningProgram.On(run.Main, () =>
                     {
                         Assert.Equal(new[] { "Arrow" }, lList.Items.Cast<ListViewItem>().Select(i => i.Text));
                         lList.Items[0].Selected = true;
@@ -79,10 +81,10 @@ namespace GarmeDorDivider.Tests
                     Assert.Equal(AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS, lShape.ShapeType);
                     Assert.Equal("Arrow", lShape.Shape.ShapeName);
                     // Centred on the stored location, at the stored size.
-                    Assert.Equal(new Rectangle(270, 270, 60, 60), RunningProgram.On(lShape, () => lShape.Bounds));
+                    Assert.Equal(new Rectangle(270, 270, 60, 60), RunningProgram.On(run.Main, () => lShape.Bounds));
 
                     run.Click("closeAllShapesToolStripMenuItem_Click");
-                    RunningProgram.On(lWindow, () => lWindow.Close());
+                    RunningProgram.On(run.Main, () => lWindow.Close());
                 }
                 finally
                 {
@@ -140,9 +142,10 @@ namespace GarmeDorDivider.Tests
                 run.Click("addRectangleToolStripMenuItem_Click");
                 frmElementDragger lShape = RunningProgram.On(run.Main, () => lShapes.Single());
 
-                Size lSmall = RunningProgram.On(lShape, () => Drag(lShape, -30, -60));
+                System.IO.File.WriteAllText("/tmp/pe-dbg3.txt", RunningProgram.On(run.Main, () => "cur=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " shapeCreator=" + ((System.Threading.Thread)typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(lShape)).ManagedThreadId + " mainCreator=" + ((System.Threading.Thread)typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(run.Main)).ManagedThreadId + " size=" + lShape.Size + " handle=" + lShape.IsHandleCreated));
+                Size lSmall = RunningProgram.On(run.Main, () => Drag(lShape, -30, -60));
                 Assert.Equal(new Size(45, 30), lSmall);
-                Size lBig = RunningProgram.On(lShape, () => Drag(lShape, 200, 200));
+                Size lBig = RunningProgram.On(run.Main, () => Drag(lShape, 200, 200));
                 Assert.Equal(new Size(75, 75), lBig);
 
                 run.Click("closeAllShapesToolStripMenuItem_Click");
