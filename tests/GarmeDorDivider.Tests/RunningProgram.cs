@@ -36,6 +36,10 @@ namespace GarmeDorDivider.Tests
             run._thread.IsBackground = true;
             run._thread.Start();
             run.Main = WaitFor(() => Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.IsHandleCreated));
+            // Mono may still recreate the window's handle until it has been shown; a call made on
+            // the form before that would create the handle on the test's thread.
+            WaitUntil(() => AppInterceptKeysOperations.MainForm == run.Main && Field<bool>(run.Main, "shown_raised"));
+            Thread.Sleep(300);
             return run;
         }
 

@@ -95,6 +95,38 @@ namespace GarmeDorDivider.Tests
         }
 
         /// <summary>
+        /// A shape's context menu: its background image goes to every shape. Click-through needs
+        /// user32, which Mono lacks: the failure is reported and the shape stays clickable.
+        /// </summary>
+        [Fact]
+        public void ShapeMenuSharesTheBackgroundAndReportsAFailedClickThrough()
+        {
+            using (RunningProgram run = RunningProgram.Start("normal"))
+            {
+                frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
+                List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
+                run.Click("addCircleToolStripMenuItem_Click");
+                run.Click("addRhombusToolStripMenuItem_Click");
+                frmElementDragger lFirst = lShapes[0];
+                frmElementDragger lSecond = lShapes[1];
+                Bitmap lImage = new Bitmap(8, 8);
+
+                RunningProgram.On(run.Main, () =>
+                {
+                    lFirst.SelectedBackgroundImage = lImage;
+                    RunningProgram.Call(lFirst, "makeShapesSameBackgroundImageToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Same(lImage, lSecond.BackgroundImage);
+
+                    RunningProgram.Call(lSecond, "makeShapeClickThroughAbleToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.False(RunningProgram.Field<bool>(lSecond, "_isClickThrough"));
+                });
+                Assert.True(RunningProgram.SawMessage(AppDefs.ERROR_GUI_COULD_NOT_MAKE_SHAPE_TRANSPARENT_TEXT));
+
+                run.Click("closeAllShapesToolStripMenuItem_Click");
+            }
+        }
+
+        /// <summary>
         /// A shape file written by CreateXMLDocumentForAppShape reads back with its points,
         /// ellipse (opaque colour), excluded groups, corner and size.
         /// </summary>
@@ -141,9 +173,7 @@ namespace GarmeDorDivider.Tests
                 List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
                 run.Click("addRectangleToolStripMenuItem_Click");
                 frmElementDragger lShape = RunningProgram.On(run.Main, () => lShapes.Single());
-                System.IO.File.WriteAllText("/tmp/pe-dbg4.txt", "afterClick shapeCreator=" + ((System.Threading.Thread)typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(lShape)).ManagedThreadId + " test=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " mains=" + Application.OpenForms.OfType<frmMain>().Count() + " same=" + (run.Main == AppInterceptKeysOperations.MainForm) + " mainCreatorNow=" + ((System.Threading.Thread)typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(run.Main)).ManagedThreadId + " mainDisposed=" + run.Main.IsDisposed);
 
-                System.IO.File.WriteAllText("/tmp/pe-dbg3.txt", RunningProgram.On(run.Main, () => "cur=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " shapeCreator=" + ((System.Threading.Thread)typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(lShape)).ManagedThreadId + " mainCreator=" + ((System.Threading.Thread)typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(run.Main)).ManagedThreadId + " size=" + lShape.Size + " handle=" + lShape.IsHandleCreated));
                 Size lSmall = RunningProgram.On(run.Main, () => Drag(lShape, -30, -60));
                 Assert.Equal(new Size(45, 30), lSmall);
                 Size lBig = RunningProgram.On(run.Main, () => Drag(lShape, 200, 200));
