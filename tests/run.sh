@@ -12,11 +12,19 @@ export HOME="$(mktemp -d)" MONO_IOMAP=all
 passed=0; failed=0; skipped=0; rc=0
 for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/GarmeDorDivider.Tests/*.cs | sort); do
     LOG="$HOME/$class.log"
-    set +e
-    timeout 600 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" "$DLL" -noshadow -parallel none \
-        -class "GarmeDorDivider.Tests.$class" > "$LOG" 2>&1
-    code=$?
-    set -e
+    for try in 1 2; do
+        set +e
+        timeout 600 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" "$DLL" -noshadow -parallel none \
+            -class "GarmeDorDivider.Tests.$class" > "$LOG" 2>&1
+        code=$?
+        set -e
+        # Mono's Windows Forms and libgdiplus, driven from several UI threads at once (each divider has
+        # its own), now and then abort the whole process in native code (SIGABRT/SIGSEGV, no summary).
+        # Such a run is tried once more; a failed test is never retried.
+        if grep -q "Total: " "$LOG" || { [ "$code" -ne 134 ] && [ "$code" -ne 139 ]; } || [ "$try" -eq 2 ]; then break; fi
+        echo "$class: the runtime aborted in native code (exit $code); running the class again"
+        grep -A12 "Native stacktrace" "$LOG" | head -14 || true
+    done
     grep -v -e "GLib-WARNING" -e '^$' "$LOG" | grep -v "^  \(Discover\|Start\|Finish\)" || true
     summary=$(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$LOG" | tail -1)
     if [ -z "$summary" ]; then
