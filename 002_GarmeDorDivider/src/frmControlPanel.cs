@@ -386,7 +386,11 @@ namespace GarmeDor.Divider
 
         #region Settings
 
-        private void btnColor_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Asks the user for a colour. Returns Color.Empty when the dialog was cancelled (quiet)
+        /// or failed (the error is shown).
+        /// </summary>
+        private Color SelectColor()
         {
             AppColorOperationsPrimary lColorOperations = new AppColorOperationsPrimary();
             Color lColor = lColorOperations.SelectColor();
@@ -394,11 +398,21 @@ namespace GarmeDor.Divider
             // Black together with an error number means cancel (quiet) or failure (shown).
             if (lColor == Color.Black && lColorOperations.Error.ErrorNumber == AppPrimaryDefs.ERROR_GUI_COLOR_SELECTION_CANCELED)
             {
-                return;
+                return Color.Empty;
             }
             if (lColor == Color.Black && lColorOperations.Error.ErrorNumber != 0)
             {
                 lColorOperations.Error.HandleError(true, false);
+                return Color.Empty;
+            }
+            return lColor;
+        }
+
+        private void btnColor_Click(object sender, EventArgs e)
+        {
+            Color lColor = SelectColor();
+            if (lColor.IsEmpty)
+            {
                 return;
             }
 
@@ -1120,16 +1134,9 @@ namespace GarmeDor.Divider
         /// </summary>
         public void ShowColorPickerIfNecessaryAndChangeProperties(frmElementDragger shape)
         {
-            AppColorOperationsPrimary lColorOperations = new AppColorOperationsPrimary();
-            Color lColor = lColorOperations.SelectColor();
-
-            if (lColor == Color.Black && lColorOperations.Error.ErrorNumber == AppPrimaryDefs.ERROR_GUI_COLOR_SELECTION_CANCELED)
+            Color lColor = SelectColor();
+            if (lColor.IsEmpty)
             {
-                return;
-            }
-            if (lColor == Color.Black && lColorOperations.Error.ErrorNumber != 0)
-            {
-                lColorOperations.Error.HandleError(true, false);
                 return;
             }
 

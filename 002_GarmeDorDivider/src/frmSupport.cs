@@ -46,11 +46,11 @@ namespace GarmeDor.Divider
             {
                 System.Diagnostics.Process.Start(address);
             }
-            catch (Exception exe)
+            catch (Exception exc)
             {
                 error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS,
                                      AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS_DETAILS,
-                                     exe.Message + " " + exe.StackTrace,
+                                     exc.StackTrace + " " + exc.Message,
                                      AppPrimaryDefs.ERROR_GUI_COULD_NOT_START_BROWSER_PROCESS_TEXT);
                 error.HandleError(true, false);
             }

@@ -28,7 +28,6 @@ namespace GarmeDor.Divider
             InitializeComponent();
             _dividerSmartForm = null;
             ChangeSkinTo(AppCurrentContext.GetInstance().SkinName);
-            RenderButtonValuesAccordingToMeasurementUnit();
         }
 
         /// <summary>
@@ -70,23 +69,23 @@ namespace GarmeDor.Divider
         {
             try
             {
-                int lLeftBig = 3;
-                int lLeftSmall = 1;
-                int lRightSmall = 1;
-                int lRightBig = 3;
+                int iLeftBig = 3;
+                int iLeftSmall = 1;
+                int iRightSmall = 1;
+                int iRightBig = 3;
                 // The user's values replace the defaults only when the settings say so.
                 if (AppCurrentContext.GetInstance().OverrideWidthModifierValues)
                 {
-                    lLeftBig = AppCurrentContext.GetInstance().WidthModiferLeftBigValue;
-                    lLeftSmall = AppCurrentContext.GetInstance().WidthModiferLeftSmallValue;
-                    lRightSmall = AppCurrentContext.GetInstance().WidthModiferRightSmallValue;
-                    lRightBig = AppCurrentContext.GetInstance().WidthModiferRightBigValue;
+                    iLeftBig = AppCurrentContext.GetInstance().WidthModiferLeftBigValue;
+                    iLeftSmall = AppCurrentContext.GetInstance().WidthModiferLeftSmallValue;
+                    iRightSmall = AppCurrentContext.GetInstance().WidthModiferRightSmallValue;
+                    iRightBig = AppCurrentContext.GetInstance().WidthModiferRightBigValue;
                 }
 
-                _leftBigValue = ConvertPixelsToDividerUnit(lLeftBig);
-                _leftSmallValue = ConvertPixelsToDividerUnit(lLeftSmall);
-                _rightSmallValue = ConvertPixelsToDividerUnit(lRightSmall);
-                _rightBigValue = ConvertPixelsToDividerUnit(lRightBig);
+                _leftBigValue = ConvertPixelsToDividerUnit(iLeftBig);
+                _leftSmallValue = ConvertPixelsToDividerUnit(iLeftSmall);
+                _rightSmallValue = ConvertPixelsToDividerUnit(iRightSmall);
+                _rightBigValue = ConvertPixelsToDividerUnit(iRightBig);
 
                 string sUnit = GetDividerUnitShortName();
                 btnLeftBig.Text = "-" + FormatValue(_leftBigValue) + " " + sUnit;

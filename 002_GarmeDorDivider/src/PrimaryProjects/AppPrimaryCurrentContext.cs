@@ -24,7 +24,6 @@ namespace GarmeDor.PrimaryProjects
         bool _bToolTipsActivated;
         string _strPrimaryA;
         AppHookOperations _mouseAndKeyBoardHook;
-        AppMouseGrabberOperations _mouseGrabber;
 
         /// <summary>
         /// Private, so instances come only from GetInstance. The defaults match the initial
@@ -46,7 +45,6 @@ namespace GarmeDor.PrimaryProjects
             // says otherwise.
             _strPrimaryA = string.Empty;
             _mouseAndKeyBoardHook = null;
-            _mouseGrabber = null;
         }
 
         /// <summary>
@@ -286,11 +284,12 @@ namespace GarmeDor.PrimaryProjects
         }
 
         /// <summary>
-        /// The mouse grabber thread's handle; null while no grabber runs.
+        /// The mouse grabber thread's handle. Nothing in this program starts a grabber, so it is
+        /// always null.
         /// </summary>
         public AppMouseGrabberOperations MouseGrabber
         {
-            get { return _mouseGrabber; }
+            get { return null; }
         }
     }
 }

@@ -26,7 +26,8 @@ namespace GarmeDor.PrimaryProjects
             try
             {
                 string sArgument = "normal";
-                if (mode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.MINIMIZED || mode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.TRAY)
+                // TRAY is the same value as MINIMIZED.
+                if (mode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.MINIMIZED)
                 {
                     sArgument = "tray";
                 }

@@ -25,9 +25,6 @@ namespace GarmeDor.PrimaryProjects
         private int _iImageIndexActive = 0;
         private int _iImageIndexInactive = 1;
         private int _iImageIndexPressed = 2;
-        private int _iSizeX = 60;
-        private int _iSizeY = 53;
-        private string _strToolTip = string.Empty;
         private bool _bMouseOver = false;
         private bool _bMouseDown = false;
 
@@ -97,12 +94,8 @@ namespace GarmeDor.PrimaryProjects
         /// </summary>
         public int SizeX
         {
-            get { return _iSizeX; }
-            set
-            {
-                _iSizeX = value;
-                Width = value;
-            }
+            get { return Width; }
+            set { Width = value; }
         }
 
         /// <summary>
@@ -110,12 +103,8 @@ namespace GarmeDor.PrimaryProjects
         /// </summary>
         public int SizeY
         {
-            get { return _iSizeY; }
-            set
-            {
-                _iSizeY = value;
-                Height = value;
-            }
+            get { return Height; }
+            set { Height = value; }
         }
 
         /// <summary>
@@ -123,12 +112,8 @@ namespace GarmeDor.PrimaryProjects
         /// </summary>
         public string ToolTip
         {
-            get { return _strToolTip; }
-            set
-            {
-                _strToolTip = value;
-                toolTipPanel.SetToolTip(this, value);
-            }
+            get { return toolTipPanel.GetToolTip(this); }
+            set { toolTipPanel.SetToolTip(this, value); }
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -21,11 +21,9 @@ namespace Window_Library.WindowLibrary
             ExStyle = -20
         }
 
-        public const int GWL_EXSTYLE = (-20);
-        public const int WS_EX_LAYERED = 0x00080000;
-        public const int WS_EX_TRANSPARENT = 0x00000020;
-        public const int LWA_ALPHA = 0x00000002;
-        public const int LWA_COLORKEY = 0x00000001;
+        const int WS_EX_LAYERED = 0x00080000;
+        const int WS_EX_TRANSPARENT = 0x00000020;
+        const int LWA_ALPHA = 0x00000002;
 
         [DllImport("user32.dll", SetLastError = true)]
         static extern uint GetWindowLong(IntPtr hWnd, int nIndex);
