@@ -16,30 +16,22 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void TypedCommandsChangeLinesUnitColourNameAndDistance()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Type(d, "DELL DELL NEWL");
-                    Assert.Equal(3, Lines(d));
-                    Type(d, "U CM");
-                    Assert.Equal(AppDefs.DIVIDER_UNIT.CENTIMETERS, RunningProgram.On(d, () => d.DividerUnit));
-                    Type(d, "GREEN");
-                    Assert.Equal(Color.Green, RunningProgram.On(d, () => d.DividerLineColor));
-                    Type(d, "ANANAME");
-                    Assert.Equal("ANA", RunningProgram.On(d, () => d.DividerName));
-                    Type(d, "U PIXEL");
-                    Type(d, "30\r");
-                    Assert.Equal(AppDefs.DIVIDER_UNIT.PIXELS, RunningProgram.On(d, () => d.DividerUnit));
-                    Assert.Equal(31, Gap(d));
-                    Assert.Equal(62, RunningProgram.On(d, () => d.InitialPoints[2].X - d.InitialPoints[0].X));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            Type(d, "DELL DELL NEWL");
+            Assert.Equal(3, Lines(d));
+            Type(d, "U CM");
+            Assert.Equal(AppDefs.DIVIDER_UNIT.CENTIMETERS, RunningProgram.On(d, () => d.DividerUnit));
+            Type(d, "GREEN");
+            Assert.Equal(Color.Green, RunningProgram.On(d, () => d.DividerLineColor));
+            Type(d, "ANANAME");
+            Assert.Equal("ANA", RunningProgram.On(d, () => d.DividerName));
+            Type(d, "U PIXEL");
+            Type(d, "30\r");
+            Assert.Equal(AppDefs.DIVIDER_UNIT.PIXELS, RunningProgram.On(d, () => d.DividerUnit));
+            Assert.Equal(31, Gap(d));
+            Assert.Equal(62, RunningProgram.On(d, () => d.InitialPoints[2].X - d.InitialPoints[0].X));
+            });
         }
 
         /// <summary>
@@ -49,50 +41,34 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void UnknownWordsStayTypedUntilEscapeAndBackEditsTheDistance()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    int iLines = Lines(d);
-                    Type(d, "HELLO");
-                    Assert.Equal("HELLO", RunningProgram.On(d, () => d.EnteredInstruction));
-                    Assert.Equal(iLines, Lines(d));
-                    Type(d, "1..5");
-                    Assert.Equal("1.5", RunningProgram.On(d, () => d.EnteredDistance));
-                    Press(d, Keys.Back);
-                    Assert.Equal("1.", RunningProgram.On(d, () => d.EnteredDistance));
-                    Press(d, Keys.Escape);
-                    Assert.Equal("", RunningProgram.On(d, () => d.EnteredInstruction));
-                    Assert.Equal("", RunningProgram.On(d, () => d.EnteredDistance));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            int iLines = Lines(d);
+            Type(d, "HELLO");
+            Assert.Equal("HELLO", RunningProgram.On(d, () => d.EnteredInstruction));
+            Assert.Equal(iLines, Lines(d));
+            Type(d, "1..5");
+            Assert.Equal("1.5", RunningProgram.On(d, () => d.EnteredDistance));
+            Press(d, Keys.Back);
+            Assert.Equal("1.", RunningProgram.On(d, () => d.EnteredDistance));
+            Press(d, Keys.Escape);
+            Assert.Equal("", RunningProgram.On(d, () => d.EnteredInstruction));
+            Assert.Equal("", RunningProgram.On(d, () => d.EnteredDistance));
+            });
         }
 
         /// <summary>DELL keeps two lines; in trial mode NEWL stops at three with its notice.</summary>
         [Fact]
         public void LineCommandsStopAtTwoLinesAndAtTheTrialMaximumOfThree()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Type(d, "DELL DELL DELL");
-                    Assert.Equal(2, Lines(d));
-                    Type(d, "NEW L NEWL");
-                    Assert.Equal(3, Lines(d));
-                    Assert.Equal("Trial version: maximum 3 lines allowed", RunningProgram.On(d, () => d.EnteredDistanceError));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            Type(d, "DELL DELL DELL");
+            Assert.Equal(2, Lines(d));
+            Type(d, "NEW L NEWL");
+            Assert.Equal(3, Lines(d));
+            Assert.Equal("Trial version: maximum 3 lines allowed", RunningProgram.On(d, () => d.EnteredDistanceError));
+            });
         }
 
         /// <summary>
@@ -102,29 +78,21 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void TypedDistanceIsRefusedWhenNotANumberOrOverTheTrialCap()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Type(d, "U PIXEL");
-                    int iGap = Gap(d);
-                    Type(d, "\r");
-                    Assert.Equal("Please enter a valid value", RunningProgram.On(d, () => d.EnteredDistanceError));
-                    Type(d, "51\r");
-                    Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(d, () => d.EnteredDistanceError));
-                    Assert.Equal("", RunningProgram.On(d, () => d.EnteredDistance));
-                    Type(d, "U INCH");
-                    RunningProgram.On(d, () => d.EnteredDistanceError = "");
-                    Type(d, "1\r");
-                    Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(d, () => d.EnteredDistanceError));
-                    Assert.Equal(iGap, Gap(d));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            Type(d, "U PIXEL");
+            int iGap = Gap(d);
+            Type(d, "\r");
+            Assert.Equal("Please enter a valid value", RunningProgram.On(d, () => d.EnteredDistanceError));
+            Type(d, "51\r");
+            Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(d, () => d.EnteredDistanceError));
+            Assert.Equal("", RunningProgram.On(d, () => d.EnteredDistance));
+            Type(d, "U INCH");
+            RunningProgram.On(d, () => d.EnteredDistanceError = "");
+            Type(d, "1\r");
+            Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(d, () => d.EnteredDistanceError));
+            Assert.Equal(iGap, Gap(d));
+            });
         }
 
         /// <summary>
@@ -134,29 +102,21 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void DivertSubAndClearDivertRouteTheTypedNumber()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Type(d, "U PIXEL");
-                    int iGap = Gap(d);
-                    Type(d, "DIVERT SUB");
-                    Assert.True(RunningProgram.On(d, () => d.DivertedToSubdivisionLineLength));
-                    Type(d, "20\r");
-                    Assert.Equal(19, RunningProgram.On(d, () => d.SubdivisionLineLength));
-                    Assert.Equal(iGap, Gap(d));
-                    Type(d, "CLEARDIVERT");
-                    Assert.False(RunningProgram.On(d, () => d.DivertedToSubdivisionLineLength));
-                    Type(d, "20\r");
-                    Assert.Equal(21, Gap(d));
-                    Assert.Equal(19, RunningProgram.On(d, () => d.SubdivisionLineLength));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            Type(d, "U PIXEL");
+            int iGap = Gap(d);
+            Type(d, "DIVERT SUB");
+            Assert.True(RunningProgram.On(d, () => d.DivertedToSubdivisionLineLength));
+            Type(d, "20\r");
+            Assert.Equal(19, RunningProgram.On(d, () => d.SubdivisionLineLength));
+            Assert.Equal(iGap, Gap(d));
+            Type(d, "CLEARDIVERT");
+            Assert.False(RunningProgram.On(d, () => d.DivertedToSubdivisionLineLength));
+            Type(d, "20\r");
+            Assert.Equal(21, Gap(d));
+            Assert.Equal(19, RunningProgram.On(d, () => d.SubdivisionLineLength));
+            });
         }
 
         /// <summary>

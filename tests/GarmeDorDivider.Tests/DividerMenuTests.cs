@@ -154,26 +154,18 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void ModesWindowSetsTheDoubleClickedModeAndTogglesLayeredOnes()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Click(d, "showAllDividerModesToolStripMenuItem_Click");
-                    frmDividerModes m = RunningProgram.On(d, () => RunningProgram.Field<frmDividerModes>(d, "_dividerModesForm"));
-                    Assert.True(RunningProgram.On(d, () => m.Visible));
-                    DoubleClickMode(d, m, "COMMON POINT");
-                    Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
-                    bool bLineOver = RunningProgram.On(d, () => d.LineOverDivider);
-                    DoubleClickMode(d, m, "LINE OVER DIVIDER");
-                    Assert.NotEqual(bLineOver, RunningProgram.On(d, () => d.LineOverDivider));
-                    Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            Click(d, "showAllDividerModesToolStripMenuItem_Click");
+            frmDividerModes m = RunningProgram.On(d, () => RunningProgram.Field<frmDividerModes>(d, "_dividerModesForm"));
+            Assert.True(RunningProgram.On(d, () => m.Visible));
+            DoubleClickMode(d, m, "COMMON POINT");
+            Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
+            bool bLineOver = RunningProgram.On(d, () => d.LineOverDivider);
+            DoubleClickMode(d, m, "LINE OVER DIVIDER");
+            Assert.NotEqual(bLineOver, RunningProgram.On(d, () => d.LineOverDivider));
+            Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
+            });
         }
 
         /// <summary>
@@ -183,42 +175,34 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void ShapeDialogDrawsTheEllipseAndItsTrackBarsSetTheAxis()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Click(d, "pixelsToolStripMenuItem_Click");
-                    Click(d, "showEasyControllerWindowToolStripMenuItem_Click");
-                    frmShapeDialogWindow s = RunningProgram.On(d, () => RunningProgram.Field<frmShapeDialogWindow>(d, "_easyViewControllerWindow"));
-                    RunningProgram.On(d, () => RunningProgram.Call(s, "btnActivateEllipseMode_Click", null, EventArgs.Empty));
-                    Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE, RunningProgram.On(d, () => d.FunctionalityMode));
+            Click(d, "pixelsToolStripMenuItem_Click");
+            Click(d, "showEasyControllerWindowToolStripMenuItem_Click");
+            frmShapeDialogWindow s = RunningProgram.On(d, () => RunningProgram.Field<frmShapeDialogWindow>(d, "_easyViewControllerWindow"));
+            RunningProgram.On(d, () => RunningProgram.Call(s, "btnActivateEllipseMode_Click", null, EventArgs.Empty));
+            Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE, RunningProgram.On(d, () => d.FunctionalityMode));
 
-                    RunningProgram.On(d, () => RunningProgram.Call(s, "btnShowEllipseTrackBarWindow_Click", null, EventArgs.Empty));
-                    frmEllipseTrackBars t = RunningProgram.On(d, () => RunningProgram.Field<frmEllipseTrackBars>(s, "_ellipseTrackBarForm"));
-                    Assert.True(RunningProgram.On(d, () => t.Visible));
-                    RunningProgram.On(d, () =>
-                    {
-                        RunningProgram.Field<TrackBar>(t, "trackBarHorizontal").Value = 30;
-                        RunningProgram.Call(t, "trackBarHorizontal_Scroll", null, EventArgs.Empty);
-                    });
-                    Assert.Equal(31, DividerCommandTests.Gap(d));
+            RunningProgram.On(d, () => RunningProgram.Call(s, "btnShowEllipseTrackBarWindow_Click", null, EventArgs.Empty));
+            frmEllipseTrackBars t = RunningProgram.On(d, () => RunningProgram.Field<frmEllipseTrackBars>(s, "_ellipseTrackBarForm"));
+            Assert.True(RunningProgram.On(d, () => t.Visible));
+            RunningProgram.On(d, () =>
+            {
+                RunningProgram.Field<TrackBar>(t, "trackBarHorizontal").Value = 30;
+                RunningProgram.Call(t, "trackBarHorizontal_Scroll", null, EventArgs.Empty);
+            });
+            Assert.Equal(31, DividerCommandTests.Gap(d));
 
-                    lock (RunningProgram.Messages) RunningProgram.Messages.Clear();
-                    RunningProgram.On(d, () =>
-                    {
-                        RunningProgram.Field<NumericUpDown>(t, "txtSetMinVertical").Value = 10;
-                        RunningProgram.Field<NumericUpDown>(t, "txtSetMaxVertical").Value = 5;
-                        RunningProgram.Call(t, "btnVerticalIncrease_Click", null, EventArgs.Empty);
-                    });
-                    Assert.True(RunningProgram.SawMessage(AppDefs.ERROR_GUI_ELLIPSE_THE_MAX_VALUE_SHOULD_BE_HIGHER_THAN_THE_MIN_VALUE_TEXT));
-                    Assert.Equal(2048, RunningProgram.On(d, () => RunningProgram.Field<TrackBar>(t, "trackBarVertical").Maximum));
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            lock (RunningProgram.Messages) RunningProgram.Messages.Clear();
+            RunningProgram.On(d, () =>
+            {
+                RunningProgram.Field<NumericUpDown>(t, "txtSetMinVertical").Value = 10;
+                RunningProgram.Field<NumericUpDown>(t, "txtSetMaxVertical").Value = 5;
+                RunningProgram.Call(t, "btnVerticalIncrease_Click", null, EventArgs.Empty);
+            });
+            Assert.True(RunningProgram.SawMessage(AppDefs.ERROR_GUI_ELLIPSE_THE_MAX_VALUE_SHOULD_BE_HIGHER_THAN_THE_MIN_VALUE_TEXT));
+            Assert.Equal(2048, RunningProgram.On(d, () => RunningProgram.Field<TrackBar>(t, "trackBarVertical").Maximum));
+            });
         }
 
         /// <summary>
@@ -228,33 +212,25 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void ControllerHidesAndShowsTheDividerControls()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, d) =>
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
-                try
-                {
-                    Click(d, "hideDividerControlsToolStripMenuItem_Click");
-                    frmDividerController lController = RunningProgram.On(d, () => RunningProgram.Field<frmDividerController>(d, "_dividerController"));
-                    Assert.True(RunningProgram.On(d, () => lController.Visible));
-                    Assert.Equal(RunningProgram.On(d, () => d.DividerName), RunningProgram.On(d, () => RunningProgram.Field<Label>(lController, "lblDividerNameValue").Text));
-                    Assert.False(RunningProgram.On(d, () => d.CirclePathMover.Visible));
+            Click(d, "hideDividerControlsToolStripMenuItem_Click");
+            frmDividerController lController = RunningProgram.On(d, () => RunningProgram.Field<frmDividerController>(d, "_dividerController"));
+            Assert.True(RunningProgram.On(d, () => lController.Visible));
+            Assert.Equal(RunningProgram.On(d, () => d.DividerName), RunningProgram.On(d, () => RunningProgram.Field<Label>(lController, "lblDividerNameValue").Text));
+            Assert.False(RunningProgram.On(d, () => d.CirclePathMover.Visible));
 
-                    RunningProgram.On(d, () => RunningProgram.Call(lController, "btnVisible_Click", null, EventArgs.Empty));
-                    Assert.True(RunningProgram.On(d, () => d.CirclePathMover.Visible));
+            RunningProgram.On(d, () => RunningProgram.Call(lController, "btnVisible_Click", null, EventArgs.Empty));
+            Assert.True(RunningProgram.On(d, () => d.CirclePathMover.Visible));
 
-                    RunningProgram.On(d, () => lController.Close());
-                    Click(d, "hideDividerControlsToolStripMenuItem_Click");
-                    frmDividerController lNew = RunningProgram.On(d, () => RunningProgram.Field<frmDividerController>(d, "_dividerController"));
-                    Assert.NotSame(lController, lNew);
-                    Assert.True(RunningProgram.On(d, () => lNew.Visible));
-                    RunningProgram.On(d, () => RunningProgram.Call(lNew, "btnVisible_Click", null, EventArgs.Empty));
-                    RunningProgram.On(d, () => lNew.Close());
-                }
-                finally
-                {
-                    DividerTests.CloseDivider(d);
-                }
-            }
+            RunningProgram.On(d, () => lController.Close());
+            Click(d, "hideDividerControlsToolStripMenuItem_Click");
+            frmDividerController lNew = RunningProgram.On(d, () => RunningProgram.Field<frmDividerController>(d, "_dividerController"));
+            Assert.NotSame(lController, lNew);
+            Assert.True(RunningProgram.On(d, () => lNew.Visible));
+            RunningProgram.On(d, () => RunningProgram.Call(lNew, "btnVisible_Click", null, EventArgs.Empty));
+            RunningProgram.On(d, () => lNew.Close());
+            });
         }
 
         /// <summary>

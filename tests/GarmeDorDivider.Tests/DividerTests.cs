@@ -43,6 +43,26 @@ namespace GarmeDorDivider.Tests
         }
 
         /// <summary>
+        /// Starts the program, adds a divider, runs the test body on them, and closes the divider
+        /// and the program whatever the body does.
+        /// </summary>
+        internal static void WithDivider(Action<RunningProgram, frmDividerSmartForm> body)
+        {
+            using (RunningProgram run = RunningProgram.Start("normal"))
+            {
+                frmDividerSmartForm d = AddDivider(run);
+                try
+                {
+                    body(run, d);
+                }
+                finally
+                {
+                    CloseDivider(d);
+                }
+            }
+        }
+
+        /// <summary>
         /// Closes the divider as its context menu's Close does, on its thread, and waits until it
         /// has left AppGuiFunction.DividerInstances.
         /// </summary>
