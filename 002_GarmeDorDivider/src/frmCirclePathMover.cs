@@ -999,6 +999,7 @@ namespace GarmeDor.Divider
         {
             this.components = new System.ComponentModel.Container();
             this.toolTip1 = new ToolTip(this.components);
+            this.toolTip1.Popup += new PopupEventHandler(AppPrimaryCurrentContext.GetInstance().CancelToolTipWhenSwitchedOff);
             this.toolTip2 = new ToolTip(this.components);
             this.SuspendLayout();
             // 

@@ -131,21 +131,15 @@ namespace GarmeDor.Divider
         }
 
         /// <summary>
-        /// The main window. frmMain sets it after embedding and showing this form. The handle is
-        /// created here if it is still missing (a start in the tray never shows the panel),
-        /// because dividers and shapes call Invoke on this form.
+        /// The main window. frmMain sets it after embedding and showing this form. The handle that
+        /// dividers and shapes Invoke on is made with the main window's, when Application.Run shows
+        /// it (a start in the tray hides it again on Load); made here, before its parents', it
+        /// would land on the desktop and stay hidden under a window manager.
         /// </summary>
         public frmMain FrmMain
         {
             get { return _frmMain; }
-            set
-            {
-                _frmMain = value;
-                if (!IsHandleCreated)
-                {
-                    IntPtr lHandle = this.Handle;
-                }
-            }
+            set { _frmMain = value; }
         }
 
         /// <summary>

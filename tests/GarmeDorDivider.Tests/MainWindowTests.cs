@@ -54,6 +54,26 @@ namespace GarmeDorDivider.Tests
             return RunningProgram.On(run.Main, () => field == null ? run.Main.Visible : RunningProgram.Field<Control>(run.Main, field).Visible);
         }
 
+        /// <summary>
+        /// Whether a tip comes up on the big menu bar's Settings button (where its hover ends) and
+        /// through the context, as the dividers and shapes show theirs.
+        /// </summary>
+        static bool[] TipsShown(RunningProgram run)
+        {
+            return RunningProgram.On(run.Main, () =>
+            {
+                ucPanel button = RunningProgram.Field<ucPanel>(run.Main, "ucSettings");
+                ToolTip buttonTip = RunningProgram.Field<ToolTip>(button, "toolTipPanel");
+                ToolTip contextTip = new ToolTip();
+                RunningProgram.Call(buttonTip, "Present", button, "tip");
+                AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(contextTip, "tip", button, 1000);
+                bool[] shown = { RunningProgram.Field<Control>(buttonTip, "tooltip_window").Visible, RunningProgram.Field<Control>(contextTip, "tooltip_window").Visible };
+                buttonTip.Hide(button);
+                contextTip.Dispose();
+                return shown;
+            });
+        }
+
         [Fact]
         public void MenuBarToolTipsTrayAndExitSaveLayoutAndControlPanel()
         {
@@ -68,8 +88,10 @@ namespace GarmeDorDivider.Tests
                 Assert.True(Visible(run, "pnlTopMenu"), "switched to big");
                 Assert.False(Visible(run, "pnlTopRight"));
 
+                Assert.Equal(new[] { true, true }, TipsShown(run));
                 run.Click("btnToolTip_Click");
                 Assert.False(RunningProgram.On(run.Main, () => RunningProgram.Field<ToolTip>(run.Main, "toolTip1").Active));
+                Assert.Equal(new[] { false, false }, TipsShown(run));
 
                 frmControlPanel panel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
                 RunningProgram.On(panel, () => RunningProgram.Field<NumericUpDown>(panel, "nudDistance").Value = 137);

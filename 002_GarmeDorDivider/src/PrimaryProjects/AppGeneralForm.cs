@@ -20,7 +20,8 @@ namespace GarmeDor.PrimaryProjects
         protected ImageList imgListGeneral2020;
 
         /// <summary>
-        /// The form's tooltip; frmMain switches it on and off with Active.
+        /// The form's tooltip; frmMain switches it on and off with Active, and no form's shows
+        /// while the tool tips are switched off.
         /// </summary>
         protected ToolTip toolTip1;
 
@@ -41,6 +42,7 @@ namespace GarmeDor.PrimaryProjects
             _components = new Container();
             imgListGeneral2020 = new ImageList(_components);
             toolTip1 = new ToolTip(_components);
+            toolTip1.Popup += new PopupEventHandler(AppPrimaryCurrentContext.GetInstance().CancelToolTipWhenSwitchedOff);
             _bInitializationComplete = false;
         }
 

@@ -148,11 +148,15 @@ namespace GarmeDor.PrimaryProjects
         }
 
         /// <summary>
-        /// Shows text in the tool tip over the control until the tool tip is hidden.
+        /// Shows text in the tool tip over the control until the tool tip is hidden. Like the two
+        /// below, it shows nothing while the tool tips are switched off.
         /// </summary>
         public void ShowToolTipForControl(ToolTip toolTip, string text, Control control)
         {
-            toolTip.Show(text, control);
+            if (_bToolTipsActivated)
+            {
+                toolTip.Show(text, control);
+            }
         }
 
         /// <summary>
@@ -160,7 +164,10 @@ namespace GarmeDor.PrimaryProjects
         /// </summary>
         public void ShowToolTipForControl(ToolTip toolTip, string text, Control control, int duration)
         {
-            toolTip.Show(text, control, duration);
+            if (_bToolTipsActivated)
+            {
+                toolTip.Show(text, control, duration);
+            }
         }
 
         /// <summary>
@@ -169,7 +176,19 @@ namespace GarmeDor.PrimaryProjects
         /// </summary>
         public void ShowToolTipForControl(ToolTip toolTip, string text, Control control, int duration, int x, int y)
         {
-            toolTip.Show(text, control, x, y, duration);
+            if (_bToolTipsActivated)
+            {
+                toolTip.Show(text, control, x, y, duration);
+            }
+        }
+
+        /// <summary>
+        /// Popup handler of the tool tips that show on their own when the pointer rests on a
+        /// control: it cancels the tip while the tool tips are switched off.
+        /// </summary>
+        public void CancelToolTipWhenSwitchedOff(object sender, PopupEventArgs e)
+        {
+            e.Cancel = !_bToolTipsActivated;
         }
 
         /// <summary>

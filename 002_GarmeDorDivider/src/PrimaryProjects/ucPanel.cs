@@ -35,6 +35,7 @@ namespace GarmeDor.PrimaryProjects
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint
                 | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             InitializeComponent();
+            toolTipPanel.Popup += new PopupEventHandler(AppPrimaryCurrentContext.GetInstance().CancelToolTipWhenSwitchedOff);
         }
 
         /// <summary>
