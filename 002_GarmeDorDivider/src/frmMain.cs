@@ -1026,7 +1026,8 @@ namespace GarmeDor.Divider
 
         /// <summary>
         /// On the first show in tray mode the window is hidden again. The flag is set only in that
-        /// branch, so a normal start keeps checking on later shows.
+        /// branch, so a normal start keeps checking on later shows. The first show, in every start
+        /// mode, also starts the automatic version check when it is switched on.
         /// </summary>
         protected override void OnShown(EventArgs e)
         {
@@ -1041,6 +1042,12 @@ namespace GarmeDor.Divider
                         notifyIcon1.Visible = true;
                         base.Hide();
                     }
+                }
+
+                // Only a newer version speaks up: any option other than WARN_IF_NO_UPDATE_IS_REQUIRED.
+                if (AppPrimaryCurrentContext.GetInstance().AutomaticallyCheckForNewVersion)
+                {
+                    StartVersionCheck("WARN_IF_NEW_VERSION_IS_AVAILABLE");
                 }
             }
             catch

@@ -210,13 +210,14 @@ namespace GarmeDorDivider.Tests
         }
 
         /// <summary>
-        /// The version page on loopback: answers every request with Answer.
+        /// The version page on loopback: answers every request with Answer and counts them.
         /// </summary>
-        sealed class VersionPage : IDisposable
+        internal sealed class VersionPage : IDisposable
         {
             readonly HttpListener _listener = new HttpListener();
             public readonly string Address;
             public volatile string Answer = "";
+            public int Requests;
 
             public VersionPage()
             {
@@ -235,6 +236,7 @@ namespace GarmeDorDivider.Tests
                     while (true)
                     {
                         HttpListenerContext lContext = _listener.GetContext();
+                        Interlocked.Increment(ref Requests);
                         byte[] lBody = Encoding.UTF8.GetBytes(Answer);
                         lContext.Response.ContentLength64 = lBody.Length;
                         lContext.Response.OutputStream.Write(lBody, 0, lBody.Length);

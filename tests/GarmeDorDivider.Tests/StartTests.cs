@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 using ApplicationGeneral;
@@ -46,6 +47,41 @@ namespace GarmeDorDivider.Tests
                 Assert.Equal(7, AppCurrentContext.GetInstance().DegressToRotateClockwise);
                 RunningProgram.WaitUntil(() => !RunningProgram.On(run.Main, () => run.Main.Visible));
                 Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<NotifyIcon>(run.Main, "notifyIcon1").Visible));
+            }
+        }
+
+        [Fact]
+        public void TheVersionCheckAtStartUpAsksWhenSwitchedOnAndNotWhenOff()
+        {
+            RunningProgram.Start("normal").Dispose();
+            string settings = Path.Combine(RunningProgram.WorkingFolder, AppDefs.FILES_APPLICATION_SETTINGS_FILE);
+            string oldPage = AppDefs.A_V_C_P;
+            using (SettingsDialogTests.VersionPage page = new SettingsDialogTests.VersionPage())
+            {
+                AppDefs.A_V_C_P = page.Address;
+                page.Answer = "99.0.0.0,newer";
+                try
+                {
+                    File.WriteAllText(settings, AppDefs.APPLICATION_SETTINGS_CHECK_FOR_NEW_VERSION + "=True");
+                    LicenseAndLinksTests.ClearMessages();
+                    using (RunningProgram.Start("tray"))
+                    {
+                        RunningProgram.WaitUntil(() => RunningProgram.SawMessage(AppPrimaryDefs.ERROR_GUI_THERE_IS_A_NEW_VERSION_AVAILABLE_OPEN_DOWNLOAD_PAGE_TEXT), 10000);
+                    }
+                    Assert.Equal(1, page.Requests);
+
+                    File.WriteAllText(settings, AppDefs.APPLICATION_SETTINGS_CHECK_FOR_NEW_VERSION + "=False");
+                    using (RunningProgram.Start("normal"))
+                    {
+                        Thread.Sleep(2000);
+                    }
+                    Assert.Equal(1, page.Requests);
+                }
+                finally
+                {
+                    AppDefs.A_V_C_P = oldPage;
+                    File.WriteAllText(settings, AppDefs.FILES_CONTENT_INITIAL_APPLICATION_SETTINGS);
+                }
             }
         }
 
