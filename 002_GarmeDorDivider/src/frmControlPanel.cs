@@ -292,7 +292,9 @@ namespace GarmeDor.Divider
         {
             try
             {
-                AddShapeToScene(null, color, new Size(20, 20), center, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED,
+                // 40 pixels: the shape's 20 pixel resize grip takes its bottom-right corner, so the
+                // centre of the point is left to drag and click.
+                AddShapeToScene(null, color, new Size(40, 40), center, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED,
                     AppDefs.PREDEFINED_SHAPE.CIRCLE, null, null, dividerSmartForm);
             }
             catch (Exception exc)
@@ -632,6 +634,23 @@ namespace GarmeDor.Divider
         }
 
         /// <summary>
+        /// The checked item without subitems below parent, following the checked items; null
+        /// when none is checked.
+        /// </summary>
+        private ToolStripMenuItem FindCheckedItem(ToolStripMenuItem parent)
+        {
+            foreach (ToolStripItem lItem in parent.DropDownItems)
+            {
+                ToolStripMenuItem lMenuItem = lItem as ToolStripMenuItem;
+                if (lMenuItem != null && lMenuItem.Checked)
+                {
+                    return lMenuItem.DropDownItems.Count == 0 ? lMenuItem : FindCheckedItem(lMenuItem);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// "Divider N" with the first N no existing divider uses. Returns null, after showing
         /// the error, if that fails.
         /// </summary>
@@ -777,8 +796,18 @@ namespace GarmeDor.Divider
 
                 if (dividerSettings.SkinName != null && !dividerSettings.SkinName.Equals(string.Empty))
                 {
-                    lDivider.ChangeSkinTo(dividerSettings.SkinName, AppCurrentContext.GetInstance().DefaultFontColor, AppCurrentContext.GetInstance().DefaultFontSize);
+                    // A skin of the divider's Skins menu is applied as its item applies it, with the
+                    // label colour of that skin; the check mark finds the item.
                     lDivider.ChangeSkinCheckMarkTo(dividerSettings.SkinName);
+                    ToolStripMenuItem lSkinItem = FindCheckedItem((ToolStripMenuItem)lDivider.ContextMenuStrip.Items["skinsToolStripMenuItem"]);
+                    if (lSkinItem != null)
+                    {
+                        lSkinItem.PerformClick();
+                    }
+                    else
+                    {
+                        lDivider.ChangeSkinTo(dividerSettings.SkinName, AppCurrentContext.GetInstance().DefaultFontColor, AppCurrentContext.GetInstance().DefaultFontSize);
+                    }
                 }
 
                 // Sets the mode (or switches on one of the four layered options) and redraws.
@@ -1002,7 +1031,8 @@ namespace GarmeDor.Divider
                 lShape.Shape = shape;
                 lShape.StartPosition = FormStartPosition.Manual;
                 lShape.Size = size;
-                lShape.Location = new Point(location.X - size.Width / 2, location.Y - size.Height / 2);
+                // Centred on the size the shape really got (the trial mode holds it smaller).
+                lShape.Location = new Point(location.X - lShape.Width / 2, location.Y - lShape.Height / 2);
                 if (sourceShape != null)
                 {
                     lShape.Alpha = sourceShape.Alpha;

@@ -9,7 +9,7 @@ namespace GarmeDor.Divider
     /// <summary>
     /// Links to the movies page and the contact page. Each link asks the shell to open its
     /// address; a failure is reported here as a browser error. No help file ships with the
-    /// program and nothing opens SCREENDIVIDER_HELP_FILE, so there is no help link.
+    /// program and nothing opens the help file that AppDefs names, so there is no help link.
     /// </summary>
     public partial class frmSupport : AppGeneralForm
     {

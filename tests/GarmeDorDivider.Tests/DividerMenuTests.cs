@@ -47,6 +47,9 @@ namespace GarmeDorDivider.Tests
                     Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(lCopy, () => lCopy.FunctionalityMode));
                     Assert.Equal(Color.Blue, RunningProgram.On(lCopy, () => lCopy.DividerLineColor));
                     Assert.Equal(iGap, DividerCommandTests.Gap(lCopy));
+                    // The skin comes with the colour the skin menu gives its labels.
+                    Assert.Equal(new object[] { "Owl", Color.Fuchsia }, RunningProgram.On(lCopy, () => new object[] { RunningProgram.Field<string>(lCopy, "_skinName"),
+                        ((SolidBrush)RunningProgram.Field<Brush>(lCopy, "_brushForSkin")).Color }));
                 }
                 finally
                 {

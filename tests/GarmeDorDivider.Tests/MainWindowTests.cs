@@ -100,7 +100,7 @@ namespace GarmeDorDivider.Tests
                 RunningProgram.On(run.Main, () => run.Main.Close());
                 Assert.False(Visible(run, null));
                 Assert.True(RunningProgram.On(run.Main, () => RunningProgram.Field<NotifyIcon>(run.Main, "notifyIcon1").Visible), "tray icon");
-                ToolStripMenuItem show = TrayItem(run, "Show Screen Divider");
+                ToolStripMenuItem show = RunningProgram.Field<ToolStripMenuItem>(run.Main, "showToolStripMenuItem");
                 Assert.Equal(new[] { true, true }, RunningProgram.On(run.Main, () =>
                 {
                     show.PerformClick();

@@ -33,11 +33,12 @@ namespace GarmeDorDivider.Tests
                 Assert.Equal(16, lAdded.Count);
                 Assert.Equal(Enum.GetValues(typeof(AppDefs.PREDEFINED_SHAPE)).Cast<AppDefs.PREDEFINED_SHAPE>().Where(s => s != AppDefs.PREDEFINED_SHAPE.NONE).OrderBy(s => s),
                              lAdded.Select(s => s.PredefinedShape).OrderBy(s => s));
-                // Trial mode: the 100x100 of the menu is held to 75x75.
-                Assert.All(lAdded, s => Assert.True(RunningProgram.On(run.Main, () => s.Visible && s.Width == 75 && s.Height == 75)));
+                // Trial mode: the 100x100 of the menu is held to 75x75, centred on the working area.
+                Rectangle lArea = Screen.PrimaryScreen.WorkingArea;
+                Rectangle lCentred = new Rectangle(lArea.Width / 2 - 37, lArea.Height / 2 - 37, 75, 75);
+                Assert.All(lAdded, s => Assert.Equal(lCentred, RunningProgram.On(run.Main, () => s.Visible ? s.Bounds : Rectangle.Empty)));
 
                 run.Click("arrangeShapesToolStripMenuItem_Click");
-                Rectangle lArea = Screen.PrimaryScreen.WorkingArea;
                 List<Point> lPlaces = RunningProgram.On(run.Main, () => lAdded.Select(s => s.Location).ToList());
                 Assert.Equal(new Point(lArea.Left + 10, lArea.Top + 10), lPlaces[0]);
                 Assert.Equal(new Point(lArea.Left + 95, lArea.Top + 10), lPlaces[1]);
@@ -92,6 +93,37 @@ namespace GarmeDorDivider.Tests
                     File.Delete(sBad);
                 }
             }
+        }
+
+        /// <summary>
+        /// The circles a divider adds at the top of its arms: the centre of one is the shape's own,
+        /// not its resize grip's, so a drag there moves it and a click selects it.
+        /// </summary>
+        [Fact]
+        public void AReferencePointFromADividerIsDraggedAndSelectedAtItsCentre()
+        {
+            DividerTests.WithDivider((run, d) =>
+            {
+                frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
+                List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
+                RunningProgram.On(d, () => RunningProgram.Call(d, "addNewReferencePointAtTheTopOfEachArmToolStripMenuItem_Click", null, EventArgs.Empty));
+                frmElementDragger lPoint = RunningProgram.On(run.Main, () => lShapes.First());
+                Assert.Equal(RunningProgram.On(d, () => d.InitialPoints.Count), RunningProgram.On(run.Main, () => lShapes.Count));
+
+                RunningProgram.On(run.Main, () =>
+                {
+                    Point lCentre = new Point(lPoint.Width / 2, lPoint.Height / 2);
+                    Assert.Null(lPoint.GetChildAtPoint(lCentre));
+                    Point lStart = lPoint.Location;
+                    RunningProgram.Call(lPoint, "frmLineDragger_MouseDown", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X, lCentre.Y, 0));
+                    RunningProgram.Call(lPoint, "frmLineDragger_MouseMove", lPoint, new MouseEventArgs(MouseButtons.Left, 0, lCentre.X + 30, lCentre.Y + 20, 0));
+                    RunningProgram.Call(lPoint, "frmLineDragger_MouseUp", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X + 30, lCentre.Y + 20, 0));
+                    Assert.Equal(new Point(lStart.X + 30, lStart.Y + 20), lPoint.Location);
+                    RunningProgram.Call(lPoint, "frmElementDragger_MouseClick", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X, lCentre.Y, 0));
+                    Assert.Same(lPoint, RunningProgram.Field<frmElementDragger>(lPanel, "_selectedShape"));
+                });
+                run.Click("closeAllShapesToolStripMenuItem_Click");
+            });
         }
 
         /// <summary>

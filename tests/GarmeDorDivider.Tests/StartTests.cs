@@ -16,8 +16,10 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void FirstRunWritesInitialFilesAndNextStartAppliesThem()
         {
-            string folder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Iconico");
-            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            // Program.Main names the program's folder (AppPrimaryDefs.FOLDER_ADD_ONS, \Company\Product): a start comes first.
+            RunningProgram.Start("normal").Dispose();
+            string folder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), AppPrimaryDefs.FOLDER_ADD_ONS.Split('\\')[1]);
+            Directory.Delete(folder, true);
 
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
