@@ -1,7 +1,7 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 
 using ApplicationGeneral;
@@ -23,14 +23,19 @@ namespace GarmeDorDivider.Tests
             return RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
         }
 
-        static T C<T>(frmControlPanel panel, string name)
+        static TControl PanelField<TControl>(frmControlPanel panel, string name)
         {
-            return RunningProgram.Field<T>(panel, name);
+            return RunningProgram.Field<TControl>(panel, name);
         }
 
+        /// <summary>
+        /// The colour is chosen through the colour button: its dialog, modal on the panel's thread,
+        /// is answered with the colour and OK as a user picks one.
+        /// </summary>
         [Fact]
         public void ChangedValuesAreSavedOnQuitAndShownAtTheNextStart()
         {
+            Color lChosen = Color.FromArgb(0, 128, 255);
             try
             {
                 using (RunningProgram run = RunningProgram.Start("normal"))
@@ -39,24 +44,33 @@ namespace GarmeDorDivider.Tests
                 }
                 using (RunningProgram run = RunningProgram.Start("normal"))
                 {
-                    frmControlPanel p = Panel(run);
-                    RunningProgram.On(p, () =>
+                    frmControlPanel lPanel = Panel(run);
+                    lPanel.BeginInvoke((Action)(() => RunningProgram.Call(lPanel, "btnColor_Click", null, EventArgs.Empty)));
+                    // Mono shows the ColorDialog in a DialogForm whose owner is the dialog.
+                    Form lDialogForm = RunningProgram.WaitFor(() => Application.OpenForms.Cast<Form>()
+                        .FirstOrDefault(form => form.GetType().Name == "DialogForm" && form.IsHandleCreated && form.Visible));
+                    RunningProgram.On(lDialogForm, () =>
                     {
-                        // The colour dialog is modal; its result lands in _colorDivider and the button.
-                        typeof(frmControlPanel).GetField("_colorDivider", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(p, Color.FromArgb(0, 128, 255));
-                        C<NumericUpDown>(p, "nudDistance").Value = 42;
-                        C<NumericUpDown>(p, "nudLength").Value = 60;
-                        C<NumericUpDown>(p, "nudLineWidth").Value = 4;
-                        C<NumericUpDown>(p, "nudLines").Value = 5;
-                        C<NumericUpDown>(p, "nudRadius").Value = 120;
-                        C<CheckBox>(p, "chkProtection").Checked = false;
-                        C<CheckBox>(p, "chkShowAboveAndBelowAngles").Checked = true;
-                        C<CheckBox>(p, "chkHideDividerName").Checked = true;
-                        C<CheckBox>(p, "chkHideSmallControls").Checked = true;
-                        C<CheckBox>(p, "chkShowFourSmallRectangles").Checked = true;
-                        C<ComboBox>(p, "cmbFunctionalityMode").SelectedIndex = 5;
-                        ComboBox lUnits = C<ComboBox>(p, "cmbUnit");
-                        lUnits.SelectedItem = lUnits.Items.OfType<AppUnit>().Single(u => u.Tag == "tag-span");
+                        ColorDialog lColorDialog = RunningProgram.Field<ColorDialog>(lDialogForm, "owner");
+                        lColorDialog.Color = lChosen;
+                        RunningProgram.Field<Button>(lColorDialog, "okButton").PerformClick();
+                    });
+                    RunningProgram.WaitUntil(() => !lDialogForm.IsHandleCreated);
+                    RunningProgram.On(lPanel, () =>
+                    {
+                        PanelField<NumericUpDown>(lPanel, "nudDistance").Value = 42;
+                        PanelField<NumericUpDown>(lPanel, "nudLength").Value = 60;
+                        PanelField<NumericUpDown>(lPanel, "nudLineWidth").Value = 4;
+                        PanelField<NumericUpDown>(lPanel, "nudLines").Value = 5;
+                        PanelField<NumericUpDown>(lPanel, "nudRadius").Value = 120;
+                        PanelField<CheckBox>(lPanel, "chkProtection").Checked = false;
+                        PanelField<CheckBox>(lPanel, "chkShowAboveAndBelowAngles").Checked = true;
+                        PanelField<CheckBox>(lPanel, "chkHideDividerName").Checked = true;
+                        PanelField<CheckBox>(lPanel, "chkHideSmallControls").Checked = true;
+                        PanelField<CheckBox>(lPanel, "chkShowFourSmallRectangles").Checked = true;
+                        PanelField<ComboBox>(lPanel, "cmbFunctionalityMode").SelectedIndex = 5;
+                        ComboBox lUnits = PanelField<ComboBox>(lPanel, "cmbUnit");
+                        lUnits.SelectedItem = lUnits.Items.OfType<AppUnit>().Single(unit => unit.Tag == "tag-span");
                     });
                 }
 
@@ -65,22 +79,22 @@ namespace GarmeDorDivider.Tests
 
                 using (RunningProgram run = RunningProgram.Start("normal"))
                 {
-                    frmControlPanel p = Panel(run);
-                    RunningProgram.On(p, () =>
+                    frmControlPanel lPanel = Panel(run);
+                    RunningProgram.On(lPanel, () =>
                     {
-                        Assert.Equal(Color.FromArgb(0, 128, 255).ToArgb(), C<Button>(p, "btnColor").BackColor.ToArgb());
-                        Assert.Equal(42, C<NumericUpDown>(p, "nudDistance").Value);
-                        Assert.Equal(60, C<NumericUpDown>(p, "nudLength").Value);
-                        Assert.Equal(4, C<NumericUpDown>(p, "nudLineWidth").Value);
-                        Assert.Equal(5, C<NumericUpDown>(p, "nudLines").Value);
-                        Assert.Equal(120, C<NumericUpDown>(p, "nudRadius").Value);
-                        Assert.False(C<CheckBox>(p, "chkProtection").Checked);
-                        Assert.True(C<CheckBox>(p, "chkShowAboveAndBelowAngles").Checked);
-                        Assert.True(C<CheckBox>(p, "chkHideDividerName").Checked);
-                        Assert.True(C<CheckBox>(p, "chkHideSmallControls").Checked);
-                        Assert.True(C<CheckBox>(p, "chkShowFourSmallRectangles").Checked);
-                        Assert.Equal(5, C<ComboBox>(p, "cmbFunctionalityMode").SelectedIndex);
-                        AppUnit lUnit = Assert.IsType<AppUnit>(C<ComboBox>(p, "cmbUnit").SelectedItem);
+                        Assert.Equal(lChosen.ToArgb(), PanelField<Button>(lPanel, "btnColor").BackColor.ToArgb());
+                        Assert.Equal(42, PanelField<NumericUpDown>(lPanel, "nudDistance").Value);
+                        Assert.Equal(60, PanelField<NumericUpDown>(lPanel, "nudLength").Value);
+                        Assert.Equal(4, PanelField<NumericUpDown>(lPanel, "nudLineWidth").Value);
+                        Assert.Equal(5, PanelField<NumericUpDown>(lPanel, "nudLines").Value);
+                        Assert.Equal(120, PanelField<NumericUpDown>(lPanel, "nudRadius").Value);
+                        Assert.False(PanelField<CheckBox>(lPanel, "chkProtection").Checked);
+                        Assert.True(PanelField<CheckBox>(lPanel, "chkShowAboveAndBelowAngles").Checked);
+                        Assert.True(PanelField<CheckBox>(lPanel, "chkHideDividerName").Checked);
+                        Assert.True(PanelField<CheckBox>(lPanel, "chkHideSmallControls").Checked);
+                        Assert.True(PanelField<CheckBox>(lPanel, "chkShowFourSmallRectangles").Checked);
+                        Assert.Equal(5, PanelField<ComboBox>(lPanel, "cmbFunctionalityMode").SelectedIndex);
+                        AppUnit lUnit = Assert.IsType<AppUnit>(PanelField<ComboBox>(lPanel, "cmbUnit").SelectedItem);
                         Assert.Equal("tag-span", lUnit.Tag);
                         Assert.Equal(20m, lUnit.NumberOfPixels);
                     });
@@ -117,10 +131,10 @@ namespace GarmeDorDivider.Tests
 
                 using (RunningProgram run = RunningProgram.Start("normal"))
                 {
-                    frmControlPanel p = Panel(run);
-                    AppUnit lUnit = Assert.IsType<AppUnit>(RunningProgram.On(p, () => C<ComboBox>(p, "cmbUnit").SelectedItem));
+                    frmControlPanel lPanel = Panel(run);
+                    AppUnit lUnit = Assert.IsType<AppUnit>(RunningProgram.On(lPanel, () => PanelField<ComboBox>(lPanel, "cmbUnit").SelectedItem));
                     Assert.Equal("tag-hand", lUnit.Tag);
-                    Assert.Equal(5, RunningProgram.On(p, () => C<ComboBox>(p, "cmbUnit").Items.Count));
+                    Assert.Equal(5, RunningProgram.On(lPanel, () => PanelField<ComboBox>(lPanel, "cmbUnit").Items.Count));
                 }
 
             }

@@ -16,21 +16,21 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void TypedCommandsChangeLinesUnitColourNameAndDistance()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Type(d, "DELL DELL NEWL");
-            Assert.Equal(3, Lines(d));
-            Type(d, "U CM");
-            Assert.Equal(AppDefs.DIVIDER_UNIT.CENTIMETERS, RunningProgram.On(d, () => d.DividerUnit));
-            Type(d, "GREEN");
-            Assert.Equal(Color.Green, RunningProgram.On(d, () => d.DividerLineColor));
-            Type(d, "ANANAME");
-            Assert.Equal("ANA", RunningProgram.On(d, () => d.DividerName));
-            Type(d, "U PIXEL");
-            Type(d, "30\r");
-            Assert.Equal(AppDefs.DIVIDER_UNIT.PIXELS, RunningProgram.On(d, () => d.DividerUnit));
-            Assert.Equal(31, Gap(d));
-            Assert.Equal(62, RunningProgram.On(d, () => d.InitialPoints[2].X - d.InitialPoints[0].X));
+                Type(divider, "DELL DELL NEWL");
+                Assert.Equal(3, Lines(divider));
+                Type(divider, "U CM");
+                Assert.Equal(AppDefs.DIVIDER_UNIT.CENTIMETERS, RunningProgram.On(divider, () => divider.DividerUnit));
+                Type(divider, "GREEN");
+                Assert.Equal(Color.Green, RunningProgram.On(divider, () => divider.DividerLineColor));
+                Type(divider, "ANANAME");
+                Assert.Equal("ANA", RunningProgram.On(divider, () => divider.DividerName));
+                Type(divider, "U PIXEL");
+                Type(divider, "30\r");
+                Assert.Equal(AppDefs.DIVIDER_UNIT.PIXELS, RunningProgram.On(divider, () => divider.DividerUnit));
+                Assert.Equal(31, Gap(divider));
+                Assert.Equal(62, RunningProgram.On(divider, () => divider.InitialPoints[2].X - divider.InitialPoints[0].X));
             });
         }
 
@@ -41,19 +41,19 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void UnknownWordsStayTypedUntilEscapeAndBackEditsTheDistance()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            int iLines = Lines(d);
-            Type(d, "HELLO");
-            Assert.Equal("HELLO", RunningProgram.On(d, () => d.EnteredInstruction));
-            Assert.Equal(iLines, Lines(d));
-            Type(d, "1..5");
-            Assert.Equal("1.5", RunningProgram.On(d, () => d.EnteredDistance));
-            Press(d, Keys.Back);
-            Assert.Equal("1.", RunningProgram.On(d, () => d.EnteredDistance));
-            Press(d, Keys.Escape);
-            Assert.Equal("", RunningProgram.On(d, () => d.EnteredInstruction));
-            Assert.Equal("", RunningProgram.On(d, () => d.EnteredDistance));
+                int iLines = Lines(divider);
+                Type(divider, "HELLO");
+                Assert.Equal("HELLO", RunningProgram.On(divider, () => divider.EnteredInstruction));
+                Assert.Equal(iLines, Lines(divider));
+                Type(divider, "1..5");
+                Assert.Equal("1.5", RunningProgram.On(divider, () => divider.EnteredDistance));
+                Press(divider, Keys.Back);
+                Assert.Equal("1.", RunningProgram.On(divider, () => divider.EnteredDistance));
+                Press(divider, Keys.Escape);
+                Assert.Equal("", RunningProgram.On(divider, () => divider.EnteredInstruction));
+                Assert.Equal("", RunningProgram.On(divider, () => divider.EnteredDistance));
             });
         }
 
@@ -61,13 +61,13 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void LineCommandsStopAtTwoLinesAndAtTheTrialMaximumOfThree()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Type(d, "DELL DELL DELL");
-            Assert.Equal(2, Lines(d));
-            Type(d, "NEW L NEWL");
-            Assert.Equal(3, Lines(d));
-            Assert.Equal("Trial version: maximum 3 lines allowed", RunningProgram.On(d, () => d.EnteredDistanceError));
+                Type(divider, "DELL DELL DELL");
+                Assert.Equal(2, Lines(divider));
+                Type(divider, "NEW L NEWL");
+                Assert.Equal(3, Lines(divider));
+                Assert.Equal("Trial version: maximum 3 lines allowed", RunningProgram.On(divider, () => divider.EnteredDistanceError));
             });
         }
 
@@ -78,20 +78,20 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void TypedDistanceIsRefusedWhenNotANumberOrOverTheTrialCap()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Type(d, "U PIXEL");
-            int iGap = Gap(d);
-            Type(d, "\r");
-            Assert.Equal("Please enter a valid value", RunningProgram.On(d, () => d.EnteredDistanceError));
-            Type(d, "51\r");
-            Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(d, () => d.EnteredDistanceError));
-            Assert.Equal("", RunningProgram.On(d, () => d.EnteredDistance));
-            Type(d, "U INCH");
-            RunningProgram.On(d, () => d.EnteredDistanceError = "");
-            Type(d, "1\r");
-            Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(d, () => d.EnteredDistanceError));
-            Assert.Equal(iGap, Gap(d));
+                Type(divider, "U PIXEL");
+                int iGap = Gap(divider);
+                Type(divider, "\r");
+                Assert.Equal("Please enter a valid value", RunningProgram.On(divider, () => divider.EnteredDistanceError));
+                Type(divider, "51\r");
+                Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(divider, () => divider.EnteredDistanceError));
+                Assert.Equal("", RunningProgram.On(divider, () => divider.EnteredDistance));
+                Type(divider, "U INCH");
+                RunningProgram.On(divider, () => divider.EnteredDistanceError = "");
+                Type(divider, "1\r");
+                Assert.Equal("Trial version: maximum 50 pixels distance allowed!", RunningProgram.On(divider, () => divider.EnteredDistanceError));
+                Assert.Equal(iGap, Gap(divider));
             });
         }
 
@@ -102,20 +102,20 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void DivertSubAndClearDivertRouteTheTypedNumber()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Type(d, "U PIXEL");
-            int iGap = Gap(d);
-            Type(d, "DIVERT SUB");
-            Assert.True(RunningProgram.On(d, () => d.DivertedToSubdivisionLineLength));
-            Type(d, "20\r");
-            Assert.Equal(19, RunningProgram.On(d, () => d.SubdivisionLineLength));
-            Assert.Equal(iGap, Gap(d));
-            Type(d, "CLEARDIVERT");
-            Assert.False(RunningProgram.On(d, () => d.DivertedToSubdivisionLineLength));
-            Type(d, "20\r");
-            Assert.Equal(21, Gap(d));
-            Assert.Equal(19, RunningProgram.On(d, () => d.SubdivisionLineLength));
+                Type(divider, "U PIXEL");
+                int iGap = Gap(divider);
+                Type(divider, "DIVERT SUB");
+                Assert.True(RunningProgram.On(divider, () => divider.DivertedToSubdivisionLineLength));
+                Type(divider, "20\r");
+                Assert.Equal(19, RunningProgram.On(divider, () => divider.SubdivisionLineLength));
+                Assert.Equal(iGap, Gap(divider));
+                Type(divider, "CLEARDIVERT");
+                Assert.False(RunningProgram.On(divider, () => divider.DivertedToSubdivisionLineLength));
+                Type(divider, "20\r");
+                Assert.Equal(21, Gap(divider));
+                Assert.Equal(19, RunningProgram.On(divider, () => divider.SubdivisionLineLength));
             });
         }
 
@@ -129,37 +129,37 @@ namespace GarmeDorDivider.Tests
         {
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
+                frmDividerSmartForm lDivider = DividerTests.AddDivider(run);
                 int iClockwise = AppCurrentContext.GetInstance().DegressToRotateClockwise;
                 int iCounterClockwise = AppCurrentContext.GetInstance().DegreesToRotateCounterClockwise;
                 try
                 {
                     AppCurrentContext.GetInstance().DegressToRotateClockwise = 5;
                     AppCurrentContext.GetInstance().DegreesToRotateCounterClockwise = 15;
-                    SetAngle(d, 3);
-                    Press(d, Keys.ControlKey);
-                    Assert.Equal(358, Angle(d));
-                    Press(d, Keys.ShiftKey);
-                    Assert.Equal(13, Angle(d));
+                    SetAngle(lDivider, 3);
+                    Press(lDivider, Keys.ControlKey);
+                    Assert.Equal(358, Angle(lDivider));
+                    Press(lDivider, Keys.ShiftKey);
+                    Assert.Equal(13, Angle(lDivider));
 
-                    SetAngle(d, 45);
-                    Press(d, Keys.Right | Keys.Control | Keys.Alt);
-                    Assert.Equal(46, Angle(d));
-                    SetAngle(d, 120);
-                    Press(d, Keys.Left | Keys.Control | Keys.Alt);
-                    Assert.Equal(120, Angle(d));
-                    Assert.StartsWith("Trial version: you can use your keyboard", RunningProgram.On(d, () => d.EnteredDistanceError));
+                    SetAngle(lDivider, 45);
+                    Press(lDivider, Keys.Right | Keys.Control | Keys.Alt);
+                    Assert.Equal(46, Angle(lDivider));
+                    SetAngle(lDivider, 120);
+                    Press(lDivider, Keys.Left | Keys.Control | Keys.Alt);
+                    Assert.Equal(120, Angle(lDivider));
+                    Assert.StartsWith("Trial version: you can use your keyboard", RunningProgram.On(lDivider, () => lDivider.EnteredDistanceError));
 
-                    Point lCenter = RunningProgram.On(d, () => d.DividerCenter);
-                    Press(d, Keys.Up);
-                    Press(d, Keys.Left | Keys.Control);
-                    Assert.Equal(new Point(lCenter.X - 5, lCenter.Y - 1), RunningProgram.On(d, () => d.DividerCenter));
+                    Point lCenter = RunningProgram.On(lDivider, () => lDivider.DividerCenter);
+                    Press(lDivider, Keys.Up);
+                    Press(lDivider, Keys.Left | Keys.Control);
+                    Assert.Equal(new Point(lCenter.X - 5, lCenter.Y - 1), RunningProgram.On(lDivider, () => lDivider.DividerCenter));
                 }
                 finally
                 {
                     AppCurrentContext.GetInstance().DegressToRotateClockwise = iClockwise;
                     AppCurrentContext.GetInstance().DegreesToRotateCounterClockwise = iCounterClockwise;
-                    DividerTests.CloseDivider(d);
+                    DividerTests.CloseDivider(lDivider);
                 }
             }
         }
@@ -168,46 +168,46 @@ namespace GarmeDorDivider.Tests
         /// Types the text on the divider's thread, one KeyDown per character: letters, digits,
         /// space, period and "\r" for Return.
         /// </summary>
-        internal static void Type(frmDividerSmartForm d, string text)
+        internal static void Type(frmDividerSmartForm divider, string text)
         {
-            foreach (char c in text)
+            foreach (char lCharacter in text)
             {
                 Keys lKey;
-                if (c == ' ') lKey = Keys.Space;
-                else if (c == '.') lKey = Keys.OemPeriod;
-                else if (c == '\r') lKey = Keys.Return;
-                else if (char.IsDigit(c)) lKey = Keys.D0 + (c - '0');
-                else lKey = (Keys)Enum.Parse(typeof(Keys), c.ToString());
-                Press(d, lKey);
+                if (lCharacter == ' ') lKey = Keys.Space;
+                else if (lCharacter == '.') lKey = Keys.OemPeriod;
+                else if (lCharacter == '\r') lKey = Keys.Return;
+                else if (char.IsDigit(lCharacter)) lKey = Keys.D0 + (lCharacter - '0');
+                else lKey = (Keys)Enum.Parse(typeof(Keys), lCharacter.ToString());
+                Press(divider, lKey);
             }
         }
 
-        internal static void Press(frmDividerSmartForm d, Keys keyData)
+        internal static void Press(frmDividerSmartForm divider, Keys keyData)
         {
-            RunningProgram.On(d, () => d.Call_frmDividerSmartForm_KeyDown(d, new KeyEventArgs(keyData)));
+            RunningProgram.On(divider, () => divider.Call_frmDividerSmartForm_KeyDown(divider, new KeyEventArgs(keyData)));
         }
 
-        internal static int Lines(frmDividerSmartForm d)
+        internal static int Lines(frmDividerSmartForm divider)
         {
-            return RunningProgram.On(d, () => d.InitialPoints.Count);
+            return RunningProgram.On(divider, () => divider.InitialPoints.Count);
         }
 
-        internal static int Gap(frmDividerSmartForm d)
+        internal static int Gap(frmDividerSmartForm divider)
         {
-            return RunningProgram.On(d, () => d.InitialPoints[1].X - d.InitialPoints[0].X);
+            return RunningProgram.On(divider, () => divider.InitialPoints[1].X - divider.InitialPoints[0].X);
         }
 
-        static double Angle(frmDividerSmartForm d)
+        static double Angle(frmDividerSmartForm divider)
         {
-            return RunningProgram.On(d, () => d.CirclePathMover.Angle);
+            return RunningProgram.On(divider, () => divider.CirclePathMover.Angle);
         }
 
-        static void SetAngle(frmDividerSmartForm d, double angle)
+        static void SetAngle(frmDividerSmartForm divider, double angle)
         {
-            RunningProgram.On(d, () =>
+            RunningProgram.On(divider, () =>
             {
-                d.CirclePathMover.Angle = angle;
-                d.CirclePathMover.AfterModifyingAngleOnCirclePathMover();
+                divider.CirclePathMover.Angle = angle;
+                divider.CirclePathMover.AfterModifyingAngleOnCirclePathMover();
             });
         }
     }

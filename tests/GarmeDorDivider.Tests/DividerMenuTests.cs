@@ -23,27 +23,27 @@ namespace GarmeDorDivider.Tests
         {
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
+                frmDividerSmartForm lDivider = DividerTests.AddDivider(run);
                 frmDividerSmartForm lCopy = null;
                 try
                 {
-                    Click(d, "dividerModeCommonPointToolStripMenuItem_Click");
-                    Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
-                    Click(d, "millimetersToolStripMenuItem_Click");
-                    Assert.Equal(AppDefs.DIVIDER_UNIT.MILLIMETERS, RunningProgram.On(d, () => d.DividerUnit));
-                    Click(d, "skinOwlToolStripMenuItem_Click");
-                    Assert.Equal("Owl", RunningProgram.On(d, () => RunningProgram.Field<string>(d, "_skinName")));
-                    Click(d, "lineColorBlueToolStripMenuItem_Click");
-                    Assert.Equal(Color.Blue, RunningProgram.On(d, () => d.DividerLineColor));
-                    Click(d, "pixelsToolStripMenuItem_Click");
-                    int iGap = DividerCommandTests.Gap(d);
-                    Click(d, "clipCopyDistanceToolStripMenuItem_Click");
-                    Assert.Equal((iGap - 1) + " pixel", RunningProgram.On(d, () => Clipboard.GetText()));
+                    Click(lDivider, "dividerModeCommonPointToolStripMenuItem_Click");
+                    Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(lDivider, () => lDivider.FunctionalityMode));
+                    Click(lDivider, "millimetersToolStripMenuItem_Click");
+                    Assert.Equal(AppDefs.DIVIDER_UNIT.MILLIMETERS, RunningProgram.On(lDivider, () => lDivider.DividerUnit));
+                    Click(lDivider, "skinOwlToolStripMenuItem_Click");
+                    Assert.Equal("Owl", RunningProgram.On(lDivider, () => RunningProgram.Field<string>(lDivider, "_skinName")));
+                    Click(lDivider, "lineColorBlueToolStripMenuItem_Click");
+                    Assert.Equal(Color.Blue, RunningProgram.On(lDivider, () => lDivider.DividerLineColor));
+                    Click(lDivider, "pixelsToolStripMenuItem_Click");
+                    int iGap = DividerCommandTests.Gap(lDivider);
+                    Click(lDivider, "clipCopyDistanceToolStripMenuItem_Click");
+                    Assert.Equal((iGap - 1) + " pixel", RunningProgram.On(lDivider, () => Clipboard.GetText()));
 
                     List<frmDividerSmartForm> lBefore = AppGuiFunction.DividerInstances.ToList();
-                    Click(d, "duplicateThisDividerToolStripMenuItem_Click");
+                    Click(lDivider, "duplicateThisDividerToolStripMenuItem_Click");
                     lCopy = RunningProgram.WaitFor(() => AppGuiFunction.DividerInstances.ToList()
-                        .FirstOrDefault(f => !lBefore.Contains(f) && f.IsHandleCreated && f.Visible));
+                        .FirstOrDefault(form => !lBefore.Contains(form) && form.IsHandleCreated && form.Visible));
                     Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(lCopy, () => lCopy.FunctionalityMode));
                     Assert.Equal(Color.Blue, RunningProgram.On(lCopy, () => lCopy.DividerLineColor));
                     Assert.Equal(iGap, DividerCommandTests.Gap(lCopy));
@@ -54,7 +54,7 @@ namespace GarmeDorDivider.Tests
                 finally
                 {
                     if (lCopy != null) DividerTests.CloseDivider(lCopy);
-                    DividerTests.CloseDivider(d);
+                    DividerTests.CloseDivider(lDivider);
                 }
             }
         }
@@ -71,37 +71,36 @@ namespace GarmeDorDivider.Tests
             {
                 string lFile = Path.Combine(RunningProgram.WorkingFolder, "units.xml");
                 File.Delete(lFile);
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
+                frmDividerSmartForm lDivider = DividerTests.AddDivider(run);
                 try
                 {
-                    d.BeginInvoke((Action)(() => RunningProgram.Call(d, "addUnitsToolStripMenuItem_Click", null, EventArgs.Empty)));
-                    frmCalibrateUnits c = RunningProgram.WaitFor(() => Application.OpenForms.OfType<frmCalibrateUnits>().FirstOrDefault(f => f.IsHandleCreated && f.Visible));
-                    RunningProgram.On(c, () =>
+                    frmCalibrateUnits lDialog = OpenCalibrateUnits(lDivider);
+                    RunningProgram.On(lDialog, () =>
                     {
-                        RunningProgram.Call(c, "btnAddUnit_Click", null, EventArgs.Empty);
-                        SetUnit(c, 0, "span", "sp", 100, 4);
-                        RunningProgram.Call(c, "btnSave_Click", null, EventArgs.Empty);
-                        RunningProgram.Call(c, "btnClose_Click", null, EventArgs.Empty);
+                        RunningProgram.Call(lDialog, "btnAddUnit_Click", null, EventArgs.Empty);
+                        SetUnit(lDialog, 0, "span", "sp", 100, 4);
+                        RunningProgram.Call(lDialog, "btnSave_Click", null, EventArgs.Empty);
+                        RunningProgram.Call(lDialog, "btnClose_Click", null, EventArgs.Empty);
                     });
 
                     ucCalibratedUnit lRead = AppGuiFunction.ReadUnitsIntoList(lFile).Single();
                     Assert.Equal(new object[] { "span", "sp", 100m, 4m }, new object[] { lRead.UnitName, lRead.ShortUnitName, lRead.NumberOfPixels, lRead.LenghtInUnits });
                     Assert.False(string.IsNullOrEmpty(lRead.TagForUnit));
 
-                    ToolStripMenuItem lItem = RunningProgram.WaitFor(() => RunningProgram.On(d, () =>
-                        RunningProgram.Field<List<ToolStripItem>>(d, "_dinamicMenuItems").OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Tag is AppUnit)));
-                    int iGap = DividerCommandTests.Gap(d);
-                    RunningProgram.On(d, () => lItem.PerformClick());
-                    Assert.Equal(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT, RunningProgram.On(d, () => d.DividerUnit));
-                    Assert.Equal(4m * (iGap - 1) / 100m, RunningProgram.On(d, () => RunningProgram.Field<decimal>(d, "_distanceInCustomUnit")));
+                    ToolStripMenuItem lItem = RunningProgram.WaitFor(() => RunningProgram.On(lDivider, () =>
+                        RunningProgram.Field<List<ToolStripItem>>(lDivider, "_dinamicMenuItems").OfType<ToolStripMenuItem>().FirstOrDefault(item => item.Tag is AppUnit)));
+                    int iGap = DividerCommandTests.Gap(lDivider);
+                    RunningProgram.On(lDivider, () => lItem.PerformClick());
+                    Assert.Equal(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT, RunningProgram.On(lDivider, () => lDivider.DividerUnit));
+                    Assert.Equal(4m * (iGap - 1) / 100m, RunningProgram.On(lDivider, () => RunningProgram.Field<decimal>(lDivider, "_distanceInCustomUnit")));
 
                     frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
                     Assert.Contains(RunningProgram.On(lPanel, () => RunningProgram.Field<ComboBox>(lPanel, "cmbUnit").Items.Cast<object>().ToList()),
-                        o => o is AppUnit && ((AppUnit)o).UnitName == "span");
+                        unit => unit is AppUnit && ((AppUnit)unit).UnitName == "span");
                 }
                 finally
                 {
-                    DividerTests.CloseDivider(d);
+                    DividerTests.CloseDivider(lDivider);
                     File.Delete(lFile);
                 }
             }
@@ -115,39 +114,33 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void CalibrateUnitsRefusesEmptyNamesAndZeroValuesAndDeletesOnlyAfterYes()
         {
-            using (RunningProgram run = RunningProgram.Start("normal"))
+            DividerTests.WithDivider((run, divider) =>
             {
-                string lFile = Path.Combine(RunningProgram.WorkingFolder, "units.xml");
-                File.Delete(lFile);
-                frmCalibrateUnits c = RunningProgram.On(run.Main, () =>
-                {
-                    frmCalibrateUnits f = new frmCalibrateUnits();
-                    // Its handle, so that the test can run its handlers on the main thread.
-                    Assert.NotEqual(IntPtr.Zero, f.Handle);
-                    Assert.True(f.InitializeForm(null));
-                    RunningProgram.Call(f, "btnAddUnit_Click", null, EventArgs.Empty);
-                    return f;
-                });
+                File.Delete(Path.Combine(RunningProgram.WorkingFolder, "units.xml"));
+                frmCalibrateUnits lDialog = OpenCalibrateUnits(divider);
                 try
                 {
-                    RefusedWith(c, "", "sp", 100, 4, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_AN_EMPTY_NAME_TEXT);
-                    RefusedWith(c, "span", " ", 100, 4, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_AN_EMPTY_SHORT_NAME_TEXT);
-                    RefusedWith(c, "span", "sp", 0, 4, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_ZERO_IN_THE_NUMBER_OF_PIXELS_COLUMN_TEXT);
-                    RefusedWith(c, "span", "sp", 100, 0, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_ZERO_IN_THE_LENGTH_IN_UNITS_COLUMN_TEXT);
+                    RunningProgram.On(lDialog, () => RunningProgram.Call(lDialog, "btnAddUnit_Click", null, EventArgs.Empty));
+                    RefusedWith(lDialog, "", "sp", 100, 4, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_AN_EMPTY_NAME_TEXT);
+                    RefusedWith(lDialog, "span", " ", 100, 4, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_AN_EMPTY_SHORT_NAME_TEXT);
+                    RefusedWith(lDialog, "span", "sp", 0, 4, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_ZERO_IN_THE_NUMBER_OF_PIXELS_COLUMN_TEXT);
+                    RefusedWith(lDialog, "span", "sp", 100, 0, AppDefs.ERROR_GUI_AT_LEAST_ONE_UNIT_HAS_ZERO_IN_THE_LENGTH_IN_UNITS_COLUMN_TEXT);
 
-                    RunningProgram.On(c, () => RunningProgram.Field<List<CheckBox>>(c, "_unitSelectors")[0].Checked = true);
-                    RunningProgram.On(c, () => RunningProgram.Call(c, "btnDeleteSelected_Click", null, EventArgs.Empty));
-                    Assert.Single(RunningProgram.On(c, () => RunningProgram.Field<List<CheckBox>>(c, "_unitSelectors").ToList()));
+                    RunningProgram.On(lDialog, () => RunningProgram.Field<List<CheckBox>>(lDialog, "_unitSelectors")[0].Checked = true);
+                    RunningProgram.On(lDialog, () => RunningProgram.Call(lDialog, "btnDeleteSelected_Click", null, EventArgs.Empty));
+                    Assert.Single(RunningProgram.On(lDialog, () => RunningProgram.Field<List<CheckBox>>(lDialog, "_unitSelectors").ToList()));
                     RunningProgram.Answer = DialogResult.Yes;
-                    RunningProgram.On(c, () => RunningProgram.Call(c, "btnDeleteSelected_Click", null, EventArgs.Empty));
-                    Assert.Empty(RunningProgram.On(c, () => RunningProgram.Field<List<CheckBox>>(c, "_unitSelectors").ToList()));
+                    RunningProgram.On(lDialog, () => RunningProgram.Call(lDialog, "btnDeleteSelected_Click", null, EventArgs.Empty));
+                    Assert.Empty(RunningProgram.On(lDialog, () => RunningProgram.Field<List<CheckBox>>(lDialog, "_unitSelectors").ToList()));
                 }
                 finally
                 {
                     RunningProgram.Answer = DialogResult.No;
-                    RunningProgram.On(c, () => c.Dispose());
+                    RunningProgram.On(lDialog, () => RunningProgram.Call(lDialog, "btnClose_Click", null, EventArgs.Empty));
+                    // Add Units has returned from ShowDialog once the dialog's handle is destroyed.
+                    RunningProgram.WaitUntil(() => !lDialog.IsHandleCreated);
                 }
-            }
+            });
         }
 
         /// <summary>
@@ -157,17 +150,17 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void ModesWindowSetsTheDoubleClickedModeAndTogglesLayeredOnes()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Click(d, "showAllDividerModesToolStripMenuItem_Click");
-            frmDividerModes m = RunningProgram.On(d, () => RunningProgram.Field<frmDividerModes>(d, "_dividerModesForm"));
-            Assert.True(RunningProgram.On(d, () => m.Visible));
-            DoubleClickMode(d, m, "COMMON POINT");
-            Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
-            bool bLineOver = RunningProgram.On(d, () => d.LineOverDivider);
-            DoubleClickMode(d, m, "LINE OVER DIVIDER");
-            Assert.NotEqual(bLineOver, RunningProgram.On(d, () => d.LineOverDivider));
-            Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(d, () => d.FunctionalityMode));
+                Click(divider, "showAllDividerModesToolStripMenuItem_Click");
+                frmDividerModes lModes = RunningProgram.On(divider, () => RunningProgram.Field<frmDividerModes>(divider, "_dividerModesForm"));
+                Assert.True(RunningProgram.On(divider, () => lModes.Visible));
+                DoubleClickMode(divider, lModes, "COMMON POINT");
+                Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(divider, () => divider.FunctionalityMode));
+                bool bLineOver = RunningProgram.On(divider, () => divider.LineOverDivider);
+                DoubleClickMode(divider, lModes, "LINE OVER DIVIDER");
+                Assert.NotEqual(bLineOver, RunningProgram.On(divider, () => divider.LineOverDivider));
+                Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(divider, () => divider.FunctionalityMode));
             });
         }
 
@@ -178,33 +171,33 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void ShapeDialogDrawsTheEllipseAndItsTrackBarsSetTheAxis()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Click(d, "pixelsToolStripMenuItem_Click");
-            Click(d, "showEasyControllerWindowToolStripMenuItem_Click");
-            frmShapeDialogWindow s = RunningProgram.On(d, () => RunningProgram.Field<frmShapeDialogWindow>(d, "_easyViewControllerWindow"));
-            RunningProgram.On(d, () => RunningProgram.Call(s, "btnActivateEllipseMode_Click", null, EventArgs.Empty));
-            Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE, RunningProgram.On(d, () => d.FunctionalityMode));
+                Click(divider, "pixelsToolStripMenuItem_Click");
+                Click(divider, "showEasyControllerWindowToolStripMenuItem_Click");
+                frmShapeDialogWindow lShapeDialog = RunningProgram.On(divider, () => RunningProgram.Field<frmShapeDialogWindow>(divider, "_easyViewControllerWindow"));
+                RunningProgram.On(divider, () => RunningProgram.Call(lShapeDialog, "btnActivateEllipseMode_Click", null, EventArgs.Empty));
+                Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE, RunningProgram.On(divider, () => divider.FunctionalityMode));
 
-            RunningProgram.On(d, () => RunningProgram.Call(s, "btnShowEllipseTrackBarWindow_Click", null, EventArgs.Empty));
-            frmEllipseTrackBars t = RunningProgram.On(d, () => RunningProgram.Field<frmEllipseTrackBars>(s, "_ellipseTrackBarForm"));
-            Assert.True(RunningProgram.On(d, () => t.Visible));
-            RunningProgram.On(d, () =>
-            {
-                RunningProgram.Field<TrackBar>(t, "trackBarHorizontal").Value = 30;
-                RunningProgram.Call(t, "trackBarHorizontal_Scroll", null, EventArgs.Empty);
-            });
-            Assert.Equal(31, DividerCommandTests.Gap(d));
+                RunningProgram.On(divider, () => RunningProgram.Call(lShapeDialog, "btnShowEllipseTrackBarWindow_Click", null, EventArgs.Empty));
+                frmEllipseTrackBars lTrackBars = RunningProgram.On(divider, () => RunningProgram.Field<frmEllipseTrackBars>(lShapeDialog, "_ellipseTrackBarForm"));
+                Assert.True(RunningProgram.On(divider, () => lTrackBars.Visible));
+                RunningProgram.On(divider, () =>
+                {
+                    RunningProgram.Field<TrackBar>(lTrackBars, "trackBarHorizontal").Value = 30;
+                    RunningProgram.Call(lTrackBars, "trackBarHorizontal_Scroll", null, EventArgs.Empty);
+                });
+                Assert.Equal(31, DividerCommandTests.Gap(divider));
 
-            lock (RunningProgram.Messages) RunningProgram.Messages.Clear();
-            RunningProgram.On(d, () =>
-            {
-                RunningProgram.Field<NumericUpDown>(t, "txtSetMinVertical").Value = 10;
-                RunningProgram.Field<NumericUpDown>(t, "txtSetMaxVertical").Value = 5;
-                RunningProgram.Call(t, "btnVerticalIncrease_Click", null, EventArgs.Empty);
-            });
-            Assert.True(RunningProgram.SawMessage(AppDefs.ERROR_GUI_ELLIPSE_THE_MAX_VALUE_SHOULD_BE_HIGHER_THAN_THE_MIN_VALUE_TEXT));
-            Assert.Equal(2048, RunningProgram.On(d, () => RunningProgram.Field<TrackBar>(t, "trackBarVertical").Maximum));
+                lock (RunningProgram.Messages) RunningProgram.Messages.Clear();
+                RunningProgram.On(divider, () =>
+                {
+                    RunningProgram.Field<NumericUpDown>(lTrackBars, "txtSetMinVertical").Value = 10;
+                    RunningProgram.Field<NumericUpDown>(lTrackBars, "txtSetMaxVertical").Value = 5;
+                    RunningProgram.Call(lTrackBars, "btnVerticalIncrease_Click", null, EventArgs.Empty);
+                });
+                Assert.True(RunningProgram.SawMessage(AppDefs.ERROR_GUI_ELLIPSE_THE_MAX_VALUE_SHOULD_BE_HIGHER_THAN_THE_MIN_VALUE_TEXT));
+                Assert.Equal(2048, RunningProgram.On(divider, () => RunningProgram.Field<TrackBar>(lTrackBars, "trackBarVertical").Maximum));
             });
         }
 
@@ -215,24 +208,24 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void ControllerHidesAndShowsTheDividerControls()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
-            Click(d, "hideDividerControlsToolStripMenuItem_Click");
-            frmDividerController lController = RunningProgram.On(d, () => RunningProgram.Field<frmDividerController>(d, "_dividerController"));
-            Assert.True(RunningProgram.On(d, () => lController.Visible));
-            Assert.Equal(RunningProgram.On(d, () => d.DividerName), RunningProgram.On(d, () => RunningProgram.Field<Label>(lController, "lblDividerNameValue").Text));
-            Assert.False(RunningProgram.On(d, () => d.CirclePathMover.Visible));
+                Click(divider, "hideDividerControlsToolStripMenuItem_Click");
+                frmDividerController lController = RunningProgram.On(divider, () => RunningProgram.Field<frmDividerController>(divider, "_dividerController"));
+                Assert.True(RunningProgram.On(divider, () => lController.Visible));
+                Assert.Equal(RunningProgram.On(divider, () => divider.DividerName), RunningProgram.On(divider, () => RunningProgram.Field<Label>(lController, "lblDividerNameValue").Text));
+                Assert.False(RunningProgram.On(divider, () => divider.CirclePathMover.Visible));
 
-            RunningProgram.On(d, () => RunningProgram.Call(lController, "btnVisible_Click", null, EventArgs.Empty));
-            Assert.True(RunningProgram.On(d, () => d.CirclePathMover.Visible));
+                RunningProgram.On(divider, () => RunningProgram.Call(lController, "btnVisible_Click", null, EventArgs.Empty));
+                Assert.True(RunningProgram.On(divider, () => divider.CirclePathMover.Visible));
 
-            RunningProgram.On(d, () => lController.Close());
-            Click(d, "hideDividerControlsToolStripMenuItem_Click");
-            frmDividerController lNew = RunningProgram.On(d, () => RunningProgram.Field<frmDividerController>(d, "_dividerController"));
-            Assert.NotSame(lController, lNew);
-            Assert.True(RunningProgram.On(d, () => lNew.Visible));
-            RunningProgram.On(d, () => RunningProgram.Call(lNew, "btnVisible_Click", null, EventArgs.Empty));
-            RunningProgram.On(d, () => lNew.Close());
+                RunningProgram.On(divider, () => lController.Close());
+                Click(divider, "hideDividerControlsToolStripMenuItem_Click");
+                frmDividerController lNew = RunningProgram.On(divider, () => RunningProgram.Field<frmDividerController>(divider, "_dividerController"));
+                Assert.NotSame(lController, lNew);
+                Assert.True(RunningProgram.On(divider, () => lNew.Visible));
+                RunningProgram.On(divider, () => RunningProgram.Call(lNew, "btnVisible_Click", null, EventArgs.Empty));
+                RunningProgram.On(divider, () => lNew.Close());
             });
         }
 
@@ -245,72 +238,79 @@ namespace GarmeDorDivider.Tests
         {
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
-                frmDividerSmartForm d = DividerTests.AddDivider(run);
+                frmDividerSmartForm lDivider = DividerTests.AddDivider(run);
                 try
                 {
-                    Click(d, "dividerHelpWindowToolStripMenuItem_Click");
-                    frmDividerHelp lHelp = RunningProgram.WaitFor(() => Application.OpenForms.OfType<frmDividerHelp>().FirstOrDefault(f => f.IsHandleCreated && f.Visible && f.Text != "Results"));
+                    Click(lDivider, "dividerHelpWindowToolStripMenuItem_Click");
+                    frmDividerHelp lHelp = RunningProgram.WaitFor(() => Application.OpenForms.OfType<frmDividerHelp>().FirstOrDefault(form => form.IsHandleCreated && form.Visible && form.Text != "Results"));
                     Assert.Contains("NEWL adds a new line to the divider.", RunningProgram.On(lHelp, () => RunningProgram.Field<RichTextBox>(lHelp, "richTextBox1").Text));
                     RunningProgram.On(lHelp, () => lHelp.Close());
 
-                    Click(d, "showCobbAngleToolStripMenuItem_Click");
+                    Click(lDivider, "showCobbAngleToolStripMenuItem_Click");
                     Assert.True(AppCurrentContext.GetInstance().CobbAngleEnabled);
-                    frmDividerHelp lResults = RunningProgram.WaitFor(() => Application.OpenForms.OfType<frmDividerHelp>().FirstOrDefault(f => f.IsHandleCreated && f.Visible && f.Text == "Results"));
-                    DividerCommandTests.Press(d, Keys.Up);
+                    frmDividerHelp lResults = RunningProgram.WaitFor(() => Application.OpenForms.OfType<frmDividerHelp>().FirstOrDefault(form => form.IsHandleCreated && form.Visible && form.Text == "Results"));
+                    DividerCommandTests.Press(lDivider, Keys.Up);
                     RunningProgram.WaitUntil(() => RunningProgram.On(lResults, () => RunningProgram.Field<RichTextBox>(lResults, "richTextBox1").Text)
                         == "Trial version: Cobb angle calculation is available only in the full version" + AppDefs.NEWLINE, 10000);
-                    RunningProgram.On(d, () => RunningProgram.Call(d, "contextMenuStrip1_Opening", null, new System.ComponentModel.CancelEventArgs()));
-                    Assert.Equal("Hide Cobb Angle", RunningProgram.On(d, () => RunningProgram.Field<ToolStripMenuItem>(d, "showCobbAngleToolStripMenuItem").Text));
+                    RunningProgram.On(lDivider, () => RunningProgram.Call(lDivider, "contextMenuStrip1_Opening", null, new System.ComponentModel.CancelEventArgs()));
+                    Assert.Equal("Hide Cobb Angle", RunningProgram.On(lDivider, () => RunningProgram.Field<ToolStripMenuItem>(lDivider, "showCobbAngleToolStripMenuItem").Text));
 
-                    Click(d, "showCobbAngleToolStripMenuItem_Click");
+                    Click(lDivider, "showCobbAngleToolStripMenuItem_Click");
                     Assert.False(AppCurrentContext.GetInstance().CobbAngleEnabled);
                     RunningProgram.On(lResults, () => lResults.Close());
                 }
                 finally
                 {
                     AppCurrentContext.GetInstance().CobbAngleEnabled = false;
-                    DividerTests.CloseDivider(d);
+                    DividerTests.CloseDivider(lDivider);
                 }
             }
         }
 
         /// <summary>Runs a context-menu handler on the divider's thread.</summary>
-        static void Click(frmDividerSmartForm d, string handler)
+        static void Click(frmDividerSmartForm divider, string handler)
         {
-            RunningProgram.On(d, () => RunningProgram.Call(d, handler, null, EventArgs.Empty));
+            RunningProgram.On(divider, () => RunningProgram.Call(divider, handler, null, EventArgs.Empty));
         }
 
-        static void DoubleClickMode(frmDividerSmartForm d, frmDividerModes m, string mode)
+        /// <summary>Opens Add Units from the divider's menu and returns its dialog, modal on the divider's thread.</summary>
+        static frmCalibrateUnits OpenCalibrateUnits(frmDividerSmartForm divider)
         {
-            RunningProgram.On(d, () =>
+            divider.BeginInvoke((Action)(() => RunningProgram.Call(divider, "addUnitsToolStripMenuItem_Click", null, EventArgs.Empty)));
+            return RunningProgram.WaitFor(() => Application.OpenForms.OfType<frmCalibrateUnits>().FirstOrDefault(form => form.IsHandleCreated && form.Visible));
+        }
+
+        static void DoubleClickMode(frmDividerSmartForm divider, frmDividerModes modes, string mode)
+        {
+            RunningProgram.On(divider, () =>
             {
-                ListView lList = RunningProgram.Field<ListView>(m, "lstView");
+                ListView lList = RunningProgram.Field<ListView>(modes, "lstView");
                 lList.SelectedItems.Clear();
-                lList.Items.Cast<ListViewItem>().Single(i => i.Text == mode).Selected = true;
-                RunningProgram.Call(m, "lstView_DoubleClick", null, EventArgs.Empty);
+                lList.Items.Cast<ListViewItem>().Single(item => item.Text == mode).Selected = true;
+                RunningProgram.Call(modes, "lstView_DoubleClick", null, EventArgs.Empty);
             });
         }
 
-        static void SetUnit(frmCalibrateUnits c, int row, string name, string shortName, decimal pixels, decimal length)
+        static void SetUnit(frmCalibrateUnits dialog, int row, string name, string shortName, decimal pixels, decimal length)
         {
-            ucCalibratedUnit lUnit = (ucCalibratedUnit)RunningProgram.Field<List<CheckBox>>(c, "_unitSelectors")[row].Tag;
+            ucCalibratedUnit lUnit = (ucCalibratedUnit)RunningProgram.Field<List<CheckBox>>(dialog, "_unitSelectors")[row].Tag;
             lUnit.UnitName = name;
             lUnit.ShortUnitName = shortName;
             lUnit.NumberOfPixels = pixels;
             lUnit.LenghtInUnits = length;
         }
 
-        static void RefusedWith(frmCalibrateUnits c, string name, string shortName, decimal pixels, decimal length, string message)
+        static void RefusedWith(frmCalibrateUnits dialog, string name, string shortName, decimal pixels, decimal length, string message)
         {
             lock (RunningProgram.Messages) RunningProgram.Messages.Clear();
-            RunningProgram.On(c, () =>
+            RunningProgram.On(dialog, () =>
             {
-                SetUnit(c, 0, name, shortName, pixels, length);
-                RunningProgram.Call(c, "btnSave_Click", null, EventArgs.Empty);
+                SetUnit(dialog, 0, name, shortName, pixels, length);
+                RunningProgram.Call(dialog, "btnSave_Click", null, EventArgs.Empty);
             });
             Assert.True(RunningProgram.SawMessage(message), message);
             Assert.False(File.Exists(Path.Combine(RunningProgram.WorkingFolder, "units.xml")));
-            Assert.False(c.SaveUnitsOccuredAtLeastOnce);
+            Assert.False(dialog.SaveUnitsOccuredAtLeastOnce);
         }
     }
 }

@@ -116,15 +116,15 @@ namespace GarmeDorDivider.Tests
         }
 
         /// <summary>Calls PressedKey on the main thread, as the key interception does.</summary>
-        static void Press(RunningProgram run, KeyEventArgs e, params Keys[] keys)
+        static void Press(RunningProgram run, KeyEventArgs keyEvent, params Keys[] keys)
         {
             AppGenericObject lKeys = null;
-            if (e == null)
+            if (keyEvent == null)
             {
                 lKeys = new AppGenericObject();
                 lKeys.Object1 = keys.ToList();
             }
-            RunningProgram.On(run.Main, () => run.Main.PressedKey(null, e, lKeys));
+            RunningProgram.On(run.Main, () => run.Main.PressedKey(null, keyEvent, lKeys));
         }
 
         /// <summary>

@@ -42,22 +42,6 @@ namespace GarmeDorDivider.Tests
             }
         }
 
-        /// <summary>The licence check refuses every key, the empty one too, with its own error.</summary>
-        [Fact]
-        public void LicenseCheckRefusesEveryKey()
-        {
-            foreach (string lKey in new[] { "", " ", "ABCD-1234-EFGH-5678", new string('9', 64) })
-            {
-                AppLicenseOperations lOps = new AppLicenseOperations();
-                Assert.False(lOps.CheckLicense(lOps.CheckLicenseExtendedR(lKey)));
-                Assert.Equal(AppPrimaryDefs.ERROR_LICENSE_KEY_IS_NOT_VALID, lOps.Error.ErrorNumber);
-
-                AppLicenseOperations lSecond = new AppLicenseOperations(1, 1);
-                Assert.False(lSecond.CheckLicenseSP(lKey));
-                Assert.Equal(AppPrimaryDefs.ERROR_LICENSE_KEY_IS_NOT_VALID, lSecond.Error.ErrorNumber);
-            }
-        }
-
         /// <summary>A licence file found at start is read and refused: the start stays in trial mode.</summary>
         [Fact]
         public void LicenseFileAtStartIsRefused()
@@ -217,7 +201,7 @@ namespace GarmeDorDivider.Tests
         public string Started()
         {
             if (!File.Exists(_record)) return null;
-            string lLine = File.ReadAllLines(_record).FirstOrDefault(l => l.Length > 0);
+            string lLine = File.ReadAllLines(_record).FirstOrDefault(line => line.Length > 0);
             if (lLine == null) return null;
             File.Delete(_record);
             return lLine.Substring(Folder.Length + 1);

@@ -35,7 +35,7 @@ namespace GarmeDorDivider.Tests
             run._thread.SetApartmentState(ApartmentState.STA);
             run._thread.IsBackground = true;
             run._thread.Start();
-            run.Main = WaitFor(() => Application.OpenForms.OfType<frmMain>().FirstOrDefault(f => f.IsHandleCreated));
+            run.Main = WaitFor(() => Application.OpenForms.OfType<frmMain>().FirstOrDefault(form => form.IsHandleCreated));
             // Mono may still recreate the window's handle until it has been shown; a call made on
             // the form before that would create the handle on the test's thread.
             WaitUntil(() => AppInterceptKeysOperations.MainForm == run.Main && Field<bool>(run.Main, "shown_raised"));
@@ -49,12 +49,12 @@ namespace GarmeDorDivider.Tests
             get { return AppPrimaryCurrentContext.GetInstance().WorkingFolder; }
         }
 
-        public static T WaitFor<T>(Func<T> probe, int milliseconds = 30000) where T : class
+        public static TFound WaitFor<TFound>(Func<TFound> probe, int milliseconds = 30000) where TFound : class
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (DateTime.Now < end)
             {
-                T found = null;
+                TFound found = null;
                 try { found = probe(); } catch (InvalidOperationException) { }
                 if (found != null) return found;
                 Thread.Sleep(50);
@@ -73,15 +73,15 @@ namespace GarmeDorDivider.Tests
             control.Invoke(action);
         }
 
-        public static T On<T>(Control control, Func<T> func)
+        public static TResult On<TResult>(Control control, Func<TResult> func)
         {
-            return (T)control.Invoke(func);
+            return (TResult)control.Invoke(func);
         }
 
         public static object Call(object target, string method, params object[] args)
         {
             MethodInfo info = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                                    .First(m => m.Name == method && m.GetParameters().Length == args.Length);
+                                    .First(candidate => candidate.Name == method && candidate.GetParameters().Length == args.Length);
             try
             {
                 return info.Invoke(target, args);
@@ -92,13 +92,13 @@ namespace GarmeDorDivider.Tests
             }
         }
 
-        public static T Field<T>(object target, string name)
+        public static TField Field<TField>(object target, string name)
         {
             Type type = target.GetType();
             while (type != null)
             {
                 FieldInfo info = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (info != null) return (T)info.GetValue(target);
+                if (info != null) return (TField)info.GetValue(target);
                 type = type.BaseType;
             }
             throw new MissingFieldException(name);
@@ -143,11 +143,11 @@ namespace GarmeDorDivider.Tests
                             if (form.GetType().Name != "MessageBoxForm" || !form.IsHandleCreated || !form.Visible) continue;
                             form.Invoke((Action)(() =>
                             {
-                                lock (Messages) Messages.Add(form.Text + ": " + string.Join(" ", AllControls(form).OfType<Label>().Select(l => l.Text)) + GetMessageText(form));
+                                lock (Messages) Messages.Add(form.Text + ": " + string.Join(" ", AllControls(form).OfType<Label>().Select(label => label.Text)) + GetMessageText(form));
                                 List<Button> buttons = AllControls(form).OfType<Button>().ToList();
                                 // Mono's message box buttons carry no DialogResult of their own: match by caption.
-                                Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == Answer.ToString())
-                                                ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK")
+                                Button button = buttons.FirstOrDefault(candidate => candidate.Text.Replace("&", "") == Answer.ToString())
+                                                ?? buttons.FirstOrDefault(candidate => candidate.Text.Replace("&", "") == "OK")
                                                 ?? buttons.First();
                                 button.PerformClick();
                             }));
@@ -178,7 +178,7 @@ namespace GarmeDorDivider.Tests
 
         public static bool SawMessage(string part)
         {
-            lock (Messages) return Messages.Any(m => m.Contains(part));
+            lock (Messages) return Messages.Any(message => message.Contains(part));
         }
     }
 }

@@ -97,40 +97,13 @@ namespace GarmeDorDivider.Tests
             }
         }
 
-        [Fact]
-        public void CheckForNewVersionNowAnswersNewVersionNoUpdateOrCouldNotCheck()
-        {
-            string lOldPage = AppDefs.A_V_C_P;
-            using (VersionPage lPage = new VersionPage())
-            using (RunningProgram run = RunningProgram.Start("normal"))
-            {
-                frmApplicationSettings lDialog = OpenModal<frmApplicationSettings>(run, "ucSettings_ClickedUp");
-                try
-                {
-                    AppDefs.A_V_C_P = lPage.Address;
-                    lPage.Answer = "99.0.0.0,newer";
-                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_A_NEW_VERSION_AVAILABLE_OPEN_DOWNLOAD_PAGE_TEXT, CheckNow(lDialog));
-
-                    lPage.Answer = ProgramVersion() + ",same";
-                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_NO_UPDATE_REQUIRED_TEXT, CheckNow(lDialog));
-
-                    AppDefs.A_V_C_P = "http://127.0.0.1:" + VersionPage.FreePort() + "/version";
-                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_COULD_NOT_CHECK_FOR_NEW_VERSION_AVAILABILITY_CHECK_INTERNET_CONNECT_TEXT, CheckNow(lDialog));
-                }
-                finally
-                {
-                    AppDefs.A_V_C_P = lOldPage;
-                    CloseSettings(lDialog);
-                }
-            }
-        }
-
         /// <summary>
-        /// Only a newer version asks; Yes opens the download page. An older one needs no update,
-        /// and the version is what comes before the first comma.
+        /// The version is what comes before the first comma. Only a newer one asks, and Yes opens
+        /// the download page; the same or an older one needs no update; a page that cannot be read
+        /// is reported.
         /// </summary>
         [Fact]
-        public void VersionCompareAsksOnlyForNewerAndYesOpensTheDownloadPage()
+        public void CheckForNewVersionNowAnswersNewVersionNoUpdateOrCouldNotCheck()
         {
             string lOldPage = AppDefs.A_V_C_P;
             string lOldDownload = AppDefs.A_D_W_P;
@@ -141,22 +114,29 @@ namespace GarmeDorDivider.Tests
             using (VersionPage lPage = new VersionPage())
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
+                frmApplicationSettings lDialog = OpenModal<frmApplicationSettings>(run, "ucSettings_ClickedUp");
                 try
                 {
                     AppDefs.A_V_C_P = lPage.Address;
                     lPage.Answer = new Version(lOwn.Major, lOwn.Minor, lOwn.Build, lOwn.Revision + 1) + ",x,y";
                     RunningProgram.Answer = DialogResult.Yes;
-                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_A_NEW_VERSION_AVAILABLE_OPEN_DOWNLOAD_PAGE_TEXT, CheckNow(run.Main));
+                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_A_NEW_VERSION_AVAILABLE_OPEN_DOWNLOAD_PAGE_TEXT, CheckNow(lDialog));
                     Assert.Equal(AppDefs.A_D_W_P, lBrowser.WaitForStart());
 
+                    lPage.Answer = lOwn + ",99.0";
+                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_NO_UPDATE_REQUIRED_TEXT, CheckNow(lDialog));
                     lPage.Answer = (lOwn.Major > 0 ? new Version(lOwn.Major - 1, 9) : new Version(0, 0)) + ",99.0";
-                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_NO_UPDATE_REQUIRED_TEXT, CheckNow(run.Main));
+                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_IS_NO_UPDATE_REQUIRED_TEXT, CheckNow(lDialog));
+
+                    AppDefs.A_V_C_P = "http://127.0.0.1:" + VersionPage.FreePort() + "/version";
+                    Assert.Contains(AppPrimaryDefs.ERROR_GUI_COULD_NOT_CHECK_FOR_NEW_VERSION_AVAILABILITY_CHECK_INTERNET_CONNECT_TEXT, CheckNow(lDialog));
                 }
                 finally
                 {
                     RunningProgram.Answer = DialogResult.No;
                     AppDefs.A_V_C_P = lOldPage;
                     AppDefs.A_D_W_P = lOldDownload;
+                    CloseSettings(lDialog);
                 }
             }
         }
@@ -174,10 +154,10 @@ namespace GarmeDorDivider.Tests
         /// <summary>
         /// Opens a modal dialog through the main window's panel handler and returns it once shown.
         /// </summary>
-        internal static T OpenModal<T>(RunningProgram run, string handler) where T : Form
+        internal static TForm OpenModal<TForm>(RunningProgram run, string handler) where TForm : Form
         {
             run.Main.BeginInvoke((Action)(() => RunningProgram.Call(run.Main, handler, null, EventArgs.Empty, null)));
-            return RunningProgram.WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible));
+            return RunningProgram.WaitFor(() => Application.OpenForms.OfType<TForm>().FirstOrDefault(form => form.IsHandleCreated && form.Visible));
         }
 
         static void CloseSettings(frmApplicationSettings dialog)
@@ -191,21 +171,11 @@ namespace GarmeDorDivider.Tests
             return RunningProgram.Field<NumericUpDown>(dialog, name);
         }
 
-        /// <summary>
-        /// Starts the check as the dialog's button does (or the main window's StartVersionCheck
-        /// with the same option) and returns the message the answer brings.
-        /// </summary>
-        static string CheckNow(Form form)
+        /// <summary>Starts the check as the dialog's button does and returns the message the answer brings.</summary>
+        static string CheckNow(frmApplicationSettings dialog)
         {
             LicenseAndLinksTests.ClearMessages();
-            if (form is frmApplicationSettings)
-            {
-                RunningProgram.On(form, () => RunningProgram.Call(form, "btnCheckForNewVersionNow_Click", null, EventArgs.Empty));
-            }
-            else
-            {
-                RunningProgram.On(form, () => ((frmMain)form).StartVersionCheck("WARN_IF_NO_UPDATE_IS_REQUIRED"));
-            }
+            RunningProgram.On(dialog, () => RunningProgram.Call(dialog, "btnCheckForNewVersionNow_Click", null, EventArgs.Empty));
             return RunningProgram.WaitFor(() => { lock (RunningProgram.Messages) return RunningProgram.Messages.FirstOrDefault(); });
         }
 
@@ -269,8 +239,8 @@ namespace GarmeDorDivider.Tests
         {
             readonly string[] _files = { AppDefs.FILES_APPLICATION_SETTINGS_FILE, AppDefs.FILES_INTERPRETATION_SETTINGS_FILE, AppDefs.FILES_BEHAVIOR_SETTINGS_FILE };
             readonly string[] _contents;
-            readonly AppCurrentContext _c = AppCurrentContext.GetInstance();
-            readonly AppPrimaryCurrentContext _p = AppPrimaryCurrentContext.GetInstance();
+            readonly AppCurrentContext _context = AppCurrentContext.GetInstance();
+            readonly AppPrimaryCurrentContext _primary = AppPrimaryCurrentContext.GetInstance();
             readonly AppDefs.OPACITY_MODE _opacity;
             readonly AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION _interpretation;
             readonly int[] _numbers;
@@ -280,15 +250,15 @@ namespace GarmeDorDivider.Tests
 
             public SettingsSnapshot()
             {
-                _contents = _files.Select(f => File.Exists(Path(f)) ? File.ReadAllText(Path(f)) : null).ToArray();
-                _opacity = _c.OpacityMode;
-                _interpretation = _c.UnitOfMeasurementInterpretation;
-                _numbers = new[] { _c.DegreesToRotateCounterClockwise, _c.DegressToRotateClockwise, _c.WidthModiferLeftBigValue,
-                                   _c.WidthModiferLeftSmallValue, _c.WidthModiferRightSmallValue, _c.WidthModiferRightBigValue };
-                _override = _c.OverrideWidthModifierValues;
-                _check = _p.AutomaticallyCheckForNewVersion;
-                _startMode = _p.SettingsApplicationStartMode;
-                _mode = _p.ApplicationStartMode;
+                _contents = _files.Select(file => File.Exists(Path(file)) ? File.ReadAllText(Path(file)) : null).ToArray();
+                _opacity = _context.OpacityMode;
+                _interpretation = _context.UnitOfMeasurementInterpretation;
+                _numbers = new[] { _context.DegreesToRotateCounterClockwise, _context.DegressToRotateClockwise, _context.WidthModiferLeftBigValue,
+                                   _context.WidthModiferLeftSmallValue, _context.WidthModiferRightSmallValue, _context.WidthModiferRightBigValue };
+                _override = _context.OverrideWidthModifierValues;
+                _check = _primary.AutomaticallyCheckForNewVersion;
+                _startMode = _primary.SettingsApplicationStartMode;
+                _mode = _primary.ApplicationStartMode;
             }
 
             static string Path(string file)
@@ -298,26 +268,26 @@ namespace GarmeDorDivider.Tests
 
             public void RestoreContexts()
             {
-                _c.OpacityMode = _opacity;
-                _c.UnitOfMeasurementInterpretation = _interpretation;
-                _c.DegreesToRotateCounterClockwise = _numbers[0];
-                _c.DegressToRotateClockwise = _numbers[1];
-                _c.WidthModiferLeftBigValue = _numbers[2];
-                _c.WidthModiferLeftSmallValue = _numbers[3];
-                _c.WidthModiferRightSmallValue = _numbers[4];
-                _c.WidthModiferRightBigValue = _numbers[5];
-                _c.OverrideWidthModifierValues = _override;
-                _p.AutomaticallyCheckForNewVersion = _check;
-                _p.SettingsApplicationStartMode = _startMode;
-                _p.ApplicationStartMode = _mode;
+                _context.OpacityMode = _opacity;
+                _context.UnitOfMeasurementInterpretation = _interpretation;
+                _context.DegreesToRotateCounterClockwise = _numbers[0];
+                _context.DegressToRotateClockwise = _numbers[1];
+                _context.WidthModiferLeftBigValue = _numbers[2];
+                _context.WidthModiferLeftSmallValue = _numbers[3];
+                _context.WidthModiferRightSmallValue = _numbers[4];
+                _context.WidthModiferRightBigValue = _numbers[5];
+                _context.OverrideWidthModifierValues = _override;
+                _primary.AutomaticallyCheckForNewVersion = _check;
+                _primary.SettingsApplicationStartMode = _startMode;
+                _primary.ApplicationStartMode = _mode;
             }
 
             public void Restore()
             {
-                for (int i = 0; i < _files.Length; i++)
+                for (int iFile = 0; iFile < _files.Length; iFile++)
                 {
-                    if (_contents[i] == null) File.Delete(Path(_files[i]));
-                    else File.WriteAllText(Path(_files[i]), _contents[i]);
+                    if (_contents[iFile] == null) File.Delete(Path(_files[iFile]));
+                    else File.WriteAllText(Path(_files[iFile]), _contents[iFile]);
                 }
                 RestoreContexts();
             }

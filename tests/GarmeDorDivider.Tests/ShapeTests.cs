@@ -31,22 +31,22 @@ namespace GarmeDorDivider.Tests
                 run.Click("addAllPredefinedShapesToSceneToolStripMenuItem_Click");
                 List<frmElementDragger> lAdded = RunningProgram.On(run.Main, () => lShapes.ToList());
                 Assert.Equal(16, lAdded.Count);
-                Assert.Equal(Enum.GetValues(typeof(AppDefs.PREDEFINED_SHAPE)).Cast<AppDefs.PREDEFINED_SHAPE>().Where(s => s != AppDefs.PREDEFINED_SHAPE.NONE).OrderBy(s => s),
-                             lAdded.Select(s => s.PredefinedShape).OrderBy(s => s));
+                Assert.Equal(Enum.GetValues(typeof(AppDefs.PREDEFINED_SHAPE)).Cast<AppDefs.PREDEFINED_SHAPE>().Where(kind => kind != AppDefs.PREDEFINED_SHAPE.NONE).OrderBy(kind => kind),
+                             lAdded.Select(shape => shape.PredefinedShape).OrderBy(kind => kind));
                 // Trial mode: the 100x100 of the menu is held to 75x75, centred on the working area.
                 Rectangle lArea = Screen.PrimaryScreen.WorkingArea;
                 Rectangle lCentred = new Rectangle(lArea.Width / 2 - 37, lArea.Height / 2 - 37, 75, 75);
-                Assert.All(lAdded, s => Assert.Equal(lCentred, RunningProgram.On(run.Main, () => s.Visible ? s.Bounds : Rectangle.Empty)));
+                Assert.All(lAdded, shape => Assert.Equal(lCentred, RunningProgram.On(run.Main, () => shape.Visible ? shape.Bounds : Rectangle.Empty)));
 
                 run.Click("arrangeShapesToolStripMenuItem_Click");
-                List<Point> lPlaces = RunningProgram.On(run.Main, () => lAdded.Select(s => s.Location).ToList());
+                List<Point> lPlaces = RunningProgram.On(run.Main, () => lAdded.Select(shape => shape.Location).ToList());
                 Assert.Equal(new Point(lArea.Left + 10, lArea.Top + 10), lPlaces[0]);
                 Assert.Equal(new Point(lArea.Left + 95, lArea.Top + 10), lPlaces[1]);
                 Assert.Equal(16, lPlaces.Distinct().Count());
 
                 run.Click("closeAllShapesToolStripMenuItem_Click");
                 Assert.Empty(lShapes);
-                Assert.All(lAdded, s => Assert.True(s.IsDisposed));
+                Assert.All(lAdded, shape => Assert.True(shape.IsDisposed));
             }
         }
 
@@ -59,7 +59,8 @@ namespace GarmeDorDivider.Tests
                 string sGood = Path.Combine(sFolder, "testArrow.xml");
                 string sBad = Path.Combine(sFolder, "testBroken.xml");
                 new AppGuiFunction().CreateXMLDocumentForAppShape(MakeShape()).Save(sGood);
-                File.WriteAllText(sBad, "<SHAPE><SHAPE_NAME>broken");
+                // Well-formed, but a point that is no number fails the whole read: no partial shape is listed.
+                File.WriteAllText(sBad, "<SHAPE><POINT_GROUPS><POINT_GROUP><GROUP_NAME>g</GROUP_NAME><POINTS><POINT><POINT_X>x</POINT_X></POINT></POINTS></POINT_GROUP></POINT_GROUPS></SHAPE>");
                 try
                 {
                     frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
@@ -73,7 +74,7 @@ namespace GarmeDorDivider.Tests
 
                     RunningProgram.On(run.Main, () =>
                     {
-                        Assert.Equal(new[] { "Arrow" }, lList.Items.Cast<ListViewItem>().Select(i => i.Text));
+                        Assert.Equal(new[] { "Arrow" }, lList.Items.Cast<ListViewItem>().Select(item => item.Text));
                         lList.Items[0].Selected = true;
                         RunningProgram.Call(lWindow, "btnAddToScene_Click", null, EventArgs.Empty);
                     });
@@ -81,8 +82,15 @@ namespace GarmeDorDivider.Tests
                     frmElementDragger lShape = RunningProgram.On(run.Main, () => lShapes.Single());
                     Assert.Equal(AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS, lShape.ShapeType);
                     Assert.Equal("Arrow", lShape.Shape.ShapeName);
-                    // Centred on the stored location, at the stored size.
+                    // Centred on the stored location, at the stored size, with all the file holds.
                     Assert.Equal(new Rectangle(270, 270, 60, 60), RunningProgram.On(run.Main, () => lShape.Bounds));
+                    Assert.Equal(new object[] { 40, 45, true }, new object[] { lShape.Shape.CornerLocationX, lShape.Shape.CornerLocationY, lShape.Shape.NeedsRegionForCorner });
+                    Assert.Equal(new[] { new Point(0, 30), new Point(30, 0), new Point(60, 30) }, (List<Point>)lShape.Shape.Points["outline"]);
+                    AppEllipse lEllipse = (AppEllipse)lShape.Shape.Points["ELLIPSE_hole"];
+                    Assert.Equal(new Rectangle(20, 20, 10, 10), lEllipse.ContainingRectangle);
+                    // Only R, G and B are stored: the colour reads back opaque.
+                    Assert.Equal(Color.FromArgb(255, 1, 2, 3), lEllipse.BackColor);
+                    Assert.Equal(new[] { "ELLIPSE_hole" }, lShape.Shape.ExcludeRegionKeys);
 
                     run.Click("closeAllShapesToolStripMenuItem_Click");
                     RunningProgram.On(run.Main, () => lWindow.Close());
@@ -102,13 +110,13 @@ namespace GarmeDorDivider.Tests
         [Fact]
         public void AReferencePointFromADividerIsDraggedAndSelectedAtItsCentre()
         {
-            DividerTests.WithDivider((run, d) =>
+            DividerTests.WithDivider((run, divider) =>
             {
                 frmControlPanel lPanel = RunningProgram.Field<frmControlPanel>(run.Main, "_controlPanel");
                 List<frmElementDragger> lShapes = RunningProgram.Field<List<frmElementDragger>>(lPanel, "_lstShapes");
-                RunningProgram.On(d, () => RunningProgram.Call(d, "addNewReferencePointAtTheTopOfEachArmToolStripMenuItem_Click", null, EventArgs.Empty));
+                RunningProgram.On(divider, () => RunningProgram.Call(divider, "addNewReferencePointAtTheTopOfEachArmToolStripMenuItem_Click", null, EventArgs.Empty));
                 frmElementDragger lPoint = RunningProgram.On(run.Main, () => lShapes.First());
-                Assert.Equal(RunningProgram.On(d, () => d.InitialPoints.Count), RunningProgram.On(run.Main, () => lShapes.Count));
+                Assert.Equal(RunningProgram.On(divider, () => divider.InitialPoints.Count), RunningProgram.On(run.Main, () => lShapes.Count));
 
                 RunningProgram.On(run.Main, () =>
                 {
@@ -155,41 +163,6 @@ namespace GarmeDorDivider.Tests
                 Assert.True(RunningProgram.SawMessage(AppDefs.ERROR_GUI_COULD_NOT_MAKE_SHAPE_TRANSPARENT_TEXT));
 
                 run.Click("closeAllShapesToolStripMenuItem_Click");
-            }
-        }
-
-        /// <summary>
-        /// A shape file written by CreateXMLDocumentForAppShape reads back with its points,
-        /// ellipse (opaque colour), excluded groups, corner and size.
-        /// </summary>
-        [Fact]
-        public void ShapeFileRoundTrip()
-        {
-            AppGuiFunction lFunctions = new AppGuiFunction();
-            string sFile = Path.GetTempFileName();
-            try
-            {
-                lFunctions.CreateXMLDocumentForAppShape(MakeShape()).Save(sFile);
-                AppShape lRead = lFunctions.ReadAppShapeFromShapeFile(sFile);
-
-                Assert.Equal("Arrow", lRead.ShapeName);
-                Assert.Equal(new Point(300, 300), lRead.Location);
-                Assert.Equal(new Size(60, 60), lRead.Size);
-                Assert.Equal(40, lRead.CornerLocationX);
-                Assert.Equal(45, lRead.CornerLocationY);
-                Assert.True(lRead.NeedsRegionForCorner);
-                Assert.Equal(new[] { new Point(0, 30), new Point(30, 0), new Point(60, 30) }, (List<Point>)lRead.Points["outline"]);
-                AppEllipse lEllipse = (AppEllipse)lRead.Points["ELLIPSE_hole"];
-                Assert.Equal(new Rectangle(20, 20, 10, 10), lEllipse.ContainingRectangle);
-                Assert.Equal(Color.FromArgb(255, 1, 2, 3), lEllipse.BackColor);
-                Assert.Equal(new[] { "ELLIPSE_hole" }, lRead.ExcludeRegionKeys);
-
-                File.WriteAllText(sFile, "<SHAPE><POINT_GROUPS><POINT_GROUP><GROUP_NAME>g</GROUP_NAME><POINTS><POINT><POINT_X>x</POINT_X></POINT></POINTS></POINT_GROUP></POINT_GROUPS></SHAPE>");
-                Assert.Null(lFunctions.ReadAppShapeFromShapeFile(sFile));
-            }
-            finally
-            {
-                File.Delete(sFile);
             }
         }
 
