@@ -58,7 +58,7 @@ namespace GarmeDor.Divider
             // 
             // nudDistance
             // 
-            this.nudDistance.Location = new System.Drawing.Point(95, 8);
+            this.nudDistance.Location = new System.Drawing.Point(85, 8);
             this.nudDistance.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
             this.nudDistance.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudDistance.Name = "nudDistance";
@@ -75,7 +75,7 @@ namespace GarmeDor.Divider
             // 
             // nudLength
             // 
-            this.nudLength.Location = new System.Drawing.Point(95, 34);
+            this.nudLength.Location = new System.Drawing.Point(85, 34);
             this.nudLength.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
             this.nudLength.Minimum = new decimal(new int[] { 10, 0, 0, 0 });
             this.nudLength.Name = "nudLength";
@@ -92,7 +92,7 @@ namespace GarmeDor.Divider
             // 
             // nudLineWidth
             // 
-            this.nudLineWidth.Location = new System.Drawing.Point(95, 60);
+            this.nudLineWidth.Location = new System.Drawing.Point(85, 60);
             this.nudLineWidth.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.nudLineWidth.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudLineWidth.Name = "nudLineWidth";
@@ -109,7 +109,7 @@ namespace GarmeDor.Divider
             // 
             // nudLines
             // 
-            this.nudLines.Location = new System.Drawing.Point(95, 86);
+            this.nudLines.Location = new System.Drawing.Point(85, 86);
             this.nudLines.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.nudLines.Minimum = new decimal(new int[] { 2, 0, 0, 0 });
             this.nudLines.Name = "nudLines";
@@ -126,7 +126,7 @@ namespace GarmeDor.Divider
             // 
             // nudRadius
             // 
-            this.nudRadius.Location = new System.Drawing.Point(95, 112);
+            this.nudRadius.Location = new System.Drawing.Point(85, 112);
             this.nudRadius.Maximum = new decimal(new int[] { 400, 0, 0, 0 });
             this.nudRadius.Minimum = new decimal(new int[] { 50, 0, 0, 0 });
             this.nudRadius.Name = "nudRadius";
@@ -145,7 +145,7 @@ namespace GarmeDor.Divider
             // 
             this.btnColor.BackColor = System.Drawing.Color.Red;
             this.btnColor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnColor.Location = new System.Drawing.Point(95, 138);
+            this.btnColor.Location = new System.Drawing.Point(85, 138);
             this.btnColor.Name = "btnColor";
             this.btnColor.Size = new System.Drawing.Size(65, 23);
             this.btnColor.TabIndex = 5;
@@ -155,37 +155,38 @@ namespace GarmeDor.Divider
             // lblUnit
             // 
             this.lblUnit.AutoSize = true;
-            this.lblUnit.Location = new System.Drawing.Point(175, 11);
+            this.lblUnit.Location = new System.Drawing.Point(165, 11);
             this.lblUnit.Name = "lblUnit";
             this.lblUnit.Text = "Unit";
             // 
             // cmbUnit
             // 
             this.cmbUnit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbUnit.Location = new System.Drawing.Point(245, 8);
+            this.cmbUnit.Location = new System.Drawing.Point(210, 8);
             this.cmbUnit.Name = "cmbUnit";
-            this.cmbUnit.Size = new System.Drawing.Size(265, 21);
+            this.cmbUnit.Size = new System.Drawing.Size(225, 21);
             this.cmbUnit.TabIndex = 6;
             // 
             // lblFunctionalityMode
             // 
             this.lblFunctionalityMode.AutoSize = true;
-            this.lblFunctionalityMode.Location = new System.Drawing.Point(175, 37);
+            this.lblFunctionalityMode.Location = new System.Drawing.Point(165, 37);
             this.lblFunctionalityMode.Name = "lblFunctionalityMode";
             this.lblFunctionalityMode.Text = "Mode";
             // 
             // cmbFunctionalityMode
             // 
             this.cmbFunctionalityMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbFunctionalityMode.Location = new System.Drawing.Point(245, 34);
+            this.cmbFunctionalityMode.DropDownWidth = 300;
+            this.cmbFunctionalityMode.Location = new System.Drawing.Point(210, 34);
             this.cmbFunctionalityMode.Name = "cmbFunctionalityMode";
-            this.cmbFunctionalityMode.Size = new System.Drawing.Size(265, 21);
+            this.cmbFunctionalityMode.Size = new System.Drawing.Size(225, 21);
             this.cmbFunctionalityMode.TabIndex = 7;
             // 
             // chkProtection
             // 
             this.chkProtection.AutoSize = true;
-            this.chkProtection.Location = new System.Drawing.Point(178, 62);
+            this.chkProtection.Location = new System.Drawing.Point(168, 62);
             this.chkProtection.Name = "chkProtection";
             this.chkProtection.TabIndex = 8;
             this.chkProtection.Text = "Protection";
@@ -193,7 +194,7 @@ namespace GarmeDor.Divider
             // chkShowAboveAndBelowAngles
             // 
             this.chkShowAboveAndBelowAngles.AutoSize = true;
-            this.chkShowAboveAndBelowAngles.Location = new System.Drawing.Point(178, 84);
+            this.chkShowAboveAndBelowAngles.Location = new System.Drawing.Point(168, 84);
             this.chkShowAboveAndBelowAngles.Name = "chkShowAboveAndBelowAngles";
             this.chkShowAboveAndBelowAngles.TabIndex = 9;
             this.chkShowAboveAndBelowAngles.Text = "Show above and below angles";
@@ -201,7 +202,7 @@ namespace GarmeDor.Divider
             // chkHideDividerName
             // 
             this.chkHideDividerName.AutoSize = true;
-            this.chkHideDividerName.Location = new System.Drawing.Point(178, 106);
+            this.chkHideDividerName.Location = new System.Drawing.Point(168, 106);
             this.chkHideDividerName.Name = "chkHideDividerName";
             this.chkHideDividerName.TabIndex = 10;
             this.chkHideDividerName.Text = "Hide divider name";
@@ -209,7 +210,7 @@ namespace GarmeDor.Divider
             // chkHideSmallControls
             // 
             this.chkHideSmallControls.AutoSize = true;
-            this.chkHideSmallControls.Location = new System.Drawing.Point(178, 128);
+            this.chkHideSmallControls.Location = new System.Drawing.Point(168, 128);
             this.chkHideSmallControls.Name = "chkHideSmallControls";
             this.chkHideSmallControls.TabIndex = 11;
             this.chkHideSmallControls.Text = "Hide small controls";
@@ -217,16 +218,16 @@ namespace GarmeDor.Divider
             // chkShowFourSmallRectangles
             // 
             this.chkShowFourSmallRectangles.AutoSize = true;
-            this.chkShowFourSmallRectangles.Location = new System.Drawing.Point(178, 150);
+            this.chkShowFourSmallRectangles.Location = new System.Drawing.Point(168, 150);
             this.chkShowFourSmallRectangles.Name = "chkShowFourSmallRectangles";
             this.chkShowFourSmallRectangles.TabIndex = 12;
             this.chkShowFourSmallRectangles.Text = "Show four small rectangles";
             // 
             // btnAddDivider
             // 
-            this.btnAddDivider.Location = new System.Drawing.Point(390, 160);
+            this.btnAddDivider.Location = new System.Drawing.Point(330, 160);
             this.btnAddDivider.Name = "btnAddDivider";
-            this.btnAddDivider.Size = new System.Drawing.Size(120, 40);
+            this.btnAddDivider.Size = new System.Drawing.Size(105, 40);
             this.btnAddDivider.TabIndex = 13;
             this.btnAddDivider.Text = "Add Divider";
             this.btnAddDivider.UseVisualStyleBackColor = true;
@@ -236,8 +237,7 @@ namespace GarmeDor.Divider
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(524, 220);
+            this.ClientSize = new System.Drawing.Size(440, 210);
             this.Controls.Add(this.lblDistance);
             this.Controls.Add(this.nudDistance);
             this.Controls.Add(this.lblLength);

@@ -99,6 +99,9 @@ namespace GarmeDor.Divider
                 {
                     cmbFunctionalityMode.Items.Add(sMode);
                 }
+                // The list opens with every mode in view: under Mono a list that scrolls while a
+                // divider runs on its own thread can freeze the program.
+                cmbFunctionalityMode.MaxDropDownItems = cmbFunctionalityMode.Items.Count;
                 if (lContext.FunctionalityIndexControlPanel >= 0 && lContext.FunctionalityIndexControlPanel < cmbFunctionalityMode.Items.Count)
                 {
                     cmbFunctionalityMode.SelectedIndex = lContext.FunctionalityIndexControlPanel;
@@ -834,6 +837,10 @@ namespace GarmeDor.Divider
                 lstHandlers.Add(ListenToMouseHook(lDivider.LineDraggerWidthLineSubdivision, new MouseEventHandler(lDivider.LineDraggerWidthLineSubdivision.MouseAndKeyBoardHook_OnMouseActivity)));
 
                 Application.Run(lDivider);
+            }
+            catch (ThreadAbortException)
+            {
+                // The end of the program aborts the divider threads: no error to report.
             }
             catch (Exception exc)
             {

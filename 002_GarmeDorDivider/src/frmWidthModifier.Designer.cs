@@ -85,12 +85,14 @@ namespace GarmeDor.Divider
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
+            // The border style comes first: Mono keeps the outer size of a form whose border is
+            // taken away, which would leave a strip beside the buttons.
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.ClientSize = new System.Drawing.Size(90, 36);
             this.Controls.Add(this.btnRightBig);
             this.Controls.Add(this.btnRightSmall);
             this.Controls.Add(this.btnLeftSmall);
             this.Controls.Add(this.btnLeftBig);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmWidthModifier";

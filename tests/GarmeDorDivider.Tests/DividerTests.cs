@@ -38,8 +38,8 @@ namespace GarmeDorDivider.Tests
                 ? new List<frmDividerSmartForm>() : AppGuiFunction.DividerInstances.ToList();
             RunningProgram.On(lPanel, () => RunningProgram.Call(lPanel, "btnAddDivider_Click", null, EventArgs.Empty));
             return RunningProgram.WaitFor(() => AppGuiFunction.DividerInstances == null ? null
-                : AppGuiFunction.DividerInstances.ToList().FirstOrDefault(d => !lBefore.Contains(d) && d.IsHandleCreated && d.Visible
-                    && d.CirclePathMover != null && d.CirclePathMover.IsHandleCreated && d.CirclePathMover.Visible));
+                : AppGuiFunction.DividerInstances.ToList().FirstOrDefault(divider => !lBefore.Contains(divider) && divider.IsHandleCreated && divider.Visible
+                    && divider.CirclePathMover != null && divider.CirclePathMover.IsHandleCreated && divider.CirclePathMover.Visible));
         }
 
         /// <summary>
@@ -50,14 +50,14 @@ namespace GarmeDorDivider.Tests
         {
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
-                frmDividerSmartForm d = AddDivider(run);
+                frmDividerSmartForm lDivider = AddDivider(run);
                 try
                 {
-                    body(run, d);
+                    body(run, lDivider);
                 }
                 finally
                 {
-                    CloseDivider(d);
+                    CloseDivider(lDivider);
                 }
             }
         }
@@ -66,45 +66,45 @@ namespace GarmeDorDivider.Tests
         /// Closes the divider as its context menu's Close does, on its thread, and waits until it
         /// has left AppGuiFunction.DividerInstances.
         /// </summary>
-        internal static void CloseDivider(frmDividerSmartForm d)
+        internal static void CloseDivider(frmDividerSmartForm divider)
         {
-            if (!d.IsDisposed && d.IsHandleCreated)
+            if (!divider.IsDisposed && divider.IsHandleCreated)
             {
-                d.BeginInvoke((Action)(() => RunningProgram.Call(d, "closeDividerToolStripMenuItem_Click", null, EventArgs.Empty)));
+                divider.BeginInvoke((Action)(() => RunningProgram.Call(divider, "closeDividerToolStripMenuItem_Click", null, EventArgs.Empty)));
             }
-            RunningProgram.WaitUntil(() => AppGuiFunction.DividerInstances == null || !AppGuiFunction.DividerInstances.ToList().Contains(d), 10000);
+            RunningProgram.WaitUntil(() => AppGuiFunction.DividerInstances == null || !AppGuiFunction.DividerInstances.ToList().Contains(divider), 10000);
         }
 
         /// <summary>Types a word on the divider, one key at a time, as its KeyDown receives it.</summary>
-        static void Type(frmDividerSmartForm d, string word)
+        static void Type(frmDividerSmartForm divider, string word)
         {
-            foreach (char c in word)
+            foreach (char lCharacter in word)
             {
-                Keys lKey = (Keys)Enum.Parse(typeof(Keys), c.ToString());
-                d.BeginInvoke((Action)(() => d.Call_frmDividerSmartForm_KeyDown(d, new KeyEventArgs(lKey))));
+                Keys lKey = (Keys)Enum.Parse(typeof(Keys), lCharacter.ToString());
+                divider.BeginInvoke((Action)(() => divider.Call_frmDividerSmartForm_KeyDown(divider, new KeyEventArgs(lKey))));
             }
         }
 
         /// <summary>Sets the control panel's controls on its thread, as the user would before Add Divider.</summary>
         static void SetPanel(RunningProgram run, int distance, int lines, object unit)
         {
-            frmControlPanel p = ControlPanelTests.Panel(run);
-            RunningProgram.On(p, () =>
+            frmControlPanel lPanel = ControlPanelTests.Panel(run);
+            RunningProgram.On(lPanel, () =>
             {
-                RunningProgram.Field<NumericUpDown>(p, "nudDistance").Value = distance;
-                RunningProgram.Field<NumericUpDown>(p, "nudLines").Value = lines;
-                RunningProgram.Field<ComboBox>(p, "cmbUnit").SelectedItem = unit;
+                RunningProgram.Field<NumericUpDown>(lPanel, "nudDistance").Value = distance;
+                RunningProgram.Field<NumericUpDown>(lPanel, "nudLines").Value = lines;
+                RunningProgram.Field<ComboBox>(lPanel, "cmbUnit").SelectedItem = unit;
             });
         }
 
-        static int Gap(frmDividerSmartForm d)
+        static int Gap(frmDividerSmartForm divider)
         {
-            return RunningProgram.On(d, () => d.InitialPoints[1].X - d.InitialPoints[0].X);
+            return RunningProgram.On(divider, () => divider.InitialPoints[1].X - divider.InitialPoints[0].X);
         }
 
-        static int ThreadOf(Control c)
+        static int ThreadOf(Control control)
         {
-            return RunningProgram.On(c, () => Thread.CurrentThread.ManagedThreadId);
+            return RunningProgram.On(control, () => Thread.CurrentThread.ManagedThreadId);
         }
 
         [Fact]
@@ -128,16 +128,27 @@ namespace GarmeDorDivider.Tests
                         // The subdivision draggers exist too; they show only once there are subdivisions.
                         Form[] lForms = RunningProgram.On(lSecond, () => new Form[] { lMover, lMover.WidthModifierForm, lMover.RadiusChangerForm, lMover.SizeChangerForm,
                             lSecond.LineDraggerVerticalLineSize, lSecond.LineDraggerWidthLine, lSecond.LineDraggerVerticalLineSizeSubdivision, lSecond.LineDraggerWidthLineSubdivision });
-                        Assert.All(lForms.Take(6), f => Assert.True(RunningProgram.On(lSecond, () => f.Visible)));
-                        Assert.All(lForms.Skip(6), f => Assert.NotNull(f));
+                        Assert.All(lForms.Take(6), form => Assert.True(RunningProgram.On(lSecond, () => form.Visible)));
+                        Assert.All(lForms.Skip(6), form => Assert.NotNull(form));
                         Assert.Equal(AppDefs.DIVIDER_UNIT.CENTIMETERS, RunningProgram.On(lSecond, () => lSecond.DividerUnit));
                         Assert.Equal(2.54m * 20 / AppCurrentContext.GetInstance().DotsPerInchX, RunningProgram.On(lSecond, () => lSecond.DistanceInCms), 6);
 
                         Type(lSecond, "CLOSE");
                         RunningProgram.WaitUntil(() => !AppGuiFunction.DividerInstances.ToList().Contains(lSecond), 10000);
-                        RunningProgram.WaitUntil(() => lForms.All(f => f.IsDisposed || !f.Visible), 10000);
+                        RunningProgram.WaitUntil(() => lForms.All(form => form.IsDisposed || !form.Visible), 10000);
                         Assert.True(RunningProgram.On(lFirst, () => lFirst.Visible && lFirst.CirclePathMover.Visible));
                         Assert.Contains(lFirst, AppGuiFunction.DividerInstances.ToList());
+
+                        // Quit with two dividers open: the end of the program aborts the divider
+                        // threads that still run, and each ends without an error to report.
+                        lSecond = AddDivider(run);
+                        Thread[] lThreads = { RunningProgram.On(lFirst, () => Thread.CurrentThread), RunningProgram.On(lSecond, () => Thread.CurrentThread) };
+                        LicenseAndLinksTests.ClearMessages();
+                        run.Main.BeginInvoke((Action)(() => RunningProgram.Call(run.Main, "btnTopExit_Click", null, EventArgs.Empty)));
+                        Assert.True(RunningProgram.Field<Thread>(run, "_thread").Join(30000), "the program ended");
+                        Array.ForEach(lThreads, thread => thread.Abort());
+                        Assert.All(lThreads, thread => Assert.True(thread.Join(10000)));
+                        Assert.False(RunningProgram.SawMessage(AppDefs.ERROR_GUI_SORRY_BUT_THERE_WAS_A_PROBLEM_TRYING_TO_SETUP_THE_NEW_DIVIDER_TEXT));
                     }
                     finally
                     {
@@ -190,32 +201,32 @@ namespace GarmeDorDivider.Tests
                 using (RunningProgram run = RunningProgram.Start("normal"))
                 {
                     SetPanel(run, 20, 3, AppDefs.DIVIDER_UNIT.PIXELS);
-                    frmDividerSmartForm d = AddDivider(run);
+                    frmDividerSmartForm lDivider = AddDivider(run);
                     try
                     {
-                        frmWidthModifier w = d.CirclePathMover.WidthModifierForm;
-                        Assert.Equal("+4 px", RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnRightBig").Text));
-                        int lGap = Gap(d);
-                        RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnRightBig").PerformClick());
-                        Assert.Equal(lGap + 4, Gap(d));
-                        RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnLeftSmall").PerformClick());
-                        Assert.Equal(lGap + 2, Gap(d));
+                        frmWidthModifier lWidthModifier = lDivider.CirclePathMover.WidthModifierForm;
+                        Assert.Equal("+4 px", RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnRightBig").Text));
+                        int lGap = Gap(lDivider);
+                        RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnRightBig").PerformClick());
+                        Assert.Equal(lGap + 4, Gap(lDivider));
+                        RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnLeftSmall").PerformClick());
+                        Assert.Equal(lGap + 2, Gap(lDivider));
 
                         // In centimetres the same pixel steps are shown and applied as centimetres.
-                        RunningProgram.On(d, () => d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.CENTIMETERS));
+                        RunningProgram.On(lDivider, () => lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.CENTIMETERS));
                         decimal lCmPerPixel = 2.54m / lContext.DotsPerInchX;
-                        Assert.Equal("+" + Math.Round(4 * lCmPerPixel, 2).ToString("0.##") + " cm", RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnRightBig").Text));
-                        RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnRightBig").PerformClick());
-                        Assert.Equal(lGap + 6, Gap(d));
-                        RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnRightSmall").PerformClick());
-                        Assert.Equal(lGap + 7, Gap(d));
-                        RunningProgram.On(d, () => RunningProgram.Field<Button>(w, "btnLeftBig").PerformClick());
-                        Assert.Equal(lGap + 2, Gap(d));
-                        Assert.Equal((lGap + 1) * lCmPerPixel, RunningProgram.On(d, () => d.DistanceInCms), 6);
+                        Assert.Equal("+" + Math.Round(4 * lCmPerPixel, 2).ToString("0.##") + " cm", RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnRightBig").Text));
+                        RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnRightBig").PerformClick());
+                        Assert.Equal(lGap + 6, Gap(lDivider));
+                        RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnRightSmall").PerformClick());
+                        Assert.Equal(lGap + 7, Gap(lDivider));
+                        RunningProgram.On(lDivider, () => RunningProgram.Field<Button>(lWidthModifier, "btnLeftBig").PerformClick());
+                        Assert.Equal(lGap + 2, Gap(lDivider));
+                        Assert.Equal((lGap + 1) * lCmPerPixel, RunningProgram.On(lDivider, () => lDivider.DistanceInCms), 6);
                     }
                     finally
                     {
-                        CloseDivider(d);
+                        CloseDivider(lDivider);
                     }
                 }
             }
@@ -241,31 +252,31 @@ namespace GarmeDorDivider.Tests
             {
                 using (RunningProgram run = RunningProgram.Start("normal"))
                 {
-                    frmControlPanel p = ControlPanelTests.Panel(run);
+                    frmControlPanel lPanel = ControlPanelTests.Panel(run);
                     SetPanel(run, 100, 6, AppDefs.DIVIDER_UNIT.PIXELS);
-                    RunningProgram.On(p, () =>
+                    RunningProgram.On(lPanel, () =>
                     {
-                        RunningProgram.Field<NumericUpDown>(p, "nudLineWidth").Value = 20;
-                        RunningProgram.Field<NumericUpDown>(p, "nudLength").Value = 300;
+                        RunningProgram.Field<NumericUpDown>(lPanel, "nudLineWidth").Value = 20;
+                        RunningProgram.Field<NumericUpDown>(lPanel, "nudLength").Value = 300;
                     });
-                    frmDividerSmartForm d = AddDivider(run);
+                    frmDividerSmartForm lDivider = AddDivider(run);
                     try
                     {
-                        Assert.Equal(3, RunningProgram.On(d, () => d.InitialPoints.Count));
-                        Assert.Equal(51, Gap(d));
-                        Assert.Equal(10, RunningProgram.On(d, () => d.LineWidth));
-                        Assert.Equal(75, RunningProgram.On(d, () => d.LineLength));
-                        RunningProgram.On(d, () => d.AddXValueBetweenPoints(3));
-                        Assert.Equal(51, Gap(d));
-                        RunningProgram.On(d, () => d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.MILLIMETERS));
-                        RunningProgram.On(d, () => d.AddXValueBetweenPoints(1));
-                        Assert.Equal(51, Gap(d));
-                        RunningProgram.On(d, () => d.AddXValueBetweenPoints(-1));
-                        Assert.True(Gap(d) < 51);
+                        Assert.Equal(3, RunningProgram.On(lDivider, () => lDivider.InitialPoints.Count));
+                        Assert.Equal(51, Gap(lDivider));
+                        Assert.Equal(10, RunningProgram.On(lDivider, () => lDivider.LineWidth));
+                        Assert.Equal(75, RunningProgram.On(lDivider, () => lDivider.LineLength));
+                        RunningProgram.On(lDivider, () => lDivider.AddXValueBetweenPoints(3));
+                        Assert.Equal(51, Gap(lDivider));
+                        RunningProgram.On(lDivider, () => lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.MILLIMETERS));
+                        RunningProgram.On(lDivider, () => lDivider.AddXValueBetweenPoints(1));
+                        Assert.Equal(51, Gap(lDivider));
+                        RunningProgram.On(lDivider, () => lDivider.AddXValueBetweenPoints(-1));
+                        Assert.True(Gap(lDivider) < 51);
                     }
                     finally
                     {
-                        CloseDivider(d);
+                        CloseDivider(lDivider);
                     }
                 }
             }
@@ -285,30 +296,30 @@ namespace GarmeDorDivider.Tests
             AppCurrentContext lContext = AppCurrentContext.GetInstance();
             using (RunningProgram run = RunningProgram.Start("normal"))
             {
-                frmDividerSmartForm d = AddDivider(run);
+                frmDividerSmartForm lDivider = AddDivider(run);
                 try
                 {
                     decimal lDpi = lContext.DotsPerInchX;
-                    RunningProgram.On(d, () =>
+                    RunningProgram.On(lDivider, () =>
                     {
-                        d.InitialPoints = new List<Point> { new Point(0, 0), new Point(97, 0), new Point(194, 0) };
-                        d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.PIXELS);
-                        Assert.Equal(96m, d.DistanceInPixels);
-                        d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.INCHES);
-                        Assert.Equal(96m / lDpi, d.DistanceInInches, 6);
-                        d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.CENTIMETERS);
-                        Assert.Equal(2.54m * 96 / lDpi, d.DistanceInCms, 6);
-                        d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.MILLIMETERS);
-                        Assert.Equal(25.4m * 96 / lDpi, d.DistanceInMillimeters, 6);
-                        d.CustomDividerUnit = new AppUnit { UnitName = "Span", ShortUnitName = "sp", Tag = "t", NumberOfPixels = 20, LengthInUnits = 1 };
-                        d.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT);
-                        Assert.Equal(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT, d.DividerUnit);
-                        Assert.Equal("+0.15 sp", RunningProgram.Field<Button>(d.CirclePathMover.WidthModifierForm, "btnRightBig").Text);
+                        lDivider.InitialPoints = new List<Point> { new Point(0, 0), new Point(97, 0), new Point(194, 0) };
+                        lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.PIXELS);
+                        Assert.Equal(96m, lDivider.DistanceInPixels);
+                        lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.INCHES);
+                        Assert.Equal(96m / lDpi, lDivider.DistanceInInches, 6);
+                        lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.CENTIMETERS);
+                        Assert.Equal(2.54m * 96 / lDpi, lDivider.DistanceInCms, 6);
+                        lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.MILLIMETERS);
+                        Assert.Equal(25.4m * 96 / lDpi, lDivider.DistanceInMillimeters, 6);
+                        lDivider.CustomDividerUnit = new AppUnit { UnitName = "Span", ShortUnitName = "sp", Tag = "t", NumberOfPixels = 20, LengthInUnits = 1 };
+                        lDivider.ConvertFromCurrentUnitTo(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT);
+                        Assert.Equal(AppDefs.DIVIDER_UNIT.CUSTOM_UNIT, lDivider.DividerUnit);
+                        Assert.Equal("+0.15 sp", RunningProgram.Field<Button>(lDivider.CirclePathMover.WidthModifierForm, "btnRightBig").Text);
                     });
 
                     decimal lFactor = 96m / 2.54m;
                     decimal lExact43 = 43m / lFactor * lFactor;
-                    Func<decimal, decimal> lArrange = v => RunningProgram.On(d, () => d.ArrangeValueAccordingToInterpretationSetting(v));
+                    Func<decimal, decimal> lArrange = value => RunningProgram.On(lDivider, () => lDivider.ArrangeValueAccordingToInterpretationSetting(value));
                     lContext.UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR;
                     Assert.Equal(new[] { 2m, 2m, 43m }, new[] { lArrange(2.7m), lArrange(2.2m), lArrange(lExact43) });
                     lContext.UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL;
@@ -319,7 +330,7 @@ namespace GarmeDorDivider.Tests
                 finally
                 {
                     lContext.UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR;
-                    CloseDivider(d);
+                    CloseDivider(lDivider);
                 }
             }
         }

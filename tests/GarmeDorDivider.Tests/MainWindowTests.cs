@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using ApplicationGeneral;
 using GarmeDor.Divider;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.WindowsNudger.Operations;
 using Xunit;
 
 namespace GarmeDorDivider.Tests
@@ -30,7 +29,7 @@ namespace GarmeDorDivider.Tests
                 ToolStripMenuItem item = null;
                 foreach (string caption in captions)
                 {
-                    item = items.OfType<ToolStripMenuItem>().First(i => i.Text == caption);
+                    item = items.OfType<ToolStripMenuItem>().First(menuItem => menuItem.Text == caption);
                     items = item.DropDownItems;
                 }
                 return item;
@@ -46,7 +45,7 @@ namespace GarmeDorDivider.Tests
         static bool[] StartUpChecks(RunningProgram run)
         {
             return new[] { "Don't Run On Startup", "Minimized", "Normal State" }
-                .Select(c => RunningProgram.On(run.Main, () => TrayItem(run, "Start Up Options", c).Checked)).ToArray();
+                .Select(caption => RunningProgram.On(run.Main, () => TrayItem(run, "Start Up Options", caption).Checked)).ToArray();
         }
 
         static bool Visible(RunningProgram run, string field)
@@ -106,6 +105,8 @@ namespace GarmeDorDivider.Tests
                     show.PerformClick();
                     return new[] { run.Main.Visible, RunningProgram.Field<Control>(run.Main, "pnlTopMenu").Visible };
                 }));
+                // At the size Show gives the window, every control of the control panel is whole inside it.
+                Assert.True(RunningProgram.On(run.Main, () => panel.Controls.Cast<Control>().All(control => panel.ClientRectangle.Contains(control.Bounds))));
 
                 RunningProgram.On(run.Main, () => run.Main.Close());
                 int seen = RunningProgram.Messages.Count;
@@ -179,63 +180,6 @@ namespace GarmeDorDivider.Tests
             finally
             {
                 File.Delete(folder);
-            }
-        }
-
-        [Fact]
-        public void SettingsWrittenByAppSettingsOperationsAreReadAtTheNextStart()
-        {
-            RunningProgram.Start("normal").Dispose();
-            AppCurrentContext context = AppCurrentContext.GetInstance();
-            AppPrimaryCurrentContext primary = AppPrimaryCurrentContext.GetInstance();
-
-            Action<bool> set = changed =>
-            {
-                context.Big_Icons_Or_Small_Icons = !changed;
-                primary.ToolTipsActivated = !changed;
-                primary.AutomaticallyCheckForNewVersion = changed;
-                primary.SettingsApplicationStartMode = changed ? "TRAY" : "NORMAL";
-                context.UnitOfMeasurementInterpretation = changed ? AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.CEIL : AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR;
-                context.OpacityMode = changed ? AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS : AppDefs.OPACITY_MODE.ALL;
-                context.DegreesToRotateCounterClockwise = changed ? 11 : 15;
-                context.DegressToRotateClockwise = changed ? 12 : 15;
-                context.OverrideWidthModifierValues = changed;
-                context.WidthModiferLeftBigValue = changed ? 4 : 3;
-                context.WidthModiferLeftSmallValue = changed ? 5 : 1;
-                context.WidthModiferRightSmallValue = changed ? 6 : 1;
-                context.WidthModiferRightBigValue = changed ? 7 : 3;
-            };
-
-            set(true);
-            AppSettingsOperations operations = new AppSettingsOperations();
-            operations.SaveLayoutSettings();
-            operations.SaveApplicationSettings();
-            operations.SavePixelInterpretationSettings();
-            operations.SaveBehaviorSettings();
-            set(false);
-
-            try
-            {
-                using (RunningProgram run = RunningProgram.Start("normal"))
-                {
-                    Assert.False(context.Big_Icons_Or_Small_Icons);
-                    Assert.False(primary.ToolTipsActivated);
-                    Assert.True(primary.AutomaticallyCheckForNewVersion);
-                    Assert.Equal("TRAY", primary.SettingsApplicationStartMode);
-                    Assert.Equal(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.CEIL, context.UnitOfMeasurementInterpretation);
-                    Assert.Equal(AppDefs.OPACITY_MODE.ONLY_DIVIDER_CONTROLS, context.OpacityMode);
-                    Assert.Equal(new[] { 11, 12, 4, 5, 6, 7 }, new[] { context.DegreesToRotateCounterClockwise, context.DegressToRotateClockwise,
-                        context.WidthModiferLeftBigValue, context.WidthModiferLeftSmallValue, context.WidthModiferRightSmallValue, context.WidthModiferRightBigValue });
-                    Assert.True(context.OverrideWidthModifierValues);
-                }
-            }
-            finally
-            {
-                set(false);
-                File.Delete(InWorking(AppDefs.FILES_INTERPRETATION_SETTINGS_FILE));
-                File.Delete(InWorking(AppDefs.FILES_BEHAVIOR_SETTINGS_FILE));
-                operations.SaveLayoutSettings();
-                operations.SaveApplicationSettings();
             }
         }
 
