@@ -11,7 +11,8 @@ dotnet build tests/GarmeDorDivider.Tests/GarmeDorDivider.Tests.csproj -nologo -v
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 DLL=tests/GarmeDorDivider.Tests/bin/Debug/net48/GarmeDorDivider.Tests.dll
 ALL_RUNS=1200; RUN_LIMIT=240; DEADLINE=$((SECONDS + ALL_RUNS))
-export HOME="$(mktemp -d)" MONO_IOMAP=all
+# no-gdb-backtrace also turns off Mono's crash dumper, which can hang after a native crash instead of ending it.
+export HOME="$(mktemp -d)" MONO_IOMAP=all MONO_DEBUG=no-gdb-backtrace
 passed=0; failed=0; skipped=0; rc=0
 for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/GarmeDorDivider.Tests/*.cs | sort); do
     LOG=
@@ -27,9 +28,10 @@ for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/Garm
         grep -v -e "GLib-WARNING" -e '^$' "$LOG" | grep -v "^  \(Discover\|Start\|Finish\)" || true
         [ "$code" -ne 124 ] && [ "$code" -ne 137 ] || echo "$class: stopped after its time ran out (exit $code)"
         # Mono's Windows Forms and libgdiplus, driven from several UI threads at once (each divider has
-        # its own), now and then abort the whole process in native code (SIGABRT/SIGSEGV, no summary).
+        # its own), now and then abort the whole process in native code (SIGABRT/SIGSEGV, no summary), and
+        # on rare occasions the crash then hangs until the run's time is up.
         # Such a run is tried once more unless it logged a failed test; both logs are kept and printed.
-        if grep -q -e "Total: " -e "\[FAIL\]" "$LOG" || { [ "$code" -ne 134 ] && [ "$code" -ne 139 ]; } || [ "$try" -eq 2 ]; then break; fi
+        if grep -q -e "Total: " -e "\[FAIL\]" "$LOG" || { [ "$code" -ne 134 ] && [ "$code" -ne 139 ] && ! grep -q "^Got a SIG" "$LOG"; } || [ "$try" -eq 2 ]; then break; fi
         echo "$class: the runtime aborted in native code (exit $code); running the class again"
         grep -A12 "Native stacktrace" "$LOG" | head -14 || true
     done
