@@ -264,6 +264,7 @@ namespace GarmeDor.Divider
             this.Name = "frmControlPanel";
             this.ShowInTaskbar = false;
             this.Text = "Control Panel";
+            this.toolTip1.ShowAlways = true;
             this.toolTip1.SetToolTip(this.btnAddDivider, "Adds a new divider with the settings shown here.");
             this.toolTip1.SetToolTip(this.btnColor, "Click to choose the colour of the divider lines.");
             this.toolTip1.SetToolTip(this.nudDistance, "Distance in pixels between two adjacent divider lines.");

@@ -1060,7 +1060,15 @@ namespace GarmeDor.Divider
                     originalReferencePoint.ReferencePoints.Add(lShape);
                 }
 
+                // Mono gives a newly shown form the keyboard, and a shape, being outside the window
+                // manager, never hands it back; the form that had it (a divider, on its own
+                // thread, and its typed commands) gets it again.
+                Form lActiveForm = Form.ActiveForm;
                 lShape.Show();
+                if (lActiveForm != null)
+                {
+                    lActiveForm.BeginInvoke(new MethodInvoker(delegate { lActiveForm.Focus(); }));
+                }
                 lShape.ApplyPropertiesOnce(0, 0);
             }
             catch (Exception exc)

@@ -540,8 +540,8 @@ namespace GarmeDor.Divider
         {
             try
             {
-                // The suffix follows the current unit. For millimetres, or a custom unit with no
-                // unit object, nothing is placed on the clipboard.
+                // The suffix follows the current unit. For a custom unit with no unit object,
+                // nothing is placed on the clipboard.
                 if (_dividerUnit == AppDefs.DIVIDER_UNIT.PIXELS)
                 {
                     Clipboard.SetText(distance2PointsAsString + " pixel");
@@ -553,6 +553,10 @@ namespace GarmeDor.Divider
                 else if (_dividerUnit == AppDefs.DIVIDER_UNIT.INCHES)
                 {
                     Clipboard.SetText(distance2PointsAsString + " inch");
+                }
+                else if (_dividerUnit == AppDefs.DIVIDER_UNIT.MILLIMETERS)
+                {
+                    Clipboard.SetText(distance2PointsAsString + " mm");
                 }
                 else if (_dividerUnit == AppDefs.DIVIDER_UNIT.CUSTOM_UNIT && _customDividerUnit != null)
                 {

@@ -782,8 +782,8 @@ namespace GarmeDor.Divider
         }
 
         /// <summary>
-        /// Adds an extended style bit when the window handle is created. The change applies only
-        /// when the handle is created or recreated.
+        /// Adds an extended style bit and the popup style when the window handle is created. The
+        /// change applies only when the handle is created or recreated.
         /// </summary>
         protected override CreateParams CreateParams
         {
@@ -791,6 +791,10 @@ namespace GarmeDor.Divider
             {
                 CreateParams cp = base.CreateParams;
                 cp.ExStyle |= 0x80;
+                // WS_POPUP: under Mono's X11 driver a popup with no caption is left out of the
+                // window manager, which would otherwise keep the shape at least 110 px wide
+                // against the trial size set in frmLineDragger_Resize.
+                cp.Style |= unchecked((int)0x80000000);
                 return cp;
             }
         }

@@ -31,6 +31,8 @@ namespace GarmeDorDivider.Tests
                     Assert.Equal(AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON, RunningProgram.On(lDivider, () => lDivider.FunctionalityMode));
                     Click(lDivider, "millimetersToolStripMenuItem_Click");
                     Assert.Equal(AppDefs.DIVIDER_UNIT.MILLIMETERS, RunningProgram.On(lDivider, () => lDivider.DividerUnit));
+                    Click(lDivider, "clipCopyDistanceToolStripMenuItem_Click");
+                    Assert.Matches(@"^[0-9]+([.,][0-9]+)? mm$", RunningProgram.On(lDivider, () => Clipboard.GetText()));
                     Click(lDivider, "skinOwlToolStripMenuItem_Click");
                     Assert.Equal("Owl", RunningProgram.On(lDivider, () => RunningProgram.Field<string>(lDivider, "_skinName")));
                     Click(lDivider, "lineColorBlueToolStripMenuItem_Click");
