@@ -902,7 +902,7 @@ namespace GarmeDor.Divider
                 openDialog.RestoreDirectory = false;
 
                 // A cancelled dialog changes nothing and skips the redraw.
-                if (openDialog.ShowDialog() == DialogResult.OK)
+                if (AppGeneralOperations.ShowDialogAboveOwner(openDialog, this) == DialogResult.OK)
                 {
                     string fileNameSelected = openDialog.FileName;
 

@@ -1832,7 +1832,7 @@ namespace GarmeDor.Divider
                 openFileDialog.FilterIndex = 0;
                 openFileDialog.RestoreDirectory = false;
 
-                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                if (GarmeDor.PrimaryProjects.AppGeneralOperations.ShowDialogAboveOwner(openFileDialog, this) == DialogResult.OK)
                 {
                     _selectedBackgroundImage = (Bitmap)Image.FromFile(openFileDialog.FileName);
                     ApplyPropertiesOnce(0, 0);

@@ -325,7 +325,7 @@ namespace GarmeDor.Divider
                 selectImageDialog.FilterIndex = 0;
                 selectImageDialog.RestoreDirectory = false;
 
-                if (selectImageDialog.ShowDialog() == DialogResult.OK)
+                if (AppGeneralOperations.ShowDialogAboveOwner(selectImageDialog, this) == DialogResult.OK)
                 {
                     string imageFileName = selectImageDialog.FileName;
                     try

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace GarmeDor.PrimaryProjects
@@ -26,23 +25,7 @@ namespace GarmeDor.PrimaryProjects
             {
                 using (ColorDialog lDlg = new ColorDialog())
                 {
-                    // Mono makes the dialog's window before ShowDialog takes its owner, so the window
-                    // manager is not told that the dialog belongs to the (top-most) form that opened
-                    // it and keeps it below that form. Mono's dialog form (the private "form" field)
-                    // is therefore given the owner first, and freed of it afterwards. .NET has no
-                    // such field; there ShowDialog(owner) does it all.
-                    Form lOwner = Form.ActiveForm;
-                    FieldInfo lFormField = typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Form lDialogForm = (lFormField != null) ? lFormField.GetValue(lDlg) as Form : null;
-                    if (lDialogForm != null)
-                    {
-                        lDialogForm.Owner = lOwner;
-                    }
-                    DialogResult lResult = lDlg.ShowDialog(lOwner);
-                    if (lDialogForm != null)
-                    {
-                        lDialogForm.Owner = null;
-                    }
+                    DialogResult lResult = ShowDialogAboveOwner(lDlg, null);
                     if (lResult == DialogResult.OK)
                     {
                         return lDlg.Color;

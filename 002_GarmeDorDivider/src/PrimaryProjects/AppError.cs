@@ -99,7 +99,10 @@ namespace GarmeDor.PrimaryProjects
                     lIcon = MessageBoxIcon.Information;
                 }
 
-                DialogResult lResult = MessageBox.Show(BuildMessage(), AppPrimaryDefs.APPLICATION_NAME, lButtons, lIcon);
+                DialogResult lResult = AppGeneralOperations.ShowAboveDividers(null, delegate(Form lOwner)
+                {
+                    return MessageBox.Show(lOwner, BuildMessage(), AppPrimaryDefs.APPLICATION_NAME, lButtons, lIcon);
+                });
 
                 _bIsOkOrCancel = (lResult == DialogResult.Yes || lResult == DialogResult.OK);
             }
