@@ -25,8 +25,7 @@ namespace GarmeDor.PrimaryProjects
             {
                 using (ColorDialog lDlg = new ColorDialog())
                 {
-                    DialogResult lResult = ShowDialogAboveOwner(lDlg, null);
-                    if (lResult == DialogResult.OK)
+                    if (ShowDialogAboveOwner(lDlg, null) == DialogResult.OK)
                     {
                         return lDlg.Color;
                     }
