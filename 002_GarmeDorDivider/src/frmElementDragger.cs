@@ -1914,6 +1914,7 @@ namespace GarmeDor.Divider
             
             try
             {
+                _shapeType = ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
                 _predefinedShape = changeTo;
                 BuildRegionFromPredefinedShape(_predefinedShape, true);
             }

@@ -91,6 +91,9 @@ namespace GarmeDorDivider.Tests
                     // Only R, G and B are stored: the colour reads back opaque.
                     Assert.Equal(Color.FromArgb(255, 1, 2, 3), lEllipse.BackColor);
                     Assert.Equal(new[] { "ELLIPSE_hole" }, lShape.Shape.ExcludeRegionKeys);
+                    // Its own menu turns it into a circle: the region takes in a point below the arrow.
+                    RunningProgram.On(run.Main, () => RunningProgram.Call(lShape, "circleToolStripMenuItem_Click", null, EventArgs.Empty));
+                    Assert.True(RunningProgram.On(run.Main, () => lShape.Region.IsVisible(30, 50)));
 
                     run.Click("closeAllShapesToolStripMenuItem_Click");
                     RunningProgram.On(run.Main, () => lWindow.Close());
