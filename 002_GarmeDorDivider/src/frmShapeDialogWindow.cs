@@ -99,6 +99,7 @@ namespace GarmeDor.Divider
                     // here, because the checkbox handler unchecks itself instead of storing a zero
                     // ratio.
                     decimal txtValueSettMinorAxis = (decimal)txtValueMajorAxis / (decimal)this.ratioEllipseMajorMinorAxes;
+                    txtValueSettMinorAxis = Math.Max(txtEllipseSetMinorAxis.Minimum, Math.Min(txtEllipseSetMinorAxis.Maximum, txtValueSettMinorAxis));
                     // True routes the entered value to the subdivision line length, which this
                     // form shows as the minor axis.
                     this._dividerSmartForm.DivertedToSubdivisionLineLength = true;
@@ -107,7 +108,7 @@ namespace GarmeDor.Divider
                     this._dividerSmartForm.DivertedToSubdivisionLineLength = false;
                     this._dividerSmartForm.EnteredDistance = String.Empty;
                     // NumericUpDown throws when Value falls outside Minimum..Maximum (0..10000
-                    // here). A large ratio can push the derived value past that limit. Any extra
+                    // here), so the derived value is kept within that range above. Any extra
                     // decimals are kept in Value even though only two are shown.
                     txtEllipseSetMinorAxis.Value = txtValueSettMinorAxis;
                     
@@ -140,6 +141,7 @@ namespace GarmeDor.Divider
                     // The major axis is minor times the locked ratio. For example, a minor axis of
                     // 5 and a ratio of 2 give 10.
                     decimal txtValueSetMajorAxis = txtValueMinorAxis * this.ratioEllipseMajorMinorAxes;
+                    txtValueSetMajorAxis = Math.Max(txtEllipseSetMajorAxis.Minimum, Math.Min(txtEllipseSetMajorAxis.Maximum, txtValueSetMajorAxis));
                     // The flag is false at this point, set just above. Saving it keeps the restore
                     // below symmetric with btnSetMajorAxis_Click.
                     bool divertedToSubdivision = this._dividerSmartForm.DivertedToSubdivisionLineLength;

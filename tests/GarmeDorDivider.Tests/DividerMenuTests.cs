@@ -191,6 +191,18 @@ namespace GarmeDorDivider.Tests
                 });
                 Assert.Equal(31, DividerCommandTests.Gap(divider));
 
+                // A ratio locked at 1000 asks for a major axis of 20000 from a minor one of 20: the
+                // box, which goes up to 10000, takes its maximum.
+                RunningProgram.On(divider, () =>
+                {
+                    RunningProgram.Field<NumericUpDown>(lShapeDialog, "txtEllipseSetMajorAxis").Value = 1000;
+                    RunningProgram.Field<NumericUpDown>(lShapeDialog, "txtEllipseSetMinorAxis").Value = 1;
+                    RunningProgram.Field<CheckBox>(lShapeDialog, "chkEllipseMaintainCurrentRatio").Checked = true;
+                    RunningProgram.Field<NumericUpDown>(lShapeDialog, "txtEllipseSetMinorAxis").Value = 20;
+                    RunningProgram.Call(lShapeDialog, "btnEllipseSetMinorAxis_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(10000m, RunningProgram.On(divider, () => RunningProgram.Field<NumericUpDown>(lShapeDialog, "txtEllipseSetMajorAxis").Value));
+
                 lock (RunningProgram.Messages) RunningProgram.Messages.Clear();
                 RunningProgram.On(divider, () =>
                 {
