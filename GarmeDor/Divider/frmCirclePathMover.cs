@@ -177,7 +177,7 @@ namespace GarmeDor.Divider
             _isDragging = false;
             try
             {
-                double enteredDistanceD = (double)Convert.ToDouble(angle);
+                double enteredDistanceD = Convert.ToDouble(angle);
                 if ((enteredDistanceD > (double)360) || (enteredDistanceD < (double)0))
                 {
                     _enteredDistanceError = "Please enter a valid value: between 0 and 360.";
@@ -882,7 +882,7 @@ namespace GarmeDor.Divider
                     try
                     {
                         double tempOldAngle = angle;
-                        double newManualAngle =(double)Convert.ToDouble(_enteredDistance);
+                        double newManualAngle =Convert.ToDouble(_enteredDistance);
                         if (ApplicationGeneral.AppCurrentContext.GetInstance().ActiveLicenseKey.Equals("") || (AppPrimaryCurrentContext.GetInstance()).PrimaryA.Equals(""))
                         {
                             // In trial mode a typed value above 90 keeps the old angle and posts

@@ -74,127 +74,127 @@ namespace GarmeDor.Divider
                 dividerModes = new Dictionary<string, AppGenericObject>();
 
                 modeObj       = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL;
                 modeObj.Object2 = "The default mode of the divider. Simply shows the Divider arms.";
                 dividerModes.Add("NORMAL", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_ODD_ARMS;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_ODD_ARMS;
                 modeObj.Object2 = "Shows only the odd Divider arms.";
                 dividerModes.Add("NORMAL - SHOW ONLY ODD ARMS", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_EVEN_ARMS;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_SHOW_ONLY_EVEN_ARMS;
                 modeObj.Object2 = "Shows only the even Divider arms.";
                 dividerModes.Add("NORMAL - SHOW ONLY EVEN ARMS", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_ON_TOP;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_ON_TOP;
                 modeObj.Object2 = "Shows the Divider arms with a line which connects all top Divider arm points.";
                 dividerModes.Add("NORMAL WITH LINE ON TOP", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_NEAR_TOP;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.NORMAL_PARALLEL_LINE_NEAR_TOP;
                 modeObj.Object2 = "Shows the Divider arms with a line which runs close to the top Divider arm points (5 pixels lower).";
                 dividerModes.Add("NORMAL WITH LINE NEAR TOP", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON;
                 modeObj.Object2 = "All divider arms are united in the center of the divider.";
                 dividerModes.Add("COMMON POINT", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_ON_TOP;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_ON_TOP;
                 modeObj.Object2 = "All Divider arms are united in the center of the divider and there is a line which connects all top points.";
                 dividerModes.Add("COMMON POINT WITH LINE ON TOP", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_NEAR_TOP;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.BOTTOM_POINT_COMMON_PARALLEL_LINE_NEAR_TOP;
                 modeObj.Object2 = "All Divider arms are united in the center of the divider and there is a line which connects all points near the top (5 pixels below the top point).";
                 dividerModes.Add("COMMON WITH LINE NEAR TOP", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE;
                 modeObj.Object2 = "The Divider arms are shown as parallel lines one on top of the other.";
                 dividerModes.Add("PARALLELS ABOVE", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.PARALLEL_ABOVE_UNITE_ALL_POINTS;
                 modeObj.Object2 = "The Divider arms are shown as parallel lines one on top of the other and all existing points are connected by lines.";
                 dividerModes.Add("PARALLELS ABOVE UNITE ALL POINTS", modeObj);
                 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES;
                 modeObj.Object2 = "The Divider arms are shown in ascending height.";
                 dividerModes.Add("ASCENDING LINES", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_WITH_LINES_ON_TOP;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.ASCENDING_LINES_WITH_LINES_ON_TOP;
                 modeObj.Object2 = "The Divider arms are shown in ascending height and the top points are connected by a line.";
                 dividerModes.Add("ASCENDING LINES WITH LINE ON TOP", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES;
                 modeObj.Object2 = "The Divider arms are shown in descending height.";
                 dividerModes.Add("DESCENDING LINES", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_WITH_LINES_ON_TOP;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.DESCENDING_LINES_WITH_LINES_ON_TOP;
                 modeObj.Object2 = "The Divider arms are shown in descending height and the top points are connected by a line.";
                 dividerModes.Add("DESCENDING LINES WITH LINE ON TOP", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.VANISHING_POINT;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.VANISHING_POINT;
                 modeObj.Object2 = "The Divider arms are showing both upwards and downwards and there are vertical lines connecting the first and last arm of the Divider. The Divider controls also become hidden.";
                 dividerModes.Add("VANISHING POINT", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_EACH_POINT;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_EACH_POINT;
                 modeObj.Object2 = "Shows the Divider arms in the normal/default way but shows circle in each of the top points.";
                 dividerModes.Add("CIRCLES IN EACH POINT", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT;
                 modeObj.Object2 = "Shows the Divider arms in the normal/default way but shows circle every other top point starting with the first.";
                 dividerModes.Add("CIRCLES EVERY OTHER POINT - START WITH FIRST", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT_START_WITH_SECOND;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_EVERY_OTHER_POINT_START_WITH_SECOND;
                 modeObj.Object2 = "Shows the Divider arms in the normal/default way but shows circle every other top point starting with the second.";
                 dividerModes.Add("CIRCLES EVERY OTHER POINT - START WITH SECOND", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_FIRST_AND_LAST_POINTS;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_IN_FIRST_AND_LAST_POINTS;
                 modeObj.Object2 = "Shows the Divider arms in the normal/default way but shows circle only in the first and last top points.";
                 dividerModes.Add("CIRCLES IN FIRST AND LAST POINTS", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_AROUND_EACH_DIVIDER_ARM;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.CIRCLE_AROUND_EACH_DIVIDER_ARM;
                 modeObj.Object2 = "Shows the Divider arms in the normal/default way but shows circle around each Divider arm.";
                 dividerModes.Add("CIRCLE AROUND EACH DIVIDER ARM", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHAPE_ELLIPSE;
                 modeObj.Object2 = "Shows an ellipse between the Divider arms. You can use the distance between the arms and the length of the subdivision lines to modify the parameters of the ellipse.";
                 dividerModes.Add("SHAPE ELLIPSE", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.LINE_OVER_DIVIDER;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.LINE_OVER_DIVIDER;
                 modeObj.Object2 = "Shows the Divider center.";
                 dividerModes.Add("LINE OVER DIVIDER", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_DIVIDER_CIRCLE_PATH;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_DIVIDER_CIRCLE_PATH;
                 modeObj.Object2 = "Shows the Divider circle path.";
                 dividerModes.Add("SHOW DIVIDER CIRCLE PATH", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_SCREEN_SPLITTER_LINES;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_SCREEN_SPLITTER_LINES;
                 modeObj.Object2 = "Shows two lines, one vertical and one horizontal both uniting in the center of the Divider and extending till the screen edges.";
                 dividerModes.Add("SHOW SCREEN SPLITTER LINES", modeObj);
 
                 modeObj         = new AppGenericObject();
-                modeObj.Object1 = (AppDefs.DIVIDER_FUNCTIONALITY_MODE)AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_WIDTH_MODIFIER_CONTROLS;
+                modeObj.Object1 = AppDefs.DIVIDER_FUNCTIONALITY_MODE.SHOW_WIDTH_MODIFIER_CONTROLS;
                 modeObj.Object2 = "Shows (if they're hidden) or hides (if they're showing) the width modifier controls.";
                 dividerModes.Add("SHOW WIDTH MODIFIER CONTROLS", modeObj);                               
 

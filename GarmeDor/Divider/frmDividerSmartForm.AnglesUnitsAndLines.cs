@@ -23,7 +23,7 @@ namespace GarmeDor.Divider
             _lineLengthValueTransformedTmp = Math.Round(_lineLengthValueTransformedTmp, 10);
             if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.FLOOR)
             {
-                _lineLengthValueTransformedTmp = (Decimal)Math.Floor(_lineLengthValueTransformedTmp);
+                _lineLengthValueTransformedTmp = Math.Floor(_lineLengthValueTransformedTmp);
             }
             else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.LESSTHAN5FLOOR_GREATERISCEIL)
             {
@@ -33,17 +33,17 @@ namespace GarmeDor.Divider
                 Decimal _secondDecimalPoint = Math.Floor(_remainder * 10);
                 if (_secondDecimalPoint < 5)
                 {
-                    _lineLengthValueTransformedTmp = (Decimal)Math.Floor(_lineLengthValueTransformedTmp);
+                    _lineLengthValueTransformedTmp = Math.Floor(_lineLengthValueTransformedTmp);
                 }
                 else
                 {
-                    _lineLengthValueTransformedTmp = (Decimal)Math.Floor(_lineLengthValueTransformedTmp + 1);
+                    _lineLengthValueTransformedTmp = Math.Floor(_lineLengthValueTransformedTmp + 1);
                 }
                 // IF THE REMAINDER IS 0.5 OR GREATER ADD 1 POINT TO THE PRIMARY LINE LENGTH
             }
             else if (ApplicationGeneral.AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation == ApplicationGeneral.AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.CEIL)
             {
-                _lineLengthValueTransformedTmp = (Decimal)Math.Ceiling(_lineLengthValueTransformedTmp);
+                _lineLengthValueTransformedTmp = Math.Ceiling(_lineLengthValueTransformedTmp);
             }
             return _lineLengthValueTransformedTmp;
         }

@@ -109,7 +109,7 @@ namespace GarmeDor.Divider
 					if(e.KeyCode == Keys.Space)
 						this._enteredInstruction += " ";
                     else
-                        this._enteredInstruction +=  ((System.Windows.Forms.Keys)e.KeyCode).ToString();
+                        this._enteredInstruction +=  e.KeyCode.ToString();
 					// A copy is taken before ExecuteInstruction runs because a matched command
 					// clears _enteredInstruction.
 					string viewedInstruction = this._enteredInstruction;

@@ -964,10 +964,10 @@ namespace GarmeDor.Divider
                                                 // become doubles, so fractions are dropped. A point
                                                 // at 50 on a 200-wide AppShape gives 25, and on a
                                                 // 120-wide form it lands at 120 * 25 / 100 = 30.
-                                                double xPrevious = (tempPt.X * 100) / ((int)shapeDimension);
-                                                double yPrevious = (tempPt.Y * 100) / ((int)shapeDimension);
-                                                double xNew = (p2Draw.X * 100) / ((int)shapeDimension);
-                                                double yNew = (p2Draw.Y * 100) / ((int)shapeDimension);
+                                                double xPrevious = (tempPt.X * 100) / shapeDimension;
+                                                double yPrevious = (tempPt.Y * 100) / shapeDimension;
+                                                double xNew = (p2Draw.X * 100) / shapeDimension;
+                                                double yNew = (p2Draw.Y * 100) / shapeDimension;
 
                                                 // Keys listed in ExcludeRegionKeys go into
                                                 // excludePath, which is cut out of the final region
@@ -997,10 +997,10 @@ namespace GarmeDor.Divider
                                 {
                                     AppEllipse ellipseToDraw = (AppEllipse)_shape.Points[key];
 
-                                    double x = (ellipseToDraw.ContainingRectangle.X * 100) / ((int)shapeDimension);
-                                    double y = (ellipseToDraw.ContainingRectangle.Y * 100) / ((int)shapeDimension);
-                                    double width = (ellipseToDraw.ContainingRectangle.Width * 100) / ((int)shapeDimension);
-                                    double height = (ellipseToDraw.ContainingRectangle.Height * 100) / ((int)shapeDimension);
+                                    double x = (ellipseToDraw.ContainingRectangle.X * 100) / shapeDimension;
+                                    double y = (ellipseToDraw.ContainingRectangle.Y * 100) / shapeDimension;
+                                    double width = (ellipseToDraw.ContainingRectangle.Width * 100) / shapeDimension;
+                                    double height = (ellipseToDraw.ContainingRectangle.Height * 100) / shapeDimension;
 
                                     Rectangle ellipseRect = new Rectangle(this.Width * (int)x / 100, this.Height * (int)y / 100, this.Width * (int)width / 100, this.Height * (int)height / 100);
 
@@ -1387,7 +1387,7 @@ namespace GarmeDor.Divider
                     else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
-                        graphicsPath.AddLine(0, (int)this.Height / 2, this.Width, 0);
+                        graphicsPath.AddLine(0, this.Height / 2, this.Width, 0);
                         graphicsPath.AddLine(this.Width, 0, this.Width, this.Height);
                         graphicsPath.AddLine(this.Width, this.Height, 0, this.Height / 2);
 
@@ -1413,7 +1413,7 @@ namespace GarmeDor.Divider
                     else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
-                        graphicsPath.AddLine(0, (int)this.Height / 2, this.Width, 0);
+                        graphicsPath.AddLine(0, this.Height / 2, this.Width, 0);
                         graphicsPath.AddLine(this.Width, 0, this.Width, this.Height);
                         graphicsPath.AddLine(this.Width, this.Height, 0, this.Height / 2);
                         GraphicsPath gp2 = new GraphicsPath();
@@ -1444,7 +1444,7 @@ namespace GarmeDor.Divider
                     else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
-                        graphicsPath.AddLine(this.Width, (int)this.Height / 2, 0, this.Height);
+                        graphicsPath.AddLine(this.Width, this.Height / 2, 0, this.Height);
                         graphicsPath.AddLine(0, this.Height, 0, 0);
                         graphicsPath.AddLine(0, 0, this.Width, this.Height / 2);
 
@@ -1467,7 +1467,7 @@ namespace GarmeDor.Divider
                     else if (_predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT)
                     {
                         GraphicsPath graphicsPath = new GraphicsPath();
-                        graphicsPath.AddLine(this.Width, (int)this.Height / 2, 0, this.Height);
+                        graphicsPath.AddLine(this.Width, this.Height / 2, 0, this.Height);
                         graphicsPath.AddLine(0, this.Height, 0, 0);
                         graphicsPath.AddLine(0, 0, this.Width, this.Height / 2);
                         GraphicsPath gp2 = new GraphicsPath();

@@ -98,7 +98,7 @@ namespace GarmeDor.Divider
                     // 2 and a major axis of 10 give a minor axis of 5. The ratio is never zero
                     // here, because the checkbox handler unchecks itself instead of storing a zero
                     // ratio.
-                    decimal txtValueSettMinorAxis = (decimal)txtValueMajorAxis / (decimal)this.ratioEllipseMajorMinorAxes;
+                    decimal txtValueSettMinorAxis = txtValueMajorAxis / this.ratioEllipseMajorMinorAxes;
                     txtValueSettMinorAxis = Math.Max(txtEllipseSetMinorAxis.Minimum, Math.Min(txtEllipseSetMinorAxis.Maximum, txtValueSettMinorAxis));
                     // True routes the entered value to the subdivision line length, which this
                     // form shows as the minor axis.
@@ -496,7 +496,7 @@ namespace GarmeDor.Divider
                 {
                     // For example, a major axis of 12 and a minor of 4 lock a ratio of 3. The
                     // label shows the full decimal, which can have many digits, as with 10 and 3.
-                    ratioEllipseMajorMinorAxes = (decimal)((decimal)txtEllipseSetMajorAxis.Value / (decimal)txtEllipseSetMinorAxis.Value);
+                    ratioEllipseMajorMinorAxes = txtEllipseSetMajorAxis.Value / txtEllipseSetMinorAxis.Value;
                     lblEllipseRatioBetweenMinorAndMajorAxes.Text = "Locked Ratio Is:" + ratioEllipseMajorMinorAxes;
                 }
             }
@@ -553,7 +553,7 @@ namespace GarmeDor.Divider
             else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.CENTIMETERS)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN CENTIMETERS: ((DotsPerInchX / 2.54) pixels ==> 1 cm
-                _lineLengthValueTransformed = (decimal)(2.54 * (this._dividerSmartForm.SubdivisionLineLength + 1)) / (decimal)(ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX);
+                _lineLengthValueTransformed = (decimal)(2.54 * (this._dividerSmartForm.SubdivisionLineLength + 1)) / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
                 // The value is scaled by 100 before ArrangeValueAccordingToInterpretationSetting
                 // and divided back after. For example, at 96 dpi a stored length of 95 gives
                 // 2.54*96/96 = 2.54 cm, which becomes 254 and then 2.54 again.
@@ -565,7 +565,7 @@ namespace GarmeDor.Divider
             else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.INCHES)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN INCH: ((DotsPerInchX) pixels ==> 1 inch
-                _lineLengthValueTransformed = (decimal)(this._dividerSmartForm.SubdivisionLineLength + 1) / (decimal)(ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX);
+                _lineLengthValueTransformed = (decimal)(this._dividerSmartForm.SubdivisionLineLength + 1) / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
                 // For example, at 96 dpi a stored length of 47 gives 48/96 = 0.5 inch, which is
                 // handled as 50.
                 _lineLengthValueTransformedTmp = _lineLengthValueTransformed * (decimal)100;
@@ -576,7 +576,7 @@ namespace GarmeDor.Divider
             else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.MILLIMETERS)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN MILLIMETERS: ((DotsPerInchX / 25.4) pixels ==> 1 mm
-                _lineLengthValueTransformed = (decimal)(25.4 * (this._dividerSmartForm.SubdivisionLineLength + 1)) / (decimal)(ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX);
+                _lineLengthValueTransformed = (decimal)(25.4 * (this._dividerSmartForm.SubdivisionLineLength + 1)) / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
                 // For example, at 96 dpi a stored length of 95 gives 25.4 mm, which is handled as
                 // 2540.
                 _lineLengthValueTransformedTmp = _lineLengthValueTransformed * (decimal)100;
@@ -587,7 +587,7 @@ namespace GarmeDor.Divider
             else if (this._dividerSmartForm.DividerUnit == AppDefs.DIVIDER_UNIT.CUSTOM_UNIT && this._dividerSmartForm.CustomDividerUnit != null)
             {
                 ///COMPUTE SmartForm.SubdivisionLineLength IN CUSTOM UNITS: NumberOfPixels pixels ==> LengthInUnits units
-                _lineLengthValueTransformed = (this._dividerSmartForm.CustomDividerUnit.LengthInUnits) * ((decimal)(this._dividerSmartForm.SubdivisionLineLength + 1)) / ((decimal)(this._dividerSmartForm.CustomDividerUnit.NumberOfPixels));
+                _lineLengthValueTransformed = (this._dividerSmartForm.CustomDividerUnit.LengthInUnits) * ((decimal)(this._dividerSmartForm.SubdivisionLineLength + 1)) / this._dividerSmartForm.CustomDividerUnit.NumberOfPixels;
                 // For example, a unit of 200 pixels per 5 units and a stored length of 99 give
                 // 5*100/200 = 2.5.
                 _lineLengthValueTransformedTmp = _lineLengthValueTransformed * (decimal)100;

@@ -208,12 +208,12 @@ namespace GarmeDor.PrimaryProjects
         {
             if (key >= Keys.D0 && key <= Keys.D9)
             {
-                return ((int)(key - Keys.D0)).ToString();
+                return (key - Keys.D0).ToString();
             }
 
             if (key >= Keys.NumPad0 && key <= Keys.NumPad9)
             {
-                return ((int)(key - Keys.NumPad0)).ToString();
+                return (key - Keys.NumPad0).ToString();
             }
 
             if (key == Keys.OemPeriod || key == Keys.Decimal)
