@@ -146,8 +146,8 @@ namespace GarmeDor.Divider
 
             // The resize grip starts 20 pixels in from the bottom-right corner, matching its 20x20
             // size.
-            pictureBox1.Left = this.Width - 20;
-            pictureBox1.Top = this.Height - 20;
+            pictureBox1.Left = this.Width - _pictureBoxWidth;
+            pictureBox1.Top = this.Height - _pictureBoxHeight;
 
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 
@@ -1237,8 +1237,8 @@ namespace GarmeDor.Divider
                             // Triangle Up has its bottom corners filled, so its grip triangle and
                             // picture box sit at the top-right corner instead.
                             pts[0] = new System.Drawing.Point(this.Width, 0);
-                            pts[1] = new System.Drawing.Point(this.Width, 20);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, 20);
+                            pts[1] = new System.Drawing.Point(this.Width, _pictureBoxHeight);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, _pictureBoxHeight);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1263,8 +1263,8 @@ namespace GarmeDor.Divider
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[3];
                             pts[0] = new System.Drawing.Point(this.Width, 0);
-                            pts[1] = new System.Drawing.Point(this.Width, 20);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, 20);
+                            pts[1] = new System.Drawing.Point(this.Width, _pictureBoxHeight);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, _pictureBoxHeight);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1287,9 +1287,9 @@ namespace GarmeDor.Divider
                         if (withCorner)
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[3];
-                            pts[0] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[0] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             pts[1] = new System.Drawing.Point(this.Width, this.Height);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, this.Height);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, this.Height);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1314,9 +1314,9 @@ namespace GarmeDor.Divider
                         if (withCorner)
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[3];
-                            pts[0] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[0] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             pts[1] = new System.Drawing.Point(this.Width, this.Height);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, this.Height);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, this.Height);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1340,9 +1340,9 @@ namespace GarmeDor.Divider
                         if (withCorner)
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[3];
-                            pts[0] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[0] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             pts[1] = new System.Drawing.Point(this.Width, this.Height);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, this.Height);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, this.Height);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1369,9 +1369,9 @@ namespace GarmeDor.Divider
                         if (withCorner)
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[3];
-                            pts[0] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[0] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             pts[1] = new System.Drawing.Point(this.Width, this.Height);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, this.Height);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, this.Height);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1397,8 +1397,8 @@ namespace GarmeDor.Divider
                             // first point closes the polygon explicitly.
                             System.Drawing.Point[] pts = new System.Drawing.Point[4];
                             pts[0] = new System.Drawing.Point(0, this.Height);
-                            pts[1] = new System.Drawing.Point(20, this.Height - 20);
-                            pts[2] = new System.Drawing.Point(20, this.Height);
+                            pts[1] = new System.Drawing.Point(_pictureBoxWidth, this.Height - _pictureBoxHeight);
+                            pts[2] = new System.Drawing.Point(_pictureBoxWidth, this.Height);
                             pts[3] = new System.Drawing.Point(0, this.Height);
                             graphicsPath.AddPolygon(pts);
                         }
@@ -1425,8 +1425,8 @@ namespace GarmeDor.Divider
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[4];
                             pts[0] = new System.Drawing.Point(0, this.Height);
-                            pts[1] = new System.Drawing.Point(20, this.Height - 20);
-                            pts[2] = new System.Drawing.Point(20, this.Height);
+                            pts[1] = new System.Drawing.Point(_pictureBoxWidth, this.Height - _pictureBoxHeight);
+                            pts[2] = new System.Drawing.Point(_pictureBoxWidth, this.Height);
                             pts[3] = new System.Drawing.Point(0, this.Height);
                             graphicsPath.AddPolygon(pts);
                         }
@@ -1451,10 +1451,10 @@ namespace GarmeDor.Divider
                         if (withCorner)
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[4];
-                            pts[0] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[0] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             pts[1] = new System.Drawing.Point(this.Width, this.Height);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, this.Height);
-                            pts[3] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, this.Height);
+                            pts[3] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             graphicsPath.AddPolygon(pts);
                         }
 
@@ -1478,10 +1478,10 @@ namespace GarmeDor.Divider
                         if (withCorner)
                         {
                             System.Drawing.Point[] pts = new System.Drawing.Point[4];
-                            pts[0] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[0] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             pts[1] = new System.Drawing.Point(this.Width, this.Height);
-                            pts[2] = new System.Drawing.Point(this.Width - 20, this.Height);
-                            pts[3] = new System.Drawing.Point(this.Width, this.Height - 20);
+                            pts[2] = new System.Drawing.Point(this.Width - _pictureBoxWidth, this.Height);
+                            pts[3] = new System.Drawing.Point(this.Width, this.Height - _pictureBoxHeight);
                             graphicsPath.AddPolygon(pts);
                         }
 
