@@ -597,12 +597,12 @@ namespace GarmeDor.Divider
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "frmElementDragger";
             this.TopMost = true;
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.frmLineDragger_MouseUp);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.frmElementDragger_MouseUp);
             this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.frmElementDragger_MouseClick);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmLineDragger_MouseDown);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmElementDragger_MouseDown);
             this.Move += new System.EventHandler(this.frmElementDragger_Move);
             this.Resize += new System.EventHandler(this.frmLineDragger_Resize);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.frmLineDragger_MouseMove);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.frmElementDragger_MouseMove);
             this.LocationChanged += new System.EventHandler(this.frmElementDragger_LocationChanged);
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
@@ -709,7 +709,7 @@ namespace GarmeDor.Divider
         /// Only the left button starts a drag. The grab offset within the form is stored for
         /// MouseMove.
         /// </summary>
-        private void frmLineDragger_MouseDown(object sender, MouseEventArgs e)
+        private void frmElementDragger_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -721,7 +721,7 @@ namespace GarmeDor.Divider
             }
         }
 
-        private void frmLineDragger_MouseUp(object sender, MouseEventArgs e)
+        private void frmElementDragger_MouseUp(object sender, MouseEventArgs e)
         {
             _isDragging = false;
         }
@@ -731,7 +731,7 @@ namespace GarmeDor.Divider
         /// and the cursor at client (30, 5) on a form at Left 100, screenX is 130 and the new Left
         /// is 120.
         /// </summary>
-        private void frmLineDragger_MouseMove(object sender, MouseEventArgs e)
+        private void frmElementDragger_MouseMove(object sender, MouseEventArgs e)
         {
             if (_isDragging)
             {

@@ -126,9 +126,9 @@ namespace GarmeDorDivider.Tests
                     Point lCentre = new Point(lPoint.Width / 2, lPoint.Height / 2);
                     Assert.Null(lPoint.GetChildAtPoint(lCentre));
                     Point lStart = lPoint.Location;
-                    RunningProgram.Call(lPoint, "frmLineDragger_MouseDown", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X, lCentre.Y, 0));
-                    RunningProgram.Call(lPoint, "frmLineDragger_MouseMove", lPoint, new MouseEventArgs(MouseButtons.Left, 0, lCentre.X + 30, lCentre.Y + 20, 0));
-                    RunningProgram.Call(lPoint, "frmLineDragger_MouseUp", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X + 30, lCentre.Y + 20, 0));
+                    RunningProgram.Call(lPoint, "frmElementDragger_MouseDown", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X, lCentre.Y, 0));
+                    RunningProgram.Call(lPoint, "frmElementDragger_MouseMove", lPoint, new MouseEventArgs(MouseButtons.Left, 0, lCentre.X + 30, lCentre.Y + 20, 0));
+                    RunningProgram.Call(lPoint, "frmElementDragger_MouseUp", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X + 30, lCentre.Y + 20, 0));
                     Assert.Equal(new Point(lStart.X + 30, lStart.Y + 20), lPoint.Location);
                     RunningProgram.Call(lPoint, "frmElementDragger_MouseClick", lPoint, new MouseEventArgs(MouseButtons.Left, 1, lCentre.X, lCentre.Y, 0));
                     Assert.Same(lPoint, RunningProgram.Field<frmElementDragger>(lPanel, "_selectedShape"));
