@@ -786,7 +786,7 @@ namespace GarmeDor.Divider
                 _enteredDistance = _enteredDistance.Substring(0, _enteredDistance.Length - 1);
                 try
                 {
-                    decimal enteredDistanceD = Convert.ToDecimal(_enteredDistance);
+                    decimal enteredDistanceD = Convert.ToDecimal(_enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
                     if ((enteredDistanceD > (decimal)360) || (enteredDistanceD < (decimal)0))
                     {
                         _enteredDistanceError = "Please enter a valid value: between 0 and 360.";
@@ -838,7 +838,7 @@ namespace GarmeDor.Divider
                         }
                         try
                         {
-                            decimal enteredDistanceD = Convert.ToDecimal(_enteredDistance);
+                            decimal enteredDistanceD = Convert.ToDecimal(_enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
                             if ((enteredDistanceD > (decimal)360) || (enteredDistanceD < (decimal)0))
                             {
                                 _enteredDistanceError = "Please enter a valid value: between 0 and 360.";
@@ -882,7 +882,7 @@ namespace GarmeDor.Divider
                     try
                     {
                         double tempOldAngle = angle;
-                        double newManualAngle =Convert.ToDouble(_enteredDistance);
+                        double newManualAngle =Convert.ToDouble(_enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
                         if (ApplicationGeneral.AppCurrentContext.GetInstance().ActiveLicenseKey.Equals("") || (AppPrimaryCurrentContext.GetInstance()).PrimaryA.Equals(""))
                         {
                             // In trial mode a typed value above 90 keeps the old angle and posts

@@ -150,7 +150,7 @@ namespace GarmeDor.Divider
 						// An empty or non-numeric entry throws at this point and ends in the
 						// "Please enter a valid value" message. The typed text is kept, so the
 						// user can correct it with Back.
-						decimal decimalValue = Convert.ToDecimal(this._enteredDistance);
+						decimal decimalValue = Convert.ToDecimal(this._enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
 						
 						// Entries above 5000 in any unit are rejected through the same catch that
 						// handles bad numbers.
@@ -322,7 +322,7 @@ namespace GarmeDor.Divider
 		/// </summary>
 		public int ReturnEnteredDistanceForSubdivisionLineLength(string _enteredDistance)
 		{
-			decimal decimalValue = Convert.ToDecimal(_enteredDistance);
+			decimal decimalValue = Convert.ToDecimal(_enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
 			int iValue = 0;
 			// This truncated value is only kept for pixels; every other unit overwrites it with
 			// its own conversion.

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using ApplicationGeneral;
@@ -31,6 +32,10 @@ namespace GarmeDorDivider.Tests
                 Assert.Equal(AppDefs.DIVIDER_UNIT.PIXELS, RunningProgram.On(divider, () => divider.DividerUnit));
                 Assert.Equal(31, Gap(divider));
                 Assert.Equal(62, RunningProgram.On(divider, () => divider.InitialPoints[2].X - divider.InitialPoints[0].X));
+
+                // A comma-decimal culture still reads the typed period as the decimal point.
+                WithCommaDecimals(() => Type(divider, "20.5\r"));
+                Assert.Equal(21, Gap(divider));
             });
         }
 
@@ -150,6 +155,16 @@ namespace GarmeDorDivider.Tests
                     Assert.Equal(120, Angle(lDivider));
                     Assert.StartsWith("Trial version: you can use your keyboard", RunningProgram.On(lDivider, () => lDivider.EnteredDistanceError));
 
+                    // An angle typed on the circle path mover, under a comma-decimal culture.
+                    WithCommaDecimals(() =>
+                    {
+                        foreach (Keys lKey in new[] { Keys.D4, Keys.D5, Keys.OemPeriod, Keys.D5, Keys.Return })
+                        {
+                            RunningProgram.On(lDivider, () => RunningProgram.Call(lDivider.CirclePathMover, "frmCirclePathMover_KeyDown", null, new KeyEventArgs(lKey)));
+                        }
+                    });
+                    Assert.Equal(45.5, Angle(lDivider));
+
                     Point lCenter = RunningProgram.On(lDivider, () => lDivider.DividerCenter);
                     Press(lDivider, Keys.Up);
                     Press(lDivider, Keys.Left | Keys.Control);
@@ -195,6 +210,24 @@ namespace GarmeDorDivider.Tests
         internal static int Gap(frmDividerSmartForm divider)
         {
             return RunningProgram.On(divider, () => divider.InitialPoints[1].X - divider.InitialPoints[0].X);
+        }
+
+        /// <summary>
+        /// Runs the action under a culture whose decimal separator is a comma; Mono's Invoke runs
+        /// the divider's handlers under the culture of the thread that invokes them.
+        /// </summary>
+        static void WithCommaDecimals(Action action)
+        {
+            CultureInfo lCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = lCulture;
+            }
         }
 
         static double Angle(frmDividerSmartForm divider)
