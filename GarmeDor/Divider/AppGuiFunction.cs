@@ -300,8 +300,13 @@ namespace GarmeDor.Divider
                         bItemAlreadyExists = true;
                         existingListViewItem = lvi;
                         // On a match, the entry is reloaded from disk rather than taken from the
-                        // argument. If that read fails it returns null, and the next lines throw.
+                        // argument. If that read fails, its error is shown and the entry stays.
                         shapeOldItemForSameFile = ReadAppShapeFromShapeFile(shape.FullFilePath);
+                        if (shapeOldItemForSameFile == null)
+                        {
+                            error.HandleError(true, false);
+                            return;
+                        }
                         shapeOldItemForSameFile.FullFilePath = shape.FullFilePath;
                         shapeOldItemForSameFile.FileName = Path.GetFileName(shape.FullFilePath);
                         break;
